@@ -9,7 +9,6 @@ namespace SOLLATO.DULIEU
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="RALSAREL_DEMO40")]
 	public partial class MasterDataContext : System.Data.Linq.DataContext
 	{
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.ncNhuCau_reportByResource")]

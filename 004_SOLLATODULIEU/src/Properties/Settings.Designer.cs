@@ -82,7 +82,7 @@ namespace SOLLATO.DULIEU.Properties
       }
       set
       {
-        this["SqlConn"] = (object) value;
+        this["RALSAREL_DEMO40ConnectionString"] = (object) value;
       }
     }
   }

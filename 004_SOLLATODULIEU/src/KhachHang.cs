@@ -1,0 +1,672 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.KhachHang")]
+    public partial class KhachHang : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private int _MaKH;
+        private System.Nullable<int> _MaXa;
+        private System.Nullable<int> _MaHuyen;
+        private System.Nullable<int> _MaNNKD;
+        private System.Nullable<short> _MaNguon;
+        private EntitySet<BaoGia> _BaoGias;
+        private EntitySet<NguoiLienHe> _NguoiLienHes;
+        private EntitySet<bhBanHang> _bhBanHangs;
+        private EntitySet<bhPhieuGiao> _bhPhieuGiaos;
+        private EntitySet<bhPhieuThu> _bhPhieuThus;
+        private EntitySet<bhPhieuXuat> _bhPhieuXuats;
+        private EntitySet<bhTraLai> _bhTraLais;
+        private EntitySet<btbhBaoHanh> _btbhBaoHanhs;
+        private EntitySet<mhMuaHang> _mhMuaHangs;
+        private EntitySet<mhPhieuChi> _mhPhieuChis;
+        private EntitySet<mhPhieuNhap> _mhPhieuNhaps;
+        private EntitySet<mhTraLai> _mhTraLais;
+        private EntitySet<ncNhuCau> _ncNhuCaus;
+        private EntitySet<tgyCustomer> _tgyCustomers;
+        private EntityRef<Xa> _Xa;
+        private EntityRef<Huyen> _Huyen;
+        private EntityRef<NganhNghe> _NganhNghe;
+        private EntityRef<ncNguonKH> _ncNguonKH;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public KhachHang()
+        {
+            this._BaoGias = new EntitySet<BaoGia>(new Action<BaoGia>(this.attach_BaoGias), new Action<BaoGia>(this.detach_BaoGias));
+            this._NguoiLienHes = new EntitySet<NguoiLienHe>(new Action<NguoiLienHe>(this.attach_NguoiLienHes), new Action<NguoiLienHe>(this.detach_NguoiLienHes));
+            this._bhBanHangs = new EntitySet<bhBanHang>(new Action<bhBanHang>(this.attach_bhBanHangs), new Action<bhBanHang>(this.detach_bhBanHangs));
+            this._bhPhieuGiaos = new EntitySet<bhPhieuGiao>(new Action<bhPhieuGiao>(this.attach_bhPhieuGiaos), new Action<bhPhieuGiao>(this.detach_bhPhieuGiaos));
+            this._bhPhieuThus = new EntitySet<bhPhieuThu>(new Action<bhPhieuThu>(this.attach_bhPhieuThus), new Action<bhPhieuThu>(this.detach_bhPhieuThus));
+            this._bhPhieuXuats = new EntitySet<bhPhieuXuat>(new Action<bhPhieuXuat>(this.attach_bhPhieuXuats), new Action<bhPhieuXuat>(this.detach_bhPhieuXuats));
+            this._bhTraLais = new EntitySet<bhTraLai>(new Action<bhTraLai>(this.attach_bhTraLais), new Action<bhTraLai>(this.detach_bhTraLais));
+            this._btbhBaoHanhs = new EntitySet<btbhBaoHanh>(new Action<btbhBaoHanh>(this.attach_btbhBaoHanhs), new Action<btbhBaoHanh>(this.detach_btbhBaoHanhs));
+            this._mhMuaHangs = new EntitySet<mhMuaHang>(new Action<mhMuaHang>(this.attach_mhMuaHangs), new Action<mhMuaHang>(this.detach_mhMuaHangs));
+            this._mhPhieuChis = new EntitySet<mhPhieuChi>(new Action<mhPhieuChi>(this.attach_mhPhieuChis), new Action<mhPhieuChi>(this.detach_mhPhieuChis));
+            this._mhPhieuNhaps = new EntitySet<mhPhieuNhap>(new Action<mhPhieuNhap>(this.attach_mhPhieuNhaps), new Action<mhPhieuNhap>(this.detach_mhPhieuNhaps));
+            this._mhTraLais = new EntitySet<mhTraLai>(new Action<mhTraLai>(this.attach_mhTraLais), new Action<mhTraLai>(this.detach_mhTraLais));
+            this._ncNhuCaus = new EntitySet<ncNhuCau>(new Action<ncNhuCau>(this.attach_ncNhuCaus), new Action<ncNhuCau>(this.detach_ncNhuCaus));
+            this._tgyCustomers = new EntitySet<tgyCustomer>(new Action<tgyCustomer>(this.attach_tgyCustomers), new Action<tgyCustomer>(this.detach_tgyCustomers));
+            this._Xa = default(EntityRef<Xa>);
+            this._Huyen = default(EntityRef<Huyen>);
+            this._NganhNghe = default(EntityRef<NganhNghe>);
+            this._ncNguonKH = default(EntityRef<ncNguonKH>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaKH", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int MaKH
+        {
+            get
+            {
+                return this._MaKH;
+            }
+            set
+            {
+                if ((this._MaKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaKH = value;
+                    this.SendPropertyChanged("MaKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaXa", DbType = "Int")]
+        public System.Nullable<int> MaXa
+        {
+            get
+            {
+                return this._MaXa;
+            }
+            set
+            {
+                if ((this._MaXa != value))
+                {
+                    if (this._Xa.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaXa = value;
+                    this.SendPropertyChanged("MaXa");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaHuyen", DbType = "Int")]
+        public System.Nullable<int> MaHuyen
+        {
+            get
+            {
+                return this._MaHuyen;
+            }
+            set
+            {
+                if ((this._MaHuyen != value))
+                {
+                    if (this._Huyen.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaHuyen = value;
+                    this.SendPropertyChanged("MaHuyen");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNNKD", DbType = "Int")]
+        public System.Nullable<int> MaNNKD
+        {
+            get
+            {
+                return this._MaNNKD;
+            }
+            set
+            {
+                if ((this._MaNNKD != value))
+                {
+                    if (this._NganhNghe.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaNNKD = value;
+                    this.SendPropertyChanged("MaNNKD");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNguon", DbType = "SmallInt")]
+        public System.Nullable<short> MaNguon
+        {
+            get
+            {
+                return this._MaNguon;
+            }
+            set
+            {
+                if ((this._MaNguon != value))
+                {
+                    if (this._ncNguonKH.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaNguon = value;
+                    this.SendPropertyChanged("MaNguon");
+                }
+            }
+        }
+
+        [Association(Name = "KhachHang_BaoGia", Storage = "_BaoGias", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<BaoGia> BaoGias
+        {
+            get
+            {
+                return this._BaoGias;
+            }
+            set
+            {
+                this._BaoGias.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_NguoiLienHe", Storage = "_NguoiLienHes", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<NguoiLienHe> NguoiLienHes
+        {
+            get
+            {
+                return this._NguoiLienHes;
+            }
+            set
+            {
+                this._NguoiLienHes.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_bhBanHang", Storage = "_bhBanHangs", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<bhBanHang> bhBanHangs
+        {
+            get
+            {
+                return this._bhBanHangs;
+            }
+            set
+            {
+                this._bhBanHangs.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_bhPhieuGiao", Storage = "_bhPhieuGiaos", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<bhPhieuGiao> bhPhieuGiaos
+        {
+            get
+            {
+                return this._bhPhieuGiaos;
+            }
+            set
+            {
+                this._bhPhieuGiaos.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_bhPhieuThu", Storage = "_bhPhieuThus", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<bhPhieuThu> bhPhieuThus
+        {
+            get
+            {
+                return this._bhPhieuThus;
+            }
+            set
+            {
+                this._bhPhieuThus.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_bhPhieuXuat", Storage = "_bhPhieuXuats", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<bhPhieuXuat> bhPhieuXuats
+        {
+            get
+            {
+                return this._bhPhieuXuats;
+            }
+            set
+            {
+                this._bhPhieuXuats.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_bhTraLai", Storage = "_bhTraLais", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<bhTraLai> bhTraLais
+        {
+            get
+            {
+                return this._bhTraLais;
+            }
+            set
+            {
+                this._bhTraLais.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_btbhBaoHanh", Storage = "_btbhBaoHanhs", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<btbhBaoHanh> btbhBaoHanhs
+        {
+            get
+            {
+                return this._btbhBaoHanhs;
+            }
+            set
+            {
+                this._btbhBaoHanhs.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_mhMuaHang", Storage = "_mhMuaHangs", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<mhMuaHang> mhMuaHangs
+        {
+            get
+            {
+                return this._mhMuaHangs;
+            }
+            set
+            {
+                this._mhMuaHangs.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_mhPhieuChi", Storage = "_mhPhieuChis", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<mhPhieuChi> mhPhieuChis
+        {
+            get
+            {
+                return this._mhPhieuChis;
+            }
+            set
+            {
+                this._mhPhieuChis.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_mhPhieuNhap", Storage = "_mhPhieuNhaps", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<mhPhieuNhap> mhPhieuNhaps
+        {
+            get
+            {
+                return this._mhPhieuNhaps;
+            }
+            set
+            {
+                this._mhPhieuNhaps.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_mhTraLai", Storage = "_mhTraLais", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<mhTraLai> mhTraLais
+        {
+            get
+            {
+                return this._mhTraLais;
+            }
+            set
+            {
+                this._mhTraLais.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_ncNhuCau", Storage = "_ncNhuCaus", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<ncNhuCau> ncNhuCaus
+        {
+            get
+            {
+                return this._ncNhuCaus;
+            }
+            set
+            {
+                this._ncNhuCaus.Assign(value);
+            }
+        }
+
+        [Association(Name = "KhachHang_tgyCustomer", Storage = "_tgyCustomers", ThisKey = "MaKH", OtherKey = "MaKH")]
+        public EntitySet<tgyCustomer> tgyCustomers
+        {
+            get
+            {
+                return this._tgyCustomers;
+            }
+            set
+            {
+                this._tgyCustomers.Assign(value);
+            }
+        }
+
+        [Association(Name = "Xa_KhachHang", Storage = "_Xa", ThisKey = "MaXa", OtherKey = "MaXa", IsForeignKey = true)]
+        public Xa Xa
+        {
+            get
+            {
+                return this._Xa.Entity;
+            }
+            set
+            {
+                Xa previousValue = this._Xa.Entity;
+                if (((previousValue != value) || (this._Xa.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._Xa.Entity = null;
+                        previousValue.KhachHangs.Remove(this);
+                    }
+                    this._Xa.Entity = value;
+                    if ((value != null))
+                    {
+                        value.KhachHangs.Add(this);
+                        this._MaXa = value.MaXa;
+                    }
+                    else
+                    {
+                        this._MaXa = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("Xa");
+                }
+            }
+        }
+
+        [Association(Name = "Huyen_KhachHang", Storage = "_Huyen", ThisKey = "MaHuyen", OtherKey = "MaHuyen", IsForeignKey = true)]
+        public Huyen Huyen
+        {
+            get
+            {
+                return this._Huyen.Entity;
+            }
+            set
+            {
+                Huyen previousValue = this._Huyen.Entity;
+                if (((previousValue != value) || (this._Huyen.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._Huyen.Entity = null;
+                        previousValue.KhachHangs.Remove(this);
+                    }
+                    this._Huyen.Entity = value;
+                    if ((value != null))
+                    {
+                        value.KhachHangs.Add(this);
+                        this._MaHuyen = value.MaHuyen;
+                    }
+                    else
+                    {
+                        this._MaHuyen = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("Huyen");
+                }
+            }
+        }
+
+        [Association(Name = "NganhNghe_KhachHang", Storage = "_NganhNghe", ThisKey = "MaNNKD", OtherKey = "MaNN", IsForeignKey = true)]
+        public NganhNghe NganhNghe
+        {
+            get
+            {
+                return this._NganhNghe.Entity;
+            }
+            set
+            {
+                NganhNghe previousValue = this._NganhNghe.Entity;
+                if (((previousValue != value) || (this._NganhNghe.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._NganhNghe.Entity = null;
+                        previousValue.KhachHangs.Remove(this);
+                    }
+                    this._NganhNghe.Entity = value;
+                    if ((value != null))
+                    {
+                        value.KhachHangs.Add(this);
+                        this._MaNNKD = value.MaNN;
+                    }
+                    else
+                    {
+                        this._MaNNKD = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("NganhNghe");
+                }
+            }
+        }
+
+        [Association(Name = "ncNguonKH_KhachHang", Storage = "_ncNguonKH", ThisKey = "MaNguon", OtherKey = "MaNguon", IsForeignKey = true)]
+        public ncNguonKH ncNguonKH
+        {
+            get
+            {
+                return this._ncNguonKH.Entity;
+            }
+            set
+            {
+                ncNguonKH previousValue = this._ncNguonKH.Entity;
+                if (((previousValue != value) || (this._ncNguonKH.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._ncNguonKH.Entity = null;
+                        previousValue.KhachHangs.Remove(this);
+                    }
+                    this._ncNguonKH.Entity = value;
+                    if ((value != null))
+                    {
+                        value.KhachHangs.Add(this);
+                        this._MaNguon = value.MaNguon;
+                    }
+                    else
+                    {
+                        this._MaNguon = default(System.Nullable<short>);
+                    }
+                    this.SendPropertyChanged("ncNguonKH");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_BaoGias(BaoGia entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_BaoGias(BaoGia entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_NguoiLienHes(NguoiLienHe entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_NguoiLienHes(NguoiLienHe entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_bhBanHangs(bhBanHang entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_bhBanHangs(bhBanHang entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_bhPhieuGiaos(bhPhieuGiao entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_bhPhieuGiaos(bhPhieuGiao entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_bhPhieuThus(bhPhieuThu entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_bhPhieuThus(bhPhieuThu entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_bhPhieuXuats(bhPhieuXuat entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_bhPhieuXuats(bhPhieuXuat entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_bhTraLais(bhTraLai entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_bhTraLais(bhTraLai entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_btbhBaoHanhs(btbhBaoHanh entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_btbhBaoHanhs(btbhBaoHanh entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_mhMuaHangs(mhMuaHang entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_mhMuaHangs(mhMuaHang entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_mhPhieuChis(mhPhieuChi entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_mhPhieuChis(mhPhieuChi entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_mhPhieuNhaps(mhPhieuNhap entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_mhPhieuNhaps(mhPhieuNhap entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_mhTraLais(mhTraLai entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_mhTraLais(mhTraLai entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_ncNhuCaus(ncNhuCau entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_ncNhuCaus(ncNhuCau entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+
+        private void attach_tgyCustomers(tgyCustomer entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = this;
+        }
+
+        private void detach_tgyCustomers(tgyCustomer entity)
+        {
+            this.SendPropertyChanging();
+            entity.KhachHang = null;
+        }
+    }
+}

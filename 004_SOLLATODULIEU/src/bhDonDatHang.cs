@@ -1,0 +1,205 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.bhDonDatHang")]
+    public partial class bhDonDatHang : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<short> _MaDKTT;
+        private int _ID;
+        private System.Nullable<short> _MaLT;
+        private EntitySet<bhdSanPham> _bhdSanPhams;
+        private EntityRef<DieuKhoanThanhToan> _DieuKhoanThanhToan;
+        private EntityRef<LoaiTien> _LoaiTien;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public bhDonDatHang()
+        {
+            this._bhdSanPhams = new EntitySet<bhdSanPham>(new Action<bhdSanPham>(this.attach_bhdSanPhams), new Action<bhdSanPham>(this.detach_bhdSanPhams));
+            this._DieuKhoanThanhToan = default(EntityRef<DieuKhoanThanhToan>);
+            this._LoaiTien = default(EntityRef<LoaiTien>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaDKTT", DbType = "SmallInt")]
+        public System.Nullable<short> MaDKTT
+        {
+            get
+            {
+                return this._MaDKTT;
+            }
+            set
+            {
+                if ((this._MaDKTT != value))
+                {
+                    if (this._DieuKhoanThanhToan.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaDKTT = value;
+                    this.SendPropertyChanged("MaDKTT");
+                }
+            }
+        }
+
+        [Column(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaLT", DbType = "SmallInt")]
+        public System.Nullable<short> MaLT
+        {
+            get
+            {
+                return this._MaLT;
+            }
+            set
+            {
+                if ((this._MaLT != value))
+                {
+                    if (this._LoaiTien.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaLT = value;
+                    this.SendPropertyChanged("MaLT");
+                }
+            }
+        }
+
+        [Association(Name = "bhDonDatHang_bhdSanPham", Storage = "_bhdSanPhams", ThisKey = "ID", OtherKey = "MaDH")]
+        public EntitySet<bhdSanPham> bhdSanPhams
+        {
+            get
+            {
+                return this._bhdSanPhams;
+            }
+            set
+            {
+                this._bhdSanPhams.Assign(value);
+            }
+        }
+
+        [Association(Name = "DieuKhoanThanhToan_bhDonDatHang", Storage = "_DieuKhoanThanhToan", ThisKey = "MaDKTT", OtherKey = "ID", IsForeignKey = true)]
+        public DieuKhoanThanhToan DieuKhoanThanhToan
+        {
+            get
+            {
+                return this._DieuKhoanThanhToan.Entity;
+            }
+            set
+            {
+                DieuKhoanThanhToan previousValue = this._DieuKhoanThanhToan.Entity;
+                if (((previousValue != value) || (this._DieuKhoanThanhToan.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._DieuKhoanThanhToan.Entity = null;
+                        previousValue.bhDonDatHangs.Remove(this);
+                    }
+                    this._DieuKhoanThanhToan.Entity = value;
+                    if ((value != null))
+                    {
+                        value.bhDonDatHangs.Add(this);
+                        this._MaDKTT = value.ID;
+                    }
+                    else
+                    {
+                        this._MaDKTT = default(System.Nullable<short>);
+                    }
+                    this.SendPropertyChanged("DieuKhoanThanhToan");
+                }
+            }
+        }
+
+        [Association(Name = "LoaiTien_bhDonDatHang", Storage = "_LoaiTien", ThisKey = "MaLT", OtherKey = "MaLT", IsForeignKey = true)]
+        public LoaiTien LoaiTien
+        {
+            get
+            {
+                return this._LoaiTien.Entity;
+            }
+            set
+            {
+                LoaiTien previousValue = this._LoaiTien.Entity;
+                if (((previousValue != value) || (this._LoaiTien.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._LoaiTien.Entity = null;
+                        previousValue.bhDonDatHangs.Remove(this);
+                    }
+                    this._LoaiTien.Entity = value;
+                    if ((value != null))
+                    {
+                        value.bhDonDatHangs.Add(this);
+                        this._MaLT = value.MaLT;
+                    }
+                    else
+                    {
+                        this._MaLT = default(System.Nullable<short>);
+                    }
+                    this.SendPropertyChanged("LoaiTien");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_bhdSanPhams(bhdSanPham entity)
+        {
+            this.SendPropertyChanging();
+            entity.bhDonDatHang = this;
+        }
+
+        private void detach_bhdSanPhams(bhdSanPham entity)
+        {
+            this.SendPropertyChanging();
+            entity.bhDonDatHang = null;
+        }
+    }
+}

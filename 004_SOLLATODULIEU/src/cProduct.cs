@@ -1,0 +1,159 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.cProduct")]
+    public partial class cProduct : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<short> _MaDVT;
+        private System.Nullable<int> _MaSP;
+        private EntityRef<DonViTinh> _DonViTinh;
+        private EntityRef<SanPham> _SanPham;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public cProduct()
+        {
+            this._DonViTinh = default(EntityRef<DonViTinh>);
+            this._SanPham = default(EntityRef<SanPham>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaDVT", DbType = "SmallInt")]
+        public System.Nullable<short> MaDVT
+        {
+            get
+            {
+                return this._MaDVT;
+            }
+            set
+            {
+                if ((this._MaDVT != value))
+                {
+                    if (this._DonViTinh.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaDVT = value;
+                    this.SendPropertyChanged("MaDVT");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaSP", DbType = "Int")]
+        public System.Nullable<int> MaSP
+        {
+            get
+            {
+                return this._MaSP;
+            }
+            set
+            {
+                if ((this._MaSP != value))
+                {
+                    if (this._SanPham.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaSP = value;
+                    this.SendPropertyChanged("MaSP");
+                }
+            }
+        }
+
+        [Association(Name = "DonViTinh_cProduct", Storage = "_DonViTinh", ThisKey = "MaDVT", OtherKey = "MaDVT", IsForeignKey = true)]
+        public DonViTinh DonViTinh
+        {
+            get
+            {
+                return this._DonViTinh.Entity;
+            }
+            set
+            {
+                DonViTinh previousValue = this._DonViTinh.Entity;
+                if (((previousValue != value) || (this._DonViTinh.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._DonViTinh.Entity = null;
+                        previousValue.cProducts.Remove(this);
+                    }
+                    this._DonViTinh.Entity = value;
+                    if ((value != null))
+                    {
+                        value.cProducts.Add(this);
+                        this._MaDVT = value.MaDVT;
+                    }
+                    else
+                    {
+                        this._MaDVT = default(System.Nullable<short>);
+                    }
+                    this.SendPropertyChanged("DonViTinh");
+                }
+            }
+        }
+
+        [Association(Name = "SanPham_cProduct", Storage = "_SanPham", ThisKey = "MaSP", OtherKey = "ID", IsForeignKey = true)]
+        public SanPham SanPham
+        {
+            get
+            {
+                return this._SanPham.Entity;
+            }
+            set
+            {
+                SanPham previousValue = this._SanPham.Entity;
+                if (((previousValue != value) || (this._SanPham.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._SanPham.Entity = null;
+                        previousValue.cProducts.Remove(this);
+                    }
+                    this._SanPham.Entity = value;
+                    if ((value != null))
+                    {
+                        value.cProducts.Add(this);
+                        this._MaSP = value.ID;
+                    }
+                    else
+                    {
+                        this._MaSP = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("SanPham");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.cdSanPham")]
+    public partial class cdSanPham : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<int> _MaCD;
+        private EntityRef<cdChienDich> _cdChienDich;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public cdSanPham()
+        {
+            this._cdChienDich = default(EntityRef<cdChienDich>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaCD", DbType = "Int")]
+        public System.Nullable<int> MaCD
+        {
+            get
+            {
+                return this._MaCD;
+            }
+            set
+            {
+                if ((this._MaCD != value))
+                {
+                    if (this._cdChienDich.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaCD = value;
+                    this.SendPropertyChanged("MaCD");
+                }
+            }
+        }
+
+        [Association(Name = "cdChienDich_cdSanPham", Storage = "_cdChienDich", ThisKey = "MaCD", OtherKey = "ID", IsForeignKey = true)]
+        public cdChienDich cdChienDich
+        {
+            get
+            {
+                return this._cdChienDich.Entity;
+            }
+            set
+            {
+                cdChienDich previousValue = this._cdChienDich.Entity;
+                if (((previousValue != value) || (this._cdChienDich.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._cdChienDich.Entity = null;
+                        previousValue.cdSanPhams.Remove(this);
+                    }
+                    this._cdChienDich.Entity = value;
+                    if ((value != null))
+                    {
+                        value.cdSanPhams.Add(this);
+                        this._MaCD = value.ID;
+                    }
+                    else
+                    {
+                        this._MaCD = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("cdChienDich");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.khcdNhanVienHT")]
+    public partial class khcdNhanVienHT : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<int> _MaKHCD;
+        private EntityRef<khKeHoachCD> _khKeHoachCD;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public khcdNhanVienHT()
+        {
+            this._khKeHoachCD = default(EntityRef<khKeHoachCD>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaKHCD", DbType = "Int")]
+        public System.Nullable<int> MaKHCD
+        {
+            get
+            {
+                return this._MaKHCD;
+            }
+            set
+            {
+                if ((this._MaKHCD != value))
+                {
+                    if (this._khKeHoachCD.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaKHCD = value;
+                    this.SendPropertyChanged("MaKHCD");
+                }
+            }
+        }
+
+        [Association(Name = "khKeHoachCD_khcdNhanVienHT", Storage = "_khKeHoachCD", ThisKey = "MaKHCD", OtherKey = "MaKHCD", IsForeignKey = true)]
+        public khKeHoachCD khKeHoachCD
+        {
+            get
+            {
+                return this._khKeHoachCD.Entity;
+            }
+            set
+            {
+                khKeHoachCD previousValue = this._khKeHoachCD.Entity;
+                if (((previousValue != value) || (this._khKeHoachCD.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._khKeHoachCD.Entity = null;
+                        previousValue.khcdNhanVienHTs.Remove(this);
+                    }
+                    this._khKeHoachCD.Entity = value;
+                    if ((value != null))
+                    {
+                        value.khcdNhanVienHTs.Add(this);
+                        this._MaKHCD = value.MaKHCD;
+                    }
+                    else
+                    {
+                        this._MaKHCD = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("khKeHoachCD");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.ksSanPhamDangDung")]
+    public partial class ksSanPhamDangDung : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<int> _MaKS;
+        private EntityRef<ksKhaoSat> _ksKhaoSat;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public ksSanPhamDangDung()
+        {
+            this._ksKhaoSat = default(EntityRef<ksKhaoSat>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaKS", DbType = "Int")]
+        public System.Nullable<int> MaKS
+        {
+            get
+            {
+                return this._MaKS;
+            }
+            set
+            {
+                if ((this._MaKS != value))
+                {
+                    if (this._ksKhaoSat.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaKS = value;
+                    this.SendPropertyChanged("MaKS");
+                }
+            }
+        }
+
+        [Association(Name = "ksKhaoSat_ksSanPhamDangDung", Storage = "_ksKhaoSat", ThisKey = "MaKS", OtherKey = "ID", IsForeignKey = true)]
+        public ksKhaoSat ksKhaoSat
+        {
+            get
+            {
+                return this._ksKhaoSat.Entity;
+            }
+            set
+            {
+                ksKhaoSat previousValue = this._ksKhaoSat.Entity;
+                if (((previousValue != value) || (this._ksKhaoSat.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._ksKhaoSat.Entity = null;
+                        previousValue.ksSanPhamDangDungs.Remove(this);
+                    }
+                    this._ksKhaoSat.Entity = value;
+                    if ((value != null))
+                    {
+                        value.ksSanPhamDangDungs.Add(this);
+                        this._MaKS = value.ID;
+                    }
+                    else
+                    {
+                        this._MaKS = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("ksKhaoSat");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.ncSanPham")]
+    public partial class ncSanPham : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<int> _MaSP;
+        private System.Nullable<int> _MaNC;
+        private EntityRef<SanPham> _SanPham;
+        private EntityRef<ncNhuCau> _ncNhuCau;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public ncSanPham()
+        {
+            this._SanPham = default(EntityRef<SanPham>);
+            this._ncNhuCau = default(EntityRef<ncNhuCau>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaSP", DbType = "Int")]
+        public System.Nullable<int> MaSP
+        {
+            get
+            {
+                return this._MaSP;
+            }
+            set
+            {
+                if ((this._MaSP != value))
+                {
+                    if (this._SanPham.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaSP = value;
+                    this.SendPropertyChanged("MaSP");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNC", DbType = "Int")]
+        public System.Nullable<int> MaNC
+        {
+            get
+            {
+                return this._MaNC;
+            }
+            set
+            {
+                if ((this._MaNC != value))
+                {
+                    if (this._ncNhuCau.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaNC = value;
+                    this.SendPropertyChanged("MaNC");
+                }
+            }
+        }
+
+        [Association(Name = "SanPham_ncSanPham", Storage = "_SanPham", ThisKey = "MaSP", OtherKey = "ID", IsForeignKey = true)]
+        public SanPham SanPham
+        {
+            get
+            {
+                return this._SanPham.Entity;
+            }
+            set
+            {
+                SanPham previousValue = this._SanPham.Entity;
+                if (((previousValue != value) || (this._SanPham.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._SanPham.Entity = null;
+                        previousValue.ncSanPhams.Remove(this);
+                    }
+                    this._SanPham.Entity = value;
+                    if ((value != null))
+                    {
+                        value.ncSanPhams.Add(this);
+                        this._MaSP = value.ID;
+                    }
+                    else
+                    {
+                        this._MaSP = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("SanPham");
+                }
+            }
+        }
+
+        [Association(Name = "ncNhuCau_ncSanPham", Storage = "_ncNhuCau", ThisKey = "MaNC", OtherKey = "MaNC", IsForeignKey = true)]
+        public ncNhuCau ncNhuCau
+        {
+            get
+            {
+                return this._ncNhuCau.Entity;
+            }
+            set
+            {
+                ncNhuCau previousValue = this._ncNhuCau.Entity;
+                if (((previousValue != value) || (this._ncNhuCau.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._ncNhuCau.Entity = null;
+                        previousValue.ncSanPhams.Remove(this);
+                    }
+                    this._ncNhuCau.Entity = value;
+                    if ((value != null))
+                    {
+                        value.ncSanPhams.Add(this);
+                        this._MaNC = value.MaNC;
+                    }
+                    else
+                    {
+                        this._MaNC = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("ncNhuCau");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace SOLLATO.DULIEU
+{
+    [Table(Name = "dbo.tgmCustomer")]
+    public partial class tgmCustomer : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+        private System.Nullable<int> _MaTG;
+        private EntityRef<tgStaffMonth> _tgStaffMonth;
+
+        #region Extensibility Method Definitions
+        partial void OnCreated();
+        #endregion
+
+        public tgmCustomer()
+        {
+            this._tgStaffMonth = default(EntityRef<tgStaffMonth>);
+            OnCreated();
+        }
+
+        [Column(Storage = "_MaTG", DbType = "Int")]
+        public System.Nullable<int> MaTG
+        {
+            get
+            {
+                return this._MaTG;
+            }
+            set
+            {
+                if ((this._MaTG != value))
+                {
+                    if (this._tgStaffMonth.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._MaTG = value;
+                    this.SendPropertyChanged("MaTG");
+                }
+            }
+        }
+
+        [Association(Name = "tgStaffMonth_tgmCustomer", Storage = "_tgStaffMonth", ThisKey = "MaTG", OtherKey = "ID", IsForeignKey = true)]
+        public tgStaffMonth tgStaffMonth
+        {
+            get
+            {
+                return this._tgStaffMonth.Entity;
+            }
+            set
+            {
+                tgStaffMonth previousValue = this._tgStaffMonth.Entity;
+                if (((previousValue != value) || (this._tgStaffMonth.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._tgStaffMonth.Entity = null;
+                        previousValue.tgmCustomers.Remove(this);
+                    }
+                    this._tgStaffMonth.Entity = value;
+                    if ((value != null))
+                    {
+                        value.tgmCustomers.Add(this);
+                        this._MaTG = value.ID;
+                    }
+                    else
+                    {
+                        this._MaTG = default(System.Nullable<int>);
+                    }
+                    this.SendPropertyChanged("tgStaffMonth");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
