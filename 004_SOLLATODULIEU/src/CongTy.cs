@@ -11,6 +11,7 @@ namespace SOLLATO.DULIEU
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         private short _ID;
+        private string _TenCT;
         private EntitySet<nhHopDongChoVay> _nhHopDongChoVays;
         private EntitySet<nhHopDongVay> _nhHopDongVays;
 
@@ -39,6 +40,24 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenCT", DbType = "NVarChar(200)")]
+        public string TenCT
+        {
+            get
+            {
+                return this._TenCT;
+            }
+            set
+            {
+                if ((this._TenCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenCT = value;
+                    this.SendPropertyChanged("TenCT");
                 }
             }
         }

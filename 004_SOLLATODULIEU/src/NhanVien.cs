@@ -13,6 +13,12 @@ namespace SOLLATO.DULIEU
         private int _MaNV;
         private System.Nullable<short> _MaNKD;
         private System.Nullable<short> _MaPB;
+        private string _MaSo;
+        private string _HoTen;
+        private string _MatKhau;
+        private System.Nullable<int> _PerID;
+        private System.Nullable<short> _MaCT;
+        private System.Nullable<byte> _MaTT;
         private EntitySet<BaoGia> _BaoGias;
         private EntitySet<LichHen> _LichHens;
         private EntitySet<khoChuyenKho> _khoChuyenKhos;
@@ -133,6 +139,114 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._MaPB = value;
                     this.SendPropertyChanged("MaPB");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaSo", DbType = "NVarChar(20)")]
+        public string MaSo
+        {
+            get
+            {
+                return this._MaSo;
+            }
+            set
+            {
+                if ((this._MaSo != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaSo = value;
+                    this.SendPropertyChanged("MaSo");
+                }
+            }
+        }
+
+        [Column(Storage = "_HoTen", DbType = "NVarChar(100)")]
+        public string HoTen
+        {
+            get
+            {
+                return this._HoTen;
+            }
+            set
+            {
+                if ((this._HoTen != value))
+                {
+                    this.SendPropertyChanging();
+                    this._HoTen = value;
+                    this.SendPropertyChanged("HoTen");
+                }
+            }
+        }
+
+        [Column(Storage = "_MatKhau", DbType = "NVarChar(100)")]
+        public string MatKhau
+        {
+            get
+            {
+                return this._MatKhau;
+            }
+            set
+            {
+                if ((this._MatKhau != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MatKhau = value;
+                    this.SendPropertyChanged("MatKhau");
+                }
+            }
+        }
+
+        [Column(Storage = "_PerID", DbType = "Int")]
+        public System.Nullable<int> PerID
+        {
+            get
+            {
+                return this._PerID;
+            }
+            set
+            {
+                if ((this._PerID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._PerID = value;
+                    this.SendPropertyChanged("PerID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaCT", DbType = "SmallInt")]
+        public System.Nullable<short> MaCT
+        {
+            get
+            {
+                return this._MaCT;
+            }
+            set
+            {
+                if ((this._MaCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaCT = value;
+                    this.SendPropertyChanged("MaCT");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaTT", DbType = "TinyInt")]
+        public System.Nullable<byte> MaTT
+        {
+            get
+            {
+                return this._MaTT;
+            }
+            set
+            {
+                if ((this._MaTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaTT = value;
+                    this.SendPropertyChanged("MaTT");
                 }
             }
         }

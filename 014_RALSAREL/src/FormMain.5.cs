@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 
 using DevExpress.XtraBars.Ribbon;
 

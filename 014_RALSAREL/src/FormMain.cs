@@ -46,7 +46,7 @@ namespace RALSAREL
         // Synchronization context for marshalling callbacks onto the original thread.
         System.Threading.SynchronizationContext m_SynchronizationContext;
         // SignalR URI server  
-        const string ServerURI = "http://hub.example:8888/signalr";
+        static readonly string ServerURI = Properties.Settings.Default.HubUrl;
 
         /// <summary>
         /// Reference-type fields start as null. The code reading them has to allow for a value that

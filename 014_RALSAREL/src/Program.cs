@@ -50,7 +50,7 @@ namespace RALSAREL
                 WebClient webClient = new WebClient();
                 webClient.Encoding = System.Text.Encoding.UTF8;
                 
-                string newver = webClient.DownloadString("http://updates.example/update/RALSAREL/CRMDEMO40/version.txt").Trim().Split('|')[0].Trim();
+                string newver = webClient.DownloadString(Properties.Settings.Default.UpdateUrl).Trim().Split('|')[0].Trim();
                 string version =  File.ReadAllText(Application.StartupPath + "\\version.txt", System.Text.Encoding.UTF8).Trim();
                 version = version.Split('|')[0].Trim();
                 version = version.Trim();

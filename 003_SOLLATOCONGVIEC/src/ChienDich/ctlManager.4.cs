@@ -7,7 +7,6 @@ namespace SOLLATO.CONGVIEC.ChienDich
 {
     public partial class ctlManager : DevExpress.XtraEditors.XtraUserControl
     {
-        public bool NotMe { set; get; }
         private void ChienDichLoad()
         {
             // When NotMe is true the list comes from ChienDichDuocGiao, otherwise from

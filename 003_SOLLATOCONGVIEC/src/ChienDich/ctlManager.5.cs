@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using it = SOLLATO.TAILIEU.Common;
 using DevExpress.XtraScheduler;
 using System.Linq.Expressions;
 using DevExpress.Utils.Menu;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using it = SOLLATO.TAILIEU;
 using ac = SOLLATO.NGONNGU.ConvertCls;
 
 namespace SOLLATO.CONGVIEC.ChienDich

@@ -5,7 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using SOLLATO.THUVIEN.Common;
+using static SOLLATO.THUVIEN.Common;
 using RALSAREL.Properties;
 
 namespace RALSAREL.Diagram

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using SOLLATO.THUVIEN.Common;
+using static SOLLATO.THUVIEN.Common;
 using SOLLATO.CONGCU;
 using SOLLATO.NHANVIEN;
 using SOLLATO.KHACHHANG;

@@ -1,6 +1,7 @@
 using ImapX;
 using System;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using System.Linq;
 using it;
 using SOLLATO.DULIEU;
