@@ -11,3 +11,28 @@ BEGIN
     RETURN ISNULL(@KyHieu, N'') + RIGHT(N'000000' + CAST(@Num AS nvarchar(10)), 6)
 END
 GO
+
+-- Stores a message read from the mailbox: a new one is inserted and its ID returned in @ID
+-- (return value 1); one already stored (same account, UID and folder) has its flags updated,
+-- @ID 0 and return value 0.
+CREATE PROCEDURE dbo.MailStore_InsertUpdate
+    @MailID bigint, @UID bigint, @FromName nvarchar(100), @FromEmail nvarchar(100),
+    @ToName nvarchar(100), @ToEmail nvarchar(100), @Subject nvarchar(300), @Date datetime,
+    @Folder nvarchar(50), @UnRead bit, @Important bit, @Flagged bit, @Attach bit,
+    @ID bigint OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON
+    IF EXISTS (SELECT 1 FROM dbo.MailStore WHERE MailID = @MailID AND UID = @UID AND Folder = @Folder)
+    BEGIN
+        UPDATE dbo.MailStore SET UnRead = @UnRead, Important = @Important, Flagged = @Flagged
+        WHERE MailID = @MailID AND UID = @UID AND Folder = @Folder
+        SET @ID = 0
+        RETURN 0
+    END
+    INSERT INTO dbo.MailStore (MailID, UID, FromName, FromEmail, ToName, ToEmail, Subject, Date, Folder, UnRead, Important, Flagged, Attach)
+    VALUES (@MailID, @UID, @FromName, @FromEmail, @ToName, @ToEmail, @Subject, @Date, @Folder, @UnRead, @Important, @Flagged, @Attach)
+    SET @ID = SCOPE_IDENTITY()
+    RETURN 1
+END
+GO

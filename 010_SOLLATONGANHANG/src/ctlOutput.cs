@@ -1,0 +1,7 @@
+namespace SOLLATO.NGANHANG
+{
+    // Séc/Ủy nhiệm chi: this screen's code is not in this source.
+    public class ctlOutput : DevExpress.XtraEditors.XtraUserControl
+    {
+    }
+}

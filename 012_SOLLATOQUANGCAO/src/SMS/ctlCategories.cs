@@ -1,0 +1,7 @@
+namespace SOLLATO.QUANGCAO.SMS
+{
+    // Phân loại mẫu SMS: this screen's code is not in this source.
+    public class ctlCategories : DevExpress.XtraEditors.XtraUserControl
+    {
+    }
+}

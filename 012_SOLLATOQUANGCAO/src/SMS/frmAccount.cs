@@ -1,0 +1,7 @@
+namespace SOLLATO.QUANGCAO.SMS
+{
+    // Cài đặt tài khoản SMS: this screen's code is not in this source.
+    public class frmAccount : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

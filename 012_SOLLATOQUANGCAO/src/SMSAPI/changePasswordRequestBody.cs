@@ -1,0 +1,15 @@
+namespace SOLLATO.QUANGCAO.SMSAPI {
+    /// <summary>The parameters of the SMS gateway's changePassword operation.</summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class changePasswordRequestBody {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string clientNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string oldPass;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string newPass;
+    }
+}

@@ -1,0 +1,12 @@
+namespace SOLLATO.QUANGCAO.SMSAPI {
+    /// <summary>The parameters of the SMS gateway's getBrandNames operation.</summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getBrandNamesRequestBody {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string clientNo;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string clientPass;
+    }
+}

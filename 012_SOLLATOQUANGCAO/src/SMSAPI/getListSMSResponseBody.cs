@@ -1,0 +1,9 @@
+namespace SOLLATO.QUANGCAO.SMSAPI {
+    /// <summary>The result of the SMS gateway's getListSMS operation.</summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getListSMSResponseBody {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public SOLLATO.QUANGCAO.SMSAPI.SmsMessageItem[] getListSMSResult;
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOLLATO.QUANGCAO.SMSAPI {
+    /// <summary>The result of the SMS gateway's getTopupHistory operation.</summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getTopupHistoryResponseBody {
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public SOLLATO.QUANGCAO.SMSAPI.TopUpHistoryItem[] getTopupHistoryResult;
+    }
+}

@@ -1,0 +1,7 @@
+namespace RALSAREL.FTP
+{
+    // Cấu hình FTP: this screen's code is not in this source.
+    public class frmConfig : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SOLLATO.NHANVIEN.PhanQuyen
+{
+    // Phân quyền: this screen's code is not in this source.
+    public class Permission_ctl : DevExpress.XtraEditors.XtraUserControl
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SOLLATO.NHANVIEN
+{
+    // Phòng ban: this screen's code is not in this source.
+    public class frmPhongBan : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
