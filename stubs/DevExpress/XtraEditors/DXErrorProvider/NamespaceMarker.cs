@@ -1,0 +1,8 @@
+// Part of a plain stand-in for the DevExpress WinForms suite.
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    /// <summary>Nothing of this namespace is used; this type makes it exist for the program's using lines.</summary>
+    internal static class NamespaceMarker
+    {
+    }
+}

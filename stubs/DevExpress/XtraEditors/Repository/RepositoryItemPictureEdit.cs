@@ -1,0 +1,8 @@
+// Part of a plain stand-in for the DevExpress WinForms suite.
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>Settings of a picture shown in a bar or grid cell.</summary>
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+    }
+}
