@@ -162,6 +162,7 @@ GO
 
 CREATE TABLE dbo.DonViVanChuyen (
     [ID] int IDENTITY(1,1) NOT NULL,
+    [TenDVVC] nvarchar(150) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -179,6 +180,7 @@ GO
 
 CREATE TABLE dbo.HinhThucVanChuyen (
     [ID] smallint NOT NULL,
+    [TenHTVC] nvarchar(50) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -209,6 +211,9 @@ CREATE TABLE dbo.KhachHang (
     [MaHuyen] int NULL,
     [MaNNKD] int NULL,
     [MaNguon] smallint NULL,
+    [TenCongTy] nvarchar(150) NULL,
+    [IsDaiLy] bit NULL,
+    [MaNKH] smallint NULL,
     PRIMARY KEY ([MaKH])
 )
 GO
@@ -262,7 +267,10 @@ CREATE TABLE dbo.LichHen_ChuDe (
 GO
 
 CREATE TABLE dbo.LichHen_NhanVien (
-    [MaLH] int NULL
+    [MaLH] int NOT NULL,
+    [MaNV] int NOT NULL,
+    [DaNhac] bit NULL,
+    PRIMARY KEY ([MaLH], [MaNV])
 )
 GO
 
@@ -384,7 +392,9 @@ CREATE TABLE dbo.NganhNghe (
 GO
 
 CREATE TABLE dbo.NgheNghiep (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaNN] int IDENTITY(1,1) NOT NULL,
+    [TenNN] nvarchar(50) NULL,
+    PRIMARY KEY ([MaNN])
 )
 GO
 
@@ -437,7 +447,9 @@ CREATE TABLE dbo.NhanVien (
 GO
 
 CREATE TABLE dbo.NhiemVu (
-    [MaNC] int NULL
+    [MaNC] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -473,6 +485,7 @@ GO
 
 CREATE TABLE dbo.NhomKH (
     [MaNKH] smallint NOT NULL,
+    [TenNKH] nvarchar(50) NULL,
     PRIMARY KEY ([MaNKH])
 )
 GO
@@ -498,7 +511,9 @@ CREATE TABLE dbo.NhuCauCallXuLy (
 GO
 
 CREATE TABLE dbo.NoteHistory (
-    [TypeID] smallint NULL
+    [TypeID] smallint NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -544,12 +559,15 @@ GO
 
 CREATE TABLE dbo.QuyDanh (
     [MaQD] smallint NOT NULL,
+    [TenQD] nvarchar(50) NULL,
     PRIMARY KEY ([MaQD])
 )
 GO
 
 CREATE TABLE dbo.QuyMoCongTy (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] smallint IDENTITY(1,1) NOT NULL,
+    [TenQM] nvarchar(50) NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1091,6 +1109,7 @@ GO
 
 CREATE TABLE dbo.bmBieuMau (
     [ID] int IDENTITY(1,1) NOT NULL,
+    [TenBM] nvarchar(150) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1137,7 +1156,9 @@ GO
 
 CREATE TABLE dbo.btbhChiTietBH (
     [MaSP] int NULL,
-    [MaBH] int NULL
+    [MaBH] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1216,6 +1237,7 @@ CREATE TABLE dbo.cContract (
     [StatusID] int NULL,
     [MaNC] int NULL,
     [MaLT] smallint NULL,
+    [ContractNo] nvarchar(50) NULL,
     PRIMARY KEY ([ContractID])
 )
 GO
@@ -1270,7 +1292,9 @@ GO
 
 CREATE TABLE dbo.cProduct (
     [MaDVT] smallint NULL,
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1322,7 +1346,9 @@ CREATE TABLE dbo.cdChienDich (
 GO
 
 CREATE TABLE dbo.cdKhachHang (
-    [MaCD] int NULL
+    [MaCD] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1345,7 +1371,9 @@ CREATE TABLE dbo.cdNhanVien (
 GO
 
 CREATE TABLE dbo.cdSanPham (
-    [MaCD] int NULL
+    [MaCD] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1362,7 +1390,9 @@ CREATE TABLE dbo.cdVaiTro (
 GO
 
 CREATE TABLE dbo.cdXuLy (
-    [MaCD] int NULL
+    [MaCD] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1538,7 +1568,9 @@ CREATE TABLE dbo.khLoTrinhTK (
 GO
 
 CREATE TABLE dbo.khNhanVienHoTro (
-    [MaKHTK] int NULL
+    [MaKHTK] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1550,17 +1582,23 @@ CREATE TABLE dbo.khThietBi (
 GO
 
 CREATE TABLE dbo.khTraLoi (
-    [MaKHTK] int NULL
+    [MaKHTK] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.khTraLoiCD (
-    [MaKHCD] int NULL
+    [MaKHCD] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.khTraLoiLT (
-    [MaLTTK] int NULL
+    [MaLTTK] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1588,7 +1626,9 @@ CREATE TABLE dbo.kh_TrangThai (
 GO
 
 CREATE TABLE dbo.khcdNhanVienHT (
-    [MaKHCD] int NULL
+    [MaKHCD] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1642,7 +1682,9 @@ CREATE TABLE dbo.khockSanPham (
 GO
 
 CREATE TABLE dbo.kmCTQuyDoi (
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1712,7 +1754,9 @@ CREATE TABLE dbo.kmTheVIP (
 GO
 
 CREATE TABLE dbo.kmThoiGian (
-    [Thu] tinyint NULL
+    [Thu] tinyint NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1759,17 +1803,23 @@ CREATE TABLE dbo.ksNhomK (
 GO
 
 CREATE TABLE dbo.ksSanPhamDangDung (
-    [MaKS] int NULL
+    [MaKS] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.ksSanPhamDungThu (
-    [MaKS] int NULL
+    [MaKS] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.ksSanPhamMua (
-    [MaKS] int NULL
+    [MaKS] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1851,7 +1901,9 @@ CREATE TABLE dbo.mailFileAttach (
 GO
 
 CREATE TABLE dbo.mailFromList (
-    [FromID] int NULL
+    [FromID] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1886,7 +1938,9 @@ CREATE TABLE dbo.mailNhomKH (
 GO
 
 CREATE TABLE dbo.mailReceiveList (
-    [ReceID] int NULL
+    [ReceID] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2170,12 +2224,16 @@ CREATE TABLE dbo.mhtlSanPham (
 GO
 
 CREATE TABLE dbo.mrkCheckingMail (
-    [MailConfigID] int NULL
+    [MailConfigID] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.mrkEmail_SanPham (
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2217,7 +2275,9 @@ CREATE TABLE dbo.ncCaiDatQuaHan (
 GO
 
 CREATE TABLE dbo.ncDaDoc (
-    [MaNC] int NULL
+    [MaNC] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2251,7 +2311,9 @@ CREATE TABLE dbo.ncNguonVon (
 GO
 
 CREATE TABLE dbo.ncNhanVienHoTro (
-    [MaNC] int NULL
+    [MaNC] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2320,7 +2382,9 @@ GO
 
 CREATE TABLE dbo.ncSanPham (
     [MaSP] int NULL,
-    [MaNC] int NULL
+    [MaNC] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2453,7 +2517,9 @@ CREATE TABLE dbo.nhTaiKhoan (
 GO
 
 CREATE TABLE dbo.nhTheTinDung (
-    [MaNH] smallint NULL
+    [MaNH] smallint NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2479,7 +2545,9 @@ CREATE TABLE dbo.nvuMucDo (
 GO
 
 CREATE TABLE dbo.nvuNhanVien (
-    [MaNVU] int NULL
+    [MaNVU] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2510,7 +2578,9 @@ CREATE TABLE dbo.nvuNhiemVu (
 GO
 
 CREATE TABLE dbo.nvuSanPham (
-    [MaNVU] int NULL
+    [MaNVU] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2526,7 +2596,9 @@ CREATE TABLE dbo.nvuVaiTro (
 GO
 
 CREATE TABLE dbo.nvuXuLy (
-    [MaNVU] int NULL
+    [MaNVU] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2574,7 +2646,9 @@ GO
 
 CREATE TABLE dbo.smsCampaign_Customer (
     [BrandID] int NULL,
-    [CampaignID] int NULL
+    [CampaignID] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2605,12 +2679,16 @@ CREATE TABLE dbo.smsHistory (
 GO
 
 CREATE TABLE dbo.spDinhKyBaoHanh (
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.spLichSuGia (
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2623,7 +2701,9 @@ CREATE TABLE dbo.spNhomThongSo (
 GO
 
 CREATE TABLE dbo.spThongSoKyThuat (
-    [MaNTS] smallint NULL
+    [MaNTS] smallint NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2633,7 +2713,9 @@ CREATE TABLE dbo.spThongSoMacDinh (
 GO
 
 CREATE TABLE dbo.spThongSoSanPham (
-    [MaSP] int NULL
+    [MaSP] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2675,13 +2757,17 @@ CREATE TABLE dbo.tgStaffYear (
 GO
 
 CREATE TABLE dbo.tgmCustomer (
-    [MaTG] int NULL
+    [MaTG] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.tgmProduct (
     [MaSP] int NULL,
-    [MaTG] int NULL
+    [MaTG] int NULL,
+    [ID] int IDENTITY(1,1) NOT NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 

@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private int _ID;
         private EntitySet<bhPhieuGiao> _bhPhieuGiaos;
+        private string _TenDVVC;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._bhPhieuGiaos.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenDVVC", DbType = "NVarChar(150)")]
+        public string TenDVVC
+        {
+            get
+            {
+                return this._TenDVVC;
+            }
+            set
+            {
+                if ((this._TenDVVC != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenDVVC = value;
+                    this.SendPropertyChanged("TenDVVC");
+                }
             }
         }
 

@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private short _ID;
         private EntitySet<bhPhieuGiao> _bhPhieuGiaos;
+        private string _TenHTVC;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._bhPhieuGiaos.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenHTVC", DbType = "NVarChar(50)")]
+        public string TenHTVC
+        {
+            get
+            {
+                return this._TenHTVC;
+            }
+            set
+            {
+                if ((this._TenHTVC != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenHTVC = value;
+                    this.SendPropertyChanged("TenHTVC");
+                }
             }
         }
 

@@ -33,6 +33,9 @@ namespace SOLLATO.DULIEU
         private EntityRef<Huyen> _Huyen;
         private EntityRef<NganhNghe> _NganhNghe;
         private EntityRef<ncNguonKH> _ncNguonKH;
+        private string _TenCongTy;
+        private System.Nullable<bool> _IsDaiLy;
+        private System.Nullable<short> _MaNKH;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -477,6 +480,60 @@ namespace SOLLATO.DULIEU
                         this._MaNguon = default(System.Nullable<short>);
                     }
                     this.SendPropertyChanged("ncNguonKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenCongTy", DbType = "NVarChar(150)")]
+        public string TenCongTy
+        {
+            get
+            {
+                return this._TenCongTy;
+            }
+            set
+            {
+                if ((this._TenCongTy != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenCongTy = value;
+                    this.SendPropertyChanged("TenCongTy");
+                }
+            }
+        }
+
+        [Column(Storage = "_IsDaiLy", DbType = "Bit")]
+        public System.Nullable<bool> IsDaiLy
+        {
+            get
+            {
+                return this._IsDaiLy;
+            }
+            set
+            {
+                if ((this._IsDaiLy != value))
+                {
+                    this.SendPropertyChanging();
+                    this._IsDaiLy = value;
+                    this.SendPropertyChanged("IsDaiLy");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNKH", DbType = "SmallInt")]
+        public System.Nullable<short> MaNKH
+        {
+            get
+            {
+                return this._MaNKH;
+            }
+            set
+            {
+                if ((this._MaNKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNKH = value;
+                    this.SendPropertyChanged("MaNKH");
                 }
             }
         }

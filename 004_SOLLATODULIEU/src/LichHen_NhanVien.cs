@@ -12,6 +12,8 @@ namespace SOLLATO.DULIEU
 
         private System.Nullable<int> _MaLH;
         private EntityRef<LichHen> _LichHen;
+        private int _MaNV;
+        private System.Nullable<bool> _DaNhac;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -23,7 +25,7 @@ namespace SOLLATO.DULIEU
             OnCreated();
         }
 
-        [Column(Storage = "_MaLH", DbType = "Int")]
+        [Column(Storage = "_MaLH", DbType = "Int NOT NULL", IsPrimaryKey = true)]
         public System.Nullable<int> MaLH
         {
             get
@@ -74,6 +76,42 @@ namespace SOLLATO.DULIEU
                         this._MaLH = default(System.Nullable<int>);
                     }
                     this.SendPropertyChanged("LichHen");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        public int MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
+                }
+            }
+        }
+
+        [Column(Storage = "_DaNhac", DbType = "Bit")]
+        public System.Nullable<bool> DaNhac
+        {
+            get
+            {
+                return this._DaNhac;
+            }
+            set
+            {
+                if ((this._DaNhac != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DaNhac = value;
+                    this.SendPropertyChanged("DaNhac");
                 }
             }
         }

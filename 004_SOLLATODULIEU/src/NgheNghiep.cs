@@ -8,6 +8,8 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.NgheNghiep")]
     public partial class NgheNghiep : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _MaNN;
+        private string _TenNN;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +19,42 @@ namespace SOLLATO.DULIEU
         public NgheNghiep()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_MaNN", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int MaNN
+        {
+            get
+            {
+                return this._MaNN;
+            }
+            set
+            {
+                if ((this._MaNN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNN = value;
+                    this.SendPropertyChanged("MaNN");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenNN", DbType = "NVarChar(50)")]
+        public string TenNN
+        {
+            get
+            {
+                return this._TenNN;
+            }
+            set
+            {
+                if ((this._TenNN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenNN = value;
+                    this.SendPropertyChanged("TenNN");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private short _MaNKH;
         private EntitySet<mailNhomKH> _mailNhomKHs;
+        private string _TenNKH;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._mailNhomKHs.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenNKH", DbType = "NVarChar(50)")]
+        public string TenNKH
+        {
+            get
+            {
+                return this._TenNKH;
+            }
+            set
+            {
+                if ((this._TenNKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenNKH = value;
+                    this.SendPropertyChanged("TenNKH");
+                }
             }
         }
 

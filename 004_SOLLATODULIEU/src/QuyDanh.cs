@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private short _MaQD;
         private EntitySet<NguoiLienHe> _NguoiLienHes;
+        private string _TenQD;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._NguoiLienHes.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenQD", DbType = "NVarChar(50)")]
+        public string TenQD
+        {
+            get
+            {
+                return this._TenQD;
+            }
+            set
+            {
+                if ((this._TenQD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenQD = value;
+                    this.SendPropertyChanged("TenQD");
+                }
             }
         }
 

@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private int _ID;
         private EntitySet<bgBieuMau> _bgBieuMaus;
+        private string _TenBM;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._bgBieuMaus.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenBM", DbType = "NVarChar(150)")]
+        public string TenBM
+        {
+            get
+            {
+                return this._TenBM;
+            }
+            set
+            {
+                if ((this._TenBM != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenBM = value;
+                    this.SendPropertyChanged("TenBM");
+                }
             }
         }
 

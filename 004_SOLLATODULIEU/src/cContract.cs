@@ -27,6 +27,7 @@ namespace SOLLATO.DULIEU
         private EntityRef<cStatus> _cStatus;
         private EntityRef<ncNhuCau> _ncNhuCau;
         private EntityRef<LoaiTien> _LoaiTien;
+        private string _ContractNo;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -415,6 +416,24 @@ namespace SOLLATO.DULIEU
                         this._MaLT = default(System.Nullable<short>);
                     }
                     this.SendPropertyChanged("LoaiTien");
+                }
+            }
+        }
+
+        [Column(Storage = "_ContractNo", DbType = "NVarChar(50)")]
+        public string ContractNo
+        {
+            get
+            {
+                return this._ContractNo;
+            }
+            set
+            {
+                if ((this._ContractNo != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ContractNo = value;
+                    this.SendPropertyChanged("ContractNo");
                 }
             }
         }

@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private System.Nullable<int> _MaKHCD;
         private EntityRef<khKeHoachCD> _khKeHoachCD;
+        private int _ID;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -74,6 +75,24 @@ namespace SOLLATO.DULIEU
                         this._MaKHCD = default(System.Nullable<int>);
                     }
                     this.SendPropertyChanged("khKeHoachCD");
+                }
+            }
+        }
+
+        [Column(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
                 }
             }
         }

@@ -19,6 +19,8 @@ namespace RALSAREL.Tests
                 {
                     Assert.NotNull(association.OtherType);
                     Assert.NotEmpty(association.ThisKey);
+                    // A query over an association fails unless the other side has a key.
+                    Assert.NotEmpty(association.OtherType.IdentityMembers);
                     associations++;
                 }
                 Assert.All(table.RowType.PersistentDataMembers, m => Assert.False(string.IsNullOrEmpty(m.MappedName)));
