@@ -29,7 +29,7 @@ namespace SOLLATO.BANHANG
                 grvSanPham.SetFocusedRowCellValue("MaKho", sanpham.MaKho);
                 //=> Cap nhat khuyen mai
                 decimal? CK = 0, KM = 0;
-                db.getKhuyenMai((int?)sp.EditValue, (Int16?)ctlCustomerEdit1.GetColumnValue("MaNKH"), ref CK, ref KM);
+                db.getKhuyenMai((int?)sp.EditValue, (Int16?)ctlCustomerEdit1.GetColumnValue("MaLKH"), ref CK, ref KM);
                 if (CK > 0)
                 {
                     grvSanPham.SetFocusedRowCellValue("TyLeCK", CK);
@@ -56,7 +56,7 @@ namespace SOLLATO.BANHANG
         private void ctlHopDongBanEdit1_EditValueChanged(object sender, EventArgs e)
         {
             ctlLoaiTienEdit1.EditValue = ctlHopDongBanEdit1.GetColumnValue("MaLT");
-            var sps = from p in db.cProducts where p.ContractID == (int?)ctlHopDongBanEdit1.EditValue select p;
+            var sps = from p in db.cProducts where p.MaHD == (int?)ctlHopDongBanEdit1.EditValue select p;
             grvSanPham.SelectAll();
             grvSanPham.DeleteSelectedRows();
             foreach (var sp in sps)

@@ -130,6 +130,7 @@ namespace SOLLATO.BANHANG
                     int? MaSP = (int?)grvSanPham.GetRowCellValue(i, "MaSP");
                     decimal? PhanTramCK = 0;
                     decimal? TienCK = 0;
+                    grvSanPham.FocusedRowHandle = i;
                     db.getKhuyenMai(MaSP, f.MaLKH, ref PhanTramCK, ref TienCK);
                     if (PhanTramCK > 0)
                     {

@@ -286,7 +286,8 @@ namespace SOLLATO.BANHANG
                       select p).Count();
             if (this.pagePhieuXuat.PageVisible && px > 0)
             {
-                // objPX is a form field, so it is filled in place here rather than created.
+                // objPX is the form's issue slip: the sale's own when it was loaded, a new one when
+                // its page was shown.
                 if (objBH.MaPX != null)
                 {
                     objPX.MaNVS = Common.MaNV;
@@ -303,7 +304,7 @@ namespace SOLLATO.BANHANG
                 objPX.MaKH = objBH.MaKH;
                 objPX.MaLT = objBH.MaLT;
                 objPX.TyGia = objBH.TyGia;
-                objPX.NguoiNhan = txtNguoiNhan.Text;
+                objPX.NguoiNhan = txtNguoiNhanPX.Text;
                 objPX.DiaChiNN = txtDiaChiPX.Text;
                 objPX.MaNV = (int?)ctlNhanVienEdit4.EditValue;
                 objPX.DienGiai = txtLyDoXuat.Text;
@@ -421,6 +422,7 @@ namespace SOLLATO.BANHANG
             {
                 e.ErrorText = "Vui lòng nhập số lượng";
                 e.Valid = false;
+                return;
             }
             if (((decimal?)grvSanPham.GetRowCellValue(e.RowHandle, "DonGia")).GetValueOrDefault() <= 0)
             {

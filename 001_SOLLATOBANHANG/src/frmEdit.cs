@@ -152,10 +152,10 @@ namespace SOLLATO.BANHANG
 
             if (objBH.MaPX != null)
             {
-                bhPhieuXuat _xuat = db.bhPhieuXuats.Single(p => p.ID == objBH.MaPX);
+                bhPhieuXuat _xuat = objPX = db.bhPhieuXuats.Single(p => p.ID == objBH.MaPX);
                 txtSoXK.EditValue = _xuat.SoXK;
                 dateNgayXK.EditValue = _xuat.NgayXK;
-                txtNguoiNhan.EditValue = _xuat.NguoiNhan;
+                txtNguoiNhanPX.EditValue = _xuat.NguoiNhan;
                 txtDiaChiPX.EditValue = _xuat.DiaChiNN;
                 ctlNhanVienEdit4.EditValue = _xuat.MaNV;
                 ctlLoaiTienEdit1.EditValue = _xuat.MaLT;
@@ -287,7 +287,7 @@ namespace SOLLATO.BANHANG
                 ctlNhanVienEdit4.EditValue = Common.MaNV;
                 txtNguoiNhanPX.EditValue = null;
                 txtDiaChiPX.EditValue = null;
-                gcSerial.DataSource = objPX.mhnkSerials;
+                gcSerial.DataSource = (objPX = new bhPhieuXuat()).mhnkSerials;
             }
         }
 

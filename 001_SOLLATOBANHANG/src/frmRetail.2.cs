@@ -37,10 +37,10 @@ namespace SOLLATO.BANHANG
                     break;
             }
             // ID ?? 0 makes an unsaved form start from the lowest sale ID. Only sales with a
-            // nonzero KhachTra are stepped through. Min() gives null when no later sale matches.
+            // KhachTra (retail receipts) are stepped through. Min() gives null when no later sale matches.
             var idnew = (from bh in db.bhBanHangs
                          join nv in db.NhanViens on bh.MaNV equals nv.MaNV
-                         where bh.KhachTra != 0 && bh.ID > (ID ?? 0) &&
+                         where bh.KhachTra != null && bh.ID > (ID ?? 0) &&
                          (nv.MaPB == maPB || maPB == 0) &&
                          (nv.MaNKD == MaNKD || MaNKD == 0) &&
                          (nv.MaNV == maNV || maNV == 0)
@@ -134,6 +134,7 @@ namespace SOLLATO.BANHANG
             objPX.NguoiNhan = "";
             objPX.DiaChiNN = "";
             objPX.MaNV = Common.MaNV;
+            objPX.MaKho = (short?)ctlKhoHangEdit1.EditValue;
             objPX.DienGiai = "";
             objPX.ChungTuGoc = "";
             foreach (var sp in objBH.bhSanPhams.Where(p => !p.MaPXCT.HasValue))

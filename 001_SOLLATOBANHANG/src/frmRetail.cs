@@ -186,7 +186,7 @@ namespace SOLLATO.BANHANG
             // The grid binds to the receipt's own item set, so row edits go straight into objBH.
             gcSanPham.DataSource = objBH.bhSanPhams;
             spTongDong.EditValue = objBH.bhSanPhams.Count;
-            spSoLuong.EditValue = objBH.bhSanPhams.Sum(p => p.SoLuong);
+            spTongSoLuong.EditValue = objBH.bhSanPhams.Sum(p => p.SoLuong);
             spTyleGiamBill.EditValue = objBH.TyLeCK;
             spGiamBill.EditValue = objBH.TienCK;
             spTamTinh.EditValue = objBH.ThanhTien;

@@ -51,7 +51,7 @@ namespace SOLLATO.BAOCAO
                                          }).ToList();
                     // Days with no rows get a zero point, so the line falls to zero there instead
                     // of joining the neighbouring days.
-                    for (int i = 1; i < 31; i++)
+                    for (int i = 1; i <= DateTime.DaysInMonth((int)cmbNam.EditValue, (int)cmbNgay.EditValue); i++)
                     {
                         if (list.Count(p => p.Thang == i) == 0)
                         {
@@ -79,7 +79,7 @@ namespace SOLLATO.BAOCAO
                                               Thang = gr.Key,
                                               SoLuong = gr.Count()
                                           }).ToList();
-                    for (int i = 1; i < 31; i++)
+                    for (int i = 1; i <= DateTime.DaysInMonth((int)cmbNam.EditValue, (int)cmbNgay.EditValue); i++)
                     {
                         if (list1.Count(p => p.Thang == i) == 0)
                         {
@@ -117,8 +117,8 @@ namespace SOLLATO.BAOCAO
             // real load.
             this.cmbNam.EditValue = DateTime.Now.Year;
             this.cmbNgay.Properties.Items.Clear();
-            // Months are listed only up to the current month, whatever year is picked.
-            for (int i = DateTime.Now.Month; i > 0; i--)
+            // All twelve months are listed, so any month of a past year can be picked.
+            for (int i = 12; i > 0; i--)
             {
                 this.cmbNgay.Properties.Items.Add(i);
             }

@@ -42,6 +42,7 @@ CREATE TABLE dbo.BaoGia (
     [BaoHanh] int NULL,
     [DiaDiemGiaoHang] nvarchar(300) NULL,
     [ThueGTGT] decimal(6,2) NULL,
+    [MaNC] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -103,6 +104,8 @@ GO
 CREATE TABLE dbo.CongTy (
     [ID] smallint NOT NULL,
     [TenCT] nvarchar(200) NULL,
+    [DiaChi] nvarchar(250) NULL,
+    [TenCTVT] nvarchar(100) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -214,6 +217,39 @@ CREATE TABLE dbo.KhachHang (
     [TenCongTy] nvarchar(150) NULL,
     [IsDaiLy] bit NULL,
     [MaNKH] smallint NULL,
+    [TenKH] nvarchar(150) NULL,
+    [Email] nvarchar(50) NULL,
+    [DienThoaiCT] nvarchar(50) NULL,
+    [DiDong] nvarchar(100) NULL,
+    [FaxCT] nvarchar(50) NULL,
+    [DiaChiCT] nvarchar(150) NULL,
+    [MaTinh] int NULL,
+    [TenVietTat] nvarchar(50) NULL,
+    [IsPersonal] bit NULL,
+    [NgayCN] datetime NULL,
+    [NoToiDa] decimal(18,0) NULL,
+    [HanNo] int NULL,
+    [MaSoThueCT] nvarchar(50) NULL,
+    [TenNH] nvarchar(150) NULL,
+    [Website] nvarchar(150) NULL,
+    [GhiChu] nvarchar(4000) NULL,
+    [MaNV] int NULL,
+    [NgayDangKy] datetime NULL,
+    [IsVisible] bit NULL,
+    [SoCMND] nvarchar(50) NULL,
+    [MaNLH] int NULL,
+    [Tuoi] tinyint NULL,
+    [SoTKNH] nvarchar(50) NULL,
+    [SoGPKD] nvarchar(50) NULL,
+    [NoiCap] nvarchar(150) NULL,
+    [NgaySinh] datetime NULL,
+    [NgayDKKD] datetime NULL,
+    [NgayCap] datetime NULL,
+    [MaTT] int NULL,
+    [MaQM] smallint NULL,
+    [MaQD] smallint NULL,
+    [MaNN] int NULL,
+    [MaLKH] smallint NULL,
     PRIMARY KEY ([MaKH])
 )
 GO
@@ -262,6 +298,7 @@ GO
 
 CREATE TABLE dbo.LichHen_ChuDe (
     [MaCD] int IDENTITY(1,1) NOT NULL,
+    [STT] tinyint NULL,
     PRIMARY KEY ([MaCD])
 )
 GO
@@ -275,18 +312,28 @@ CREATE TABLE dbo.LichHen_NhanVien (
 GO
 
 CREATE TABLE dbo.LichHen_NhatKyXL (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [MaLH] int NULL,
+    [MaTT] int NULL,
+    [NgayXL] datetime NULL,
+    [NgayThucHien] datetime NULL,
+    [MaNV] int NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.LichHen_ThoiDiem (
     [MaTD] int IDENTITY(1,1) NOT NULL,
+    [STT] tinyint NULL,
     PRIMARY KEY ([MaTD])
 )
 GO
 
 CREATE TABLE dbo.LichHen_TrangThai (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaTT] int IDENTITY(1,1) NOT NULL,
+    [STT] int NULL,
+    [TenTT] nvarchar(100) NULL,
+    PRIMARY KEY ([MaTT])
 )
 GO
 
@@ -459,7 +506,9 @@ CREATE TABLE dbo.NhiemVu_LichSu (
 GO
 
 CREATE TABLE dbo.NhiemVu_Loai (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaLNV] int IDENTITY(1,1) NOT NULL,
+    [TenLNV] nvarchar(100) NULL,
+    PRIMARY KEY ([MaLNV])
 )
 GO
 
@@ -513,6 +562,10 @@ GO
 CREATE TABLE dbo.NoteHistory (
     [TypeID] smallint NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaNC] int NULL,
+    [Contents] nvarchar(1000) NULL,
+    [DateCreate] datetime NULL,
+    [StaffCreate] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -527,6 +580,7 @@ GO
 CREATE TABLE dbo.Organization (
     [CateID] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [Name] nvarchar(250) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -687,6 +741,7 @@ GO
 CREATE TABLE dbo.Tinh (
     [MaTinh] int IDENTITY(1,1) NOT NULL,
     [MaQG] int NULL,
+    [TenTinh] nvarchar(50) NULL,
     PRIMARY KEY ([MaTinh])
 )
 GO
@@ -700,6 +755,19 @@ GO
 
 CREATE TABLE dbo.TongHopDanhGiaCuaNhanVien (
     [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+CREATE TABLE dbo.VoipOffice (
+    [maofficenz] int NOT NULL,
+    PRIMARY KEY ([maofficenz])
+)
+GO
+
+CREATE TABLE dbo.VoipOfficeUser (
+    [usercodenz] nvarchar(50) NOT NULL,
+    [maofficenz] int NULL,
+    PRIMARY KEY ([usercodenz])
 )
 GO
 
@@ -827,6 +895,18 @@ CREATE TABLE dbo.bhDonDatHang (
     [MaDKTT] smallint NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
     [MaLT] smallint NULL,
+    [SoDH] nvarchar(50) NULL,
+    [NgayDH] datetime NULL,
+    [MaKH] int NULL,
+    [MaNC] int NULL,
+    [MaNV] int NULL,
+    [NgayGH] datetime NULL,
+    [DienGiai] nvarchar(1000) NULL,
+    [TyGia] money NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    [MaNVS] int NULL,
+    [NgaySua] datetime NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1238,6 +1318,12 @@ CREATE TABLE dbo.cContract (
     [MaNC] int NULL,
     [MaLT] smallint NULL,
     [ContractNo] nvarchar(50) NULL,
+    [CusID] int NULL,
+    [SignDate] datetime NULL,
+    [MaNV] int NULL,
+    [MaDL] int NULL,
+    [TongTien] decimal(18,0) NULL,
+    [DienGiai] nvarchar(500) NULL,
     PRIMARY KEY ([ContractID])
 )
 GO
@@ -1272,7 +1358,10 @@ CREATE TABLE dbo.cLichThanhToan (
 GO
 
 CREATE TABLE dbo.cNhanVienHoTro (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [MaHD] int NULL,
+    [MaNV] int NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1294,6 +1383,10 @@ CREATE TABLE dbo.cProduct (
     [MaDVT] smallint NULL,
     [MaSP] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaHD] int NULL,
+    [SoLuong] decimal(18,2) NULL,
+    [DonGia] money NULL,
+    [ThueGTGT] decimal(6,2) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1373,12 +1466,15 @@ GO
 CREATE TABLE dbo.cdSanPham (
     [MaCD] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaSP] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.cdTrangThai (
     [ID] smallint NOT NULL,
+    [STT] int NULL,
+    [TenTT] nvarchar(100) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1392,6 +1488,9 @@ GO
 CREATE TABLE dbo.cdXuLy (
     [MaCD] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [NgayXL] datetime NULL,
+    [DienGiai] nvarchar(1000) NULL,
+    [MaNV] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1458,6 +1557,13 @@ GO
 
 CREATE TABLE dbo.docTaiLieu (
     [MaTL] int IDENTITY(1,1) NOT NULL,
+    [TenTL] nvarchar(200) NULL,
+    [TenFile] nvarchar(260) NULL,
+    [NoiDung] varbinary(max) NULL,
+    [DienGiai] nvarchar(1000) NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    [MaNC] int NULL,
     PRIMARY KEY ([MaTL])
 )
 GO
@@ -1471,7 +1577,9 @@ CREATE TABLE dbo.docTaiLieuNhanVien (
 GO
 
 CREATE TABLE dbo.khCallNguonTiepNhan (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaNTN] int IDENTITY(1,1) NOT NULL,
+    [TenNTN] nvarchar(100) NULL,
+    PRIMARY KEY ([MaNTN])
 )
 GO
 
@@ -1483,12 +1591,54 @@ CREATE TABLE dbo.khCallTrangThaiCuocGoi (
 GO
 
 CREATE TABLE dbo.khCall_History (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] bigint IDENTITY(1,1) NOT NULL,
+    [IsSucces] bit NULL,
+    [MaKH] int NULL,
+    [MaNV] int NULL,
+    [NgayGui] datetime NULL,
+    [TenKH] nvarchar(150) NULL,
+    [SDT] nvarchar(50) NULL,
+    [Line] nvarchar(50) NULL,
+    [UniqueID] nvarchar(100) NULL,
+    [NgayHenGL] datetime NULL,
+    [GhiChu] nvarchar(4000) NULL,
+    [HieuQua] decimal(18,0) NULL,
+    [XuLy] nvarchar(max) NULL,
+    [TinhTrang] nvarchar(max) NULL,
+    [LieuDung] nvarchar(4000) NULL,
+    [NguoiChiDinh] nvarchar(max) NULL,
+    [MaNCD] int NULL,
+    [MaPH] int NULL,
+    [LieuTrinh] int NULL,
+    [TieuDeHen] nvarchar(1000) NULL,
+    [NgayHen] datetime NULL,
+    [CaiThien] nvarchar(max) NULL,
+    [KhongCaiThien] nvarchar(max) NULL,
+    [MaNT] int NULL,
+    [DaGoiLai] bit NULL,
+    [Emei] nvarchar(500) NULL,
+    [MaLNV] int NULL,
+    [MaTT] int NULL,
+    [MaPB] smallint NULL,
+    [MaLYC] int NULL,
+    [MaMD] int NULL,
+    [NoiDungHoTro] nvarchar(1000) NULL,
+    [TheLoai] nvarchar(250) NULL,
+    [ThoiGianXuLy] decimal(18,0) NULL,
+    [MaNTN] int NULL,
+    [MaTTCG] int NULL,
+    [MaTL] int NULL,
+    [ThoiGianXL] datetime NULL,
+    [NgaySua] datetime NULL,
+    [MaNVS] int NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.khCall_TheLoai (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaTL] int IDENTITY(1,1) NOT NULL,
+    [TenTL] nvarchar(100) NULL,
+    PRIMARY KEY ([MaTL])
 )
 GO
 
@@ -1621,7 +1771,9 @@ CREATE TABLE dbo.khTrangThaiLT (
 GO
 
 CREATE TABLE dbo.kh_TrangThai (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaTT] int IDENTITY(1,1) NOT NULL,
+    [TenTT] nvarchar(100) NULL,
+    PRIMARY KEY ([MaTT])
 )
 GO
 
@@ -1684,6 +1836,8 @@ GO
 CREATE TABLE dbo.kmCTQuyDoi (
     [MaSP] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaQD] int NULL,
+    [SoLuong] decimal(12,2) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1694,12 +1848,26 @@ CREATE TABLE dbo.kmDaDocThe (
 GO
 
 CREATE TABLE dbo.kmDiemTichLuy (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [MaKH] int NULL,
+    [NgayTL] datetime NULL,
+    [SoDiem] int NULL,
+    [DienGiai] nvarchar(500) NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.kmKhuyenMai (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [TenKM] nvarchar(200) NULL,
+    [NgayBD] datetime NULL,
+    [NgayKT] datetime NULL,
+    [DienGiai] nvarchar(1000) NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1724,7 +1892,8 @@ CREATE TABLE dbo.kmLichSuThe (
 GO
 
 CREATE TABLE dbo.kmLoaiKhachHang (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [MaKM] int NULL,
+    [MaLKH] smallint NULL
 )
 GO
 
@@ -1739,17 +1908,37 @@ CREATE TABLE dbo.kmLyDoCongTruDiem (
 GO
 
 CREATE TABLE dbo.kmQuyDoiDiemThuong (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [MaKH] int NULL,
+    [NgayQD] datetime NULL,
+    [SoDiem] int NULL,
+    [DienGiai] nvarchar(500) NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.kmSanPham (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [MaKM] int NULL,
+    [MaSP] int NULL,
+    [PhanTram] decimal(8,2) NULL,
+    [TienKM] money NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.kmTheVIP (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [SoThe] nvarchar(50) NULL,
+    [MaKH] int NULL,
+    [NgayCap] datetime NULL,
+    [NgayHH] datetime NULL,
+    [DienGiai] nvarchar(500) NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -1985,6 +2174,17 @@ CREATE TABLE dbo.mhDonMuaHang (
     [ID] int IDENTITY(1,1) NOT NULL,
     [MaTT] smallint NULL,
     [MaLT] smallint NULL,
+    [SoDMH] nvarchar(50) NULL,
+    [NgayDMH] datetime NULL,
+    [MaKH] int NULL,
+    [MaNV] int NULL,
+    [NgayGH] datetime NULL,
+    [DienGiai] nvarchar(1000) NULL,
+    [TyGia] money NULL,
+    [MaNVN] int NULL,
+    [NgayNhap] datetime NULL,
+    [MaNVS] int NULL,
+    [NgaySua] datetime NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -2277,6 +2477,7 @@ GO
 CREATE TABLE dbo.ncDaDoc (
     [MaNC] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaNV] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -2313,6 +2514,7 @@ GO
 CREATE TABLE dbo.ncNhanVienHoTro (
     [MaNC] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaNV] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -2390,6 +2592,9 @@ GO
 
 CREATE TABLE dbo.ncTrangThai (
     [MaTT] smallint NOT NULL,
+    [TenTT] nvarchar(50) NULL,
+    [STT] int NULL,
+    [MauNen] int NULL,
     PRIMARY KEY ([MaTT])
 )
 GO
@@ -2613,12 +2818,20 @@ CREATE TABLE dbo.pbxSetting (
 GO
 
 CREATE TABLE dbo.rptGroup (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int NOT NULL,
+    [Name] nvarchar(150) NULL,
+    [Rank] int NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
 CREATE TABLE dbo.rptReport (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int NOT NULL,
+    [Name] nvarchar(150) NULL,
+    [GroupID] int NULL,
+    [Rank] int NULL,
+    [Layout] nvarchar(max) NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2864,7 +3077,10 @@ CREATE TABLE dbo.voipCampaign_Question (
 GO
 
 CREATE TABLE dbo.voipLineConfig (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] int IDENTITY(1,1) NOT NULL,
+    [LineNumber] nvarchar(50) NULL,
+    [MaNV] int NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 
@@ -2882,7 +3098,13 @@ CREATE TABLE dbo.voipMap_Answer (
 GO
 
 CREATE TABLE dbo.voipServerConfig (
-    [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [ID] smallint IDENTITY(1,1) NOT NULL,
+    [Host] nvarchar(50) NULL,
+    [Port] nvarchar(50) NULL,
+    [UserName] nvarchar(50) NULL,
+    [Pass] nvarchar(50) NULL,
+    [KeyConnect] nvarchar(250) NULL,
+    PRIMARY KEY ([ID])
 )
 GO
 

@@ -31,3 +31,137 @@ INSERT INTO dbo.QuyTacDanhSo (MaQT, KyHieu, DienGiai) VALUES
 (13, N'KH', N'Khách hàng'),
 (28, N'TL', N'Trả lại hàng mua')
 GO
+-- Numbering rules of the quotation, sales-order and purchase-order dialogs.
+INSERT INTO dbo.QuyTacDanhSo (MaQT, KyHieu, DienGiai) VALUES
+(1, N'BG', N'Báo giá'),
+(2, N'DH', N'Đơn đặt hàng'),
+(4, N'DMH', N'Đơn mua hàng')
+GO
+-- The report catalogue (ctlReportList lists the groups and reports above ID/GroupID 5); the report
+-- IDs are those the program's code names (ctlReportList, PrintControl, the reports' layouts).
+INSERT INTO dbo.rptGroup (ID, Name, Rank) VALUES
+(6, N'Bán hàng', 1),
+(7, N'Hợp đồng', 2),
+(8, N'Mua hàng', 3),
+(9, N'Kho hàng', 4),
+(10, N'Quỹ tiền mặt', 5),
+(11, N'Ngân hàng', 6),
+(12, N'Công việc', 7),
+(13, N'Khảo sát', 8),
+(14, N'Mẫu in chứng từ', 9)
+GO
+INSERT INTO dbo.rptReport (ID, Name, GroupID, Rank) VALUES
+(1, N'Sổ chi tiết bán hàng', 6, 1),
+(2, N'Tổng hợp công nợ phải thu', 6, 2),
+(3, N'Tình trạng đơn đặt hàng', 6, 3),
+(4, N'Chi tiết bán hàng theo khách hàng', 6, 4),
+(5, N'Chi tiết bán hàng theo khách hàng và mặt hàng', 6, 5),
+(6, N'Tổng hợp bán hàng theo khách hàng và mặt hàng', 6, 6),
+(7, N'Bảng tổng hợp thanh toán bán hàng', 6, 7),
+(8, N'Sổ chi tiết công nợ phải thu', 6, 8),
+(9, N'Đơn đặt hàng còn nợ', 6, 9),
+(41, N'Nhật ký sổ cái', 6, 10),
+(10, N'Doanh số theo nhân viên', 7, 1),
+(11, N'Nhật ký mua hàng', 8, 1),
+(12, N'Sổ chi tiết mua hàng', 8, 2),
+(13, N'Tổng hợp công nợ phải trả', 8, 3),
+(14, N'Tình trạng đơn mua hàng', 8, 4),
+(15, N'Chi tiết mua hàng theo nhà cung cấp', 8, 5),
+(16, N'Chi tiết mua hàng theo nhà cung cấp và mặt hàng', 8, 6),
+(17, N'Bảng tổng hợp thanh toán mua hàng', 8, 7),
+(18, N'Sổ chi tiết công nợ phải trả', 8, 8),
+(19, N'Đơn mua hàng còn nợ', 8, 9),
+(20, N'Danh sách hàng hóa', 9, 1),
+(21, N'Tồn kho theo kho', 9, 2),
+(22, N'Nhập xuất tồn theo thời gian', 9, 3),
+(24, N'Nhập xuất tồn theo kho', 9, 4),
+(28, N'Thẻ kho', 9, 5),
+(29, N'Sổ quỹ tiền mặt', 10, 1),
+(30, N'Sổ quỹ tiền mặt quản trị', 10, 2),
+(31, N'Sổ kế toán chi tiết quỹ tiền mặt', 10, 3),
+(32, N'Nhật ký chi tiền', 10, 4),
+(33, N'Nhật ký thu tiền', 10, 5),
+(34, N'Tổng hợp theo mục chi', 10, 6),
+(35, N'Tổng hợp theo mục thu', 10, 7),
+(36, N'Sổ tiền gửi', 11, 1),
+(37, N'Bảng kê số dư tài khoản', 11, 2),
+(38, N'Tổng hợp nhiệm vụ theo nhân viên', 12, 1),
+(39, N'Chi tiết nhiệm vụ theo nhân viên', 12, 2),
+(40, N'Chi tiết lịch hẹn', 12, 3),
+(68, N'Sản phẩm dùng thử', 13, 1),
+(69, N'Sản phẩm đang dùng', 13, 2),
+(70, N'Số lượng hàng mua', 13, 3),
+(71, N'Số người mua hàng', 13, 4),
+(42, N'Phiếu giao hàng', 14, 1),
+(43, N'Phiếu giao hàng (mẫu 2)', 14, 2),
+(44, N'Đơn đặt hàng', 14, 3),
+(45, N'Đơn đặt hàng (mẫu 2)', 14, 4),
+(46, N'Đơn đặt hàng (mẫu 3)', 14, 5),
+(47, N'Đơn đặt hàng (mẫu 4)', 14, 6),
+(48, N'Đơn đặt hàng (mẫu 5)', 14, 7),
+(49, N'Phiếu sản xuất', 14, 8),
+(50, N'Phiếu sản xuất (mẫu 2)', 14, 9),
+(51, N'Hóa đơn GTGT', 14, 10),
+(65, N'Báo giá', 14, 11),
+(52, N'Đơn mua hàng', 14, 12),
+(53, N'Đơn mua hàng (mẫu 2)', 14, 13),
+(54, N'Phiếu mua hàng', 14, 14),
+(55, N'Phiếu mua hàng (mẫu 2)', 14, 15),
+(56, N'Phiếu mua hàng (mẫu 3)', 14, 16),
+(57, N'Phiếu mua hàng (mẫu 4)', 14, 17),
+(58, N'Phiếu nhập kho', 14, 18),
+(59, N'Phiếu xuất kho', 14, 19),
+(60, N'Phiếu thu', 14, 20),
+(61, N'Giấy báo có', 14, 21),
+(62, N'Phiếu chi', 14, 22),
+(63, N'Giấy báo nợ', 14, 23),
+(64, N'Ủy nhiệm chi', 14, 24),
+(67, N'Thẻ VIP', 14, 25),
+(72, N'Mã vạch sản phẩm', 14, 26)
+GO
+-- VoIP: the switchboard stand-in (stubs/Switchboard, defaults) on this machine; extension 101 is the
+-- administrator's line, both for the switchboard and for the VoIP hub (two offices, user 101 in the
+-- administrator's), and a customer whose mobile number rings on it.
+INSERT INTO dbo.voipServerConfig (Host, Port, UserName, Pass, KeyConnect) VALUES (N'127.0.0.1', N'5038', N'admin', N'admin', N'key')
+GO
+INSERT INTO dbo.voipLineConfig (LineNumber, MaNV) VALUES (N'101', 1)
+GO
+INSERT INTO dbo.VoipOffice (maofficenz) VALUES (1), (2)
+GO
+INSERT INTO dbo.VoipOfficeUser (usercodenz, maofficenz) VALUES (N'101', 1)
+GO
+INSERT INTO dbo.KhachHang (TenVietTat, TenCongTy, DiDong, IsPersonal, IsVisible, MaNV, NgayDangKy)
+VALUES (N'KH000001', N'Nguyễn Văn An', N'0901234567', 1, 1, 1, '2024-01-02')
+GO
+-- The choices of a call record on the incoming-call card.
+IF NOT EXISTS (SELECT 1 FROM dbo.NhuCauCallTinhTrang)
+    INSERT INTO dbo.NhuCauCallTinhTrang (TenTT) VALUES (N'Mới'), (N'Đang xử lý'), (N'Hoàn thành')
+IF NOT EXISTS (SELECT 1 FROM dbo.khCallTrangThaiCuocGoi)
+    INSERT INTO dbo.khCallTrangThaiCuocGoi (TenTT) VALUES (N'Đã xử lý'), (N'Chưa xử lý')
+IF NOT EXISTS (SELECT 1 FROM dbo.PhongBan)
+    INSERT INTO dbo.PhongBan (TenPB, STT) VALUES (N'Chăm sóc khách hàng', 1), (N'Kỹ thuật', 2)
+IF NOT EXISTS (SELECT 1 FROM dbo.LoaiYeuCau)
+    INSERT INTO dbo.LoaiYeuCau (TenLYC) VALUES (N'Tư vấn'), (N'Khiếu nại'), (N'Bảo hành')
+IF NOT EXISTS (SELECT 1 FROM dbo.MucDo)
+    INSERT INTO dbo.MucDo (TenMD) VALUES (N'Thường'), (N'Gấp')
+IF NOT EXISTS (SELECT 1 FROM dbo.NhiemVu_Loai)
+    INSERT INTO dbo.NhiemVu_Loai (TenLNV) VALUES (N'Điện thoại'), (N'Email')
+IF NOT EXISTS (SELECT 1 FROM dbo.khCallNguonTiepNhan)
+    INSERT INTO dbo.khCallNguonTiepNhan (TenNTN) VALUES (N'Tổng đài'), (N'Website')
+IF NOT EXISTS (SELECT 1 FROM dbo.khCall_TheLoai)
+    INSERT INTO dbo.khCall_TheLoai (TenTL) VALUES (N'Gọi đến'), (N'Gọi đi')
+IF NOT EXISTS (SELECT 1 FROM dbo.NhomKH)
+    INSERT INTO dbo.NhomKH (MaNKH, TenNKH) VALUES (1, N'Khách lẻ'), (2, N'Doanh nghiệp')
+GO
+IF NOT EXISTS (SELECT 1 FROM dbo.Tinh)
+BEGIN
+    INSERT INTO dbo.Tinh (TenTinh) VALUES (N'Hà Nội')
+    INSERT INTO dbo.Huyen (TenHuyen, MaTinh) VALUES (N'Ba Đình', 1)
+    INSERT INTO dbo.Xa (TenXa, MaHuyen) VALUES (N'Phúc Xá', 1)
+END
+GO
+-- The currency a lending contract needs (the contract list joins it); the currency screen's code
+-- is not in this source.
+IF NOT EXISTS (SELECT 1 FROM dbo.LoaiTien)
+    INSERT INTO dbo.LoaiTien (TenVT, TenLT, TyGia) VALUES (N'VND', N'Việt Nam đồng', 1)
+GO

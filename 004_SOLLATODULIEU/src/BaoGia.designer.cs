@@ -81,6 +81,7 @@ namespace SOLLATO.DULIEU
 		private EntityRef<NhanVien> _NhanVien;
 		
 		private EntityRef<KhachHang> _KhachHang;
+        private System.Nullable<int> _MaNC;
 
 		partial void OnCreated();
 		partial void OnIDChanging(int value);
@@ -931,6 +932,24 @@ namespace SOLLATO.DULIEU
 			this.SendPropertyChanging();
 			entity.BaoGia = null;
 		}
+
+        [Column(Storage = "_MaNC", DbType = "Int")]
+        public System.Nullable<int> MaNC
+        {
+            get
+            {
+                return this._MaNC;
+            }
+            set
+            {
+                if ((this._MaNC != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNC = value;
+                    this.SendPropertyChanged("MaNC");
+                }
+            }
+        }
 	}
 }
 #pragma warning restore 1591

@@ -14,6 +14,8 @@ namespace SOLLATO.DULIEU
         private string _TenCT;
         private EntitySet<nhHopDongChoVay> _nhHopDongChoVays;
         private EntitySet<nhHopDongVay> _nhHopDongVays;
+        private string _DiaChi;
+        private string _TenCTVT;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -85,6 +87,42 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._nhHopDongVays.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_DiaChi", DbType = "NVarChar(250)")]
+        public string DiaChi
+        {
+            get
+            {
+                return this._DiaChi;
+            }
+            set
+            {
+                if ((this._DiaChi != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DiaChi = value;
+                    this.SendPropertyChanged("DiaChi");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenCTVT", DbType = "NVarChar(100)")]
+        public string TenCTVT
+        {
+            get
+            {
+                return this._TenCTVT;
+            }
+            set
+            {
+                if ((this._TenCTVT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenCTVT = value;
+                    this.SendPropertyChanged("TenCTVT");
+                }
             }
         }
 

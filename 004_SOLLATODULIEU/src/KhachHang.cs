@@ -36,6 +36,39 @@ namespace SOLLATO.DULIEU
         private string _TenCongTy;
         private System.Nullable<bool> _IsDaiLy;
         private System.Nullable<short> _MaNKH;
+        private string _TenKH;
+        private string _Email;
+        private string _DienThoaiCT;
+        private string _DiDong;
+        private string _FaxCT;
+        private string _DiaChiCT;
+        private System.Nullable<int> _MaTinh;
+        private string _TenVietTat;
+        private System.Nullable<bool> _IsPersonal;
+        private System.Nullable<DateTime> _NgayCN;
+        private System.Nullable<decimal> _NoToiDa;
+        private System.Nullable<int> _HanNo;
+        private string _MaSoThueCT;
+        private string _TenNH;
+        private string _Website;
+        private string _GhiChu;
+        private System.Nullable<int> _MaNV;
+        private System.Nullable<DateTime> _NgayDangKy;
+        private System.Nullable<bool> _IsVisible;
+        private string _SoCMND;
+        private System.Nullable<int> _MaNLH;
+        private System.Nullable<byte> _Tuoi;
+        private string _SoTKNH;
+        private string _SoGPKD;
+        private string _NoiCap;
+        private System.Nullable<DateTime> _NgaySinh;
+        private System.Nullable<DateTime> _NgayDKKD;
+        private System.Nullable<DateTime> _NgayCap;
+        private System.Nullable<int> _MaTT;
+        private System.Nullable<short> _MaQM;
+        private System.Nullable<short> _MaQD;
+        private System.Nullable<int> _MaNN;
+        private System.Nullable<short> _MaLKH;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -534,6 +567,600 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._MaNKH = value;
                     this.SendPropertyChanged("MaNKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenKH", DbType = "NVarChar(150)")]
+        public string TenKH
+        {
+            get
+            {
+                return this._TenKH;
+            }
+            set
+            {
+                if ((this._TenKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenKH = value;
+                    this.SendPropertyChanged("TenKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_Email", DbType = "NVarChar(50)")]
+        public string Email
+        {
+            get
+            {
+                return this._Email;
+            }
+            set
+            {
+                if ((this._Email != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Email = value;
+                    this.SendPropertyChanged("Email");
+                }
+            }
+        }
+
+        [Column(Storage = "_DienThoaiCT", DbType = "NVarChar(50)")]
+        public string DienThoaiCT
+        {
+            get
+            {
+                return this._DienThoaiCT;
+            }
+            set
+            {
+                if ((this._DienThoaiCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DienThoaiCT = value;
+                    this.SendPropertyChanged("DienThoaiCT");
+                }
+            }
+        }
+
+        [Column(Storage = "_DiDong", DbType = "NVarChar(100)")]
+        public string DiDong
+        {
+            get
+            {
+                return this._DiDong;
+            }
+            set
+            {
+                if ((this._DiDong != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DiDong = value;
+                    this.SendPropertyChanged("DiDong");
+                }
+            }
+        }
+
+        [Column(Storage = "_FaxCT", DbType = "NVarChar(50)")]
+        public string FaxCT
+        {
+            get
+            {
+                return this._FaxCT;
+            }
+            set
+            {
+                if ((this._FaxCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._FaxCT = value;
+                    this.SendPropertyChanged("FaxCT");
+                }
+            }
+        }
+
+        [Column(Storage = "_DiaChiCT", DbType = "NVarChar(150)")]
+        public string DiaChiCT
+        {
+            get
+            {
+                return this._DiaChiCT;
+            }
+            set
+            {
+                if ((this._DiaChiCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DiaChiCT = value;
+                    this.SendPropertyChanged("DiaChiCT");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaTinh", DbType = "Int")]
+        public System.Nullable<int> MaTinh
+        {
+            get
+            {
+                return this._MaTinh;
+            }
+            set
+            {
+                if ((this._MaTinh != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaTinh = value;
+                    this.SendPropertyChanged("MaTinh");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenVietTat", DbType = "NVarChar(50)")]
+        public string TenVietTat
+        {
+            get
+            {
+                return this._TenVietTat;
+            }
+            set
+            {
+                if ((this._TenVietTat != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenVietTat = value;
+                    this.SendPropertyChanged("TenVietTat");
+                }
+            }
+        }
+
+        [Column(Storage = "_IsPersonal", DbType = "Bit")]
+        public System.Nullable<bool> IsPersonal
+        {
+            get
+            {
+                return this._IsPersonal;
+            }
+            set
+            {
+                if ((this._IsPersonal != value))
+                {
+                    this.SendPropertyChanging();
+                    this._IsPersonal = value;
+                    this.SendPropertyChanged("IsPersonal");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayCN", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayCN
+        {
+            get
+            {
+                return this._NgayCN;
+            }
+            set
+            {
+                if ((this._NgayCN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayCN = value;
+                    this.SendPropertyChanged("NgayCN");
+                }
+            }
+        }
+
+        [Column(Storage = "_NoToiDa", DbType = "Decimal(18,0)")]
+        public System.Nullable<decimal> NoToiDa
+        {
+            get
+            {
+                return this._NoToiDa;
+            }
+            set
+            {
+                if ((this._NoToiDa != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NoToiDa = value;
+                    this.SendPropertyChanged("NoToiDa");
+                }
+            }
+        }
+
+        [Column(Storage = "_HanNo", DbType = "Int")]
+        public System.Nullable<int> HanNo
+        {
+            get
+            {
+                return this._HanNo;
+            }
+            set
+            {
+                if ((this._HanNo != value))
+                {
+                    this.SendPropertyChanging();
+                    this._HanNo = value;
+                    this.SendPropertyChanged("HanNo");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaSoThueCT", DbType = "NVarChar(50)")]
+        public string MaSoThueCT
+        {
+            get
+            {
+                return this._MaSoThueCT;
+            }
+            set
+            {
+                if ((this._MaSoThueCT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaSoThueCT = value;
+                    this.SendPropertyChanged("MaSoThueCT");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenNH", DbType = "NVarChar(150)")]
+        public string TenNH
+        {
+            get
+            {
+                return this._TenNH;
+            }
+            set
+            {
+                if ((this._TenNH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenNH = value;
+                    this.SendPropertyChanged("TenNH");
+                }
+            }
+        }
+
+        [Column(Storage = "_Website", DbType = "NVarChar(150)")]
+        public string Website
+        {
+            get
+            {
+                return this._Website;
+            }
+            set
+            {
+                if ((this._Website != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Website = value;
+                    this.SendPropertyChanged("Website");
+                }
+            }
+        }
+
+        [Column(Storage = "_GhiChu", DbType = "NVarChar(4000)")]
+        public string GhiChu
+        {
+            get
+            {
+                return this._GhiChu;
+            }
+            set
+            {
+                if ((this._GhiChu != value))
+                {
+                    this.SendPropertyChanging();
+                    this._GhiChu = value;
+                    this.SendPropertyChanged("GhiChu");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int")]
+        public System.Nullable<int> MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayDangKy", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayDangKy
+        {
+            get
+            {
+                return this._NgayDangKy;
+            }
+            set
+            {
+                if ((this._NgayDangKy != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayDangKy = value;
+                    this.SendPropertyChanged("NgayDangKy");
+                }
+            }
+        }
+
+        [Column(Storage = "_IsVisible", DbType = "Bit")]
+        public System.Nullable<bool> IsVisible
+        {
+            get
+            {
+                return this._IsVisible;
+            }
+            set
+            {
+                if ((this._IsVisible != value))
+                {
+                    this.SendPropertyChanging();
+                    this._IsVisible = value;
+                    this.SendPropertyChanged("IsVisible");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoCMND", DbType = "NVarChar(50)")]
+        public string SoCMND
+        {
+            get
+            {
+                return this._SoCMND;
+            }
+            set
+            {
+                if ((this._SoCMND != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoCMND = value;
+                    this.SendPropertyChanged("SoCMND");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNLH", DbType = "Int")]
+        public System.Nullable<int> MaNLH
+        {
+            get
+            {
+                return this._MaNLH;
+            }
+            set
+            {
+                if ((this._MaNLH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNLH = value;
+                    this.SendPropertyChanged("MaNLH");
+                }
+            }
+        }
+
+        [Column(Storage = "_Tuoi", DbType = "TinyInt")]
+        public System.Nullable<byte> Tuoi
+        {
+            get
+            {
+                return this._Tuoi;
+            }
+            set
+            {
+                if ((this._Tuoi != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Tuoi = value;
+                    this.SendPropertyChanged("Tuoi");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoTKNH", DbType = "NVarChar(50)")]
+        public string SoTKNH
+        {
+            get
+            {
+                return this._SoTKNH;
+            }
+            set
+            {
+                if ((this._SoTKNH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoTKNH = value;
+                    this.SendPropertyChanged("SoTKNH");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoGPKD", DbType = "NVarChar(50)")]
+        public string SoGPKD
+        {
+            get
+            {
+                return this._SoGPKD;
+            }
+            set
+            {
+                if ((this._SoGPKD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoGPKD = value;
+                    this.SendPropertyChanged("SoGPKD");
+                }
+            }
+        }
+
+        [Column(Storage = "_NoiCap", DbType = "NVarChar(150)")]
+        public string NoiCap
+        {
+            get
+            {
+                return this._NoiCap;
+            }
+            set
+            {
+                if ((this._NoiCap != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NoiCap = value;
+                    this.SendPropertyChanged("NoiCap");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgaySinh", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgaySinh
+        {
+            get
+            {
+                return this._NgaySinh;
+            }
+            set
+            {
+                if ((this._NgaySinh != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgaySinh = value;
+                    this.SendPropertyChanged("NgaySinh");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayDKKD", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayDKKD
+        {
+            get
+            {
+                return this._NgayDKKD;
+            }
+            set
+            {
+                if ((this._NgayDKKD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayDKKD = value;
+                    this.SendPropertyChanged("NgayDKKD");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayCap", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayCap
+        {
+            get
+            {
+                return this._NgayCap;
+            }
+            set
+            {
+                if ((this._NgayCap != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayCap = value;
+                    this.SendPropertyChanged("NgayCap");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaTT", DbType = "Int")]
+        public System.Nullable<int> MaTT
+        {
+            get
+            {
+                return this._MaTT;
+            }
+            set
+            {
+                if ((this._MaTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaTT = value;
+                    this.SendPropertyChanged("MaTT");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaQM", DbType = "SmallInt")]
+        public System.Nullable<short> MaQM
+        {
+            get
+            {
+                return this._MaQM;
+            }
+            set
+            {
+                if ((this._MaQM != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaQM = value;
+                    this.SendPropertyChanged("MaQM");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaQD", DbType = "SmallInt")]
+        public System.Nullable<short> MaQD
+        {
+            get
+            {
+                return this._MaQD;
+            }
+            set
+            {
+                if ((this._MaQD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaQD = value;
+                    this.SendPropertyChanged("MaQD");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNN", DbType = "Int")]
+        public System.Nullable<int> MaNN
+        {
+            get
+            {
+                return this._MaNN;
+            }
+            set
+            {
+                if ((this._MaNN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNN = value;
+                    this.SendPropertyChanged("MaNN");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaLKH", DbType = "SmallInt")]
+        public System.Nullable<short> MaLKH
+        {
+            get
+            {
+                return this._MaLKH;
+            }
+            set
+            {
+                if ((this._MaLKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaLKH = value;
+                    this.SendPropertyChanged("MaLKH");
                 }
             }
         }

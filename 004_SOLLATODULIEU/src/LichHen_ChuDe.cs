@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private int _MaCD;
         private EntitySet<LichHen> _LichHens;
+        private System.Nullable<byte> _STT;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._LichHens.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_STT", DbType = "TinyInt")]
+        public System.Nullable<byte> STT
+        {
+            get
+            {
+                return this._STT;
+            }
+            set
+            {
+                if ((this._STT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._STT = value;
+                    this.SendPropertyChanged("STT");
+                }
             }
         }
 

@@ -13,6 +13,10 @@ namespace SOLLATO.DULIEU
         private System.Nullable<short> _TypeID;
         private EntityRef<NoteType> _NoteType;
         private int _ID;
+        private System.Nullable<int> _MaNC;
+        private string _Contents;
+        private System.Nullable<DateTime> _DateCreate;
+        private System.Nullable<int> _StaffCreate;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -93,6 +97,78 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNC", DbType = "Int")]
+        public System.Nullable<int> MaNC
+        {
+            get
+            {
+                return this._MaNC;
+            }
+            set
+            {
+                if ((this._MaNC != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNC = value;
+                    this.SendPropertyChanged("MaNC");
+                }
+            }
+        }
+
+        [Column(Storage = "_Contents", DbType = "NVarChar(1000)")]
+        public string Contents
+        {
+            get
+            {
+                return this._Contents;
+            }
+            set
+            {
+                if ((this._Contents != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Contents = value;
+                    this.SendPropertyChanged("Contents");
+                }
+            }
+        }
+
+        [Column(Storage = "_DateCreate", DbType = "DateTime")]
+        public System.Nullable<DateTime> DateCreate
+        {
+            get
+            {
+                return this._DateCreate;
+            }
+            set
+            {
+                if ((this._DateCreate != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DateCreate = value;
+                    this.SendPropertyChanged("DateCreate");
+                }
+            }
+        }
+
+        [Column(Storage = "_StaffCreate", DbType = "Int")]
+        public System.Nullable<int> StaffCreate
+        {
+            get
+            {
+                return this._StaffCreate;
+            }
+            set
+            {
+                if ((this._StaffCreate != value))
+                {
+                    this.SendPropertyChanging();
+                    this._StaffCreate = value;
+                    this.SendPropertyChanged("StaffCreate");
                 }
             }
         }

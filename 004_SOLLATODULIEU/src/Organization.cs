@@ -14,6 +14,7 @@ namespace SOLLATO.DULIEU
         private int _ID;
         private EntitySet<ncOrganization> _ncOrganizations;
         private EntityRef<CateOrganization> _CateOrganization;
+        private string _Name;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -108,6 +109,24 @@ namespace SOLLATO.DULIEU
                         this._CateID = default(System.Nullable<int>);
                     }
                     this.SendPropertyChanged("CateOrganization");
+                }
+            }
+        }
+
+        [Column(Storage = "_Name", DbType = "NVarChar(250)")]
+        public string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                if ((this._Name != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Name = value;
+                    this.SendPropertyChanged("Name");
                 }
             }
         }

@@ -14,6 +14,7 @@ namespace SOLLATO.DULIEU
         private System.Nullable<int> _MaQG;
         private EntitySet<Huyen> _Huyens;
         private EntityRef<QuocGia> _QuocGia;
+        private string _TenTinh;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -108,6 +109,24 @@ namespace SOLLATO.DULIEU
                         this._MaQG = default(System.Nullable<int>);
                     }
                     this.SendPropertyChanged("QuocGia");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenTinh", DbType = "NVarChar(50)")]
+        public string TenTinh
+        {
+            get
+            {
+                return this._TenTinh;
+            }
+            set
+            {
+                if ((this._TenTinh != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenTinh = value;
+                    this.SendPropertyChanged("TenTinh");
                 }
             }
         }

@@ -28,6 +28,12 @@ namespace SOLLATO.DULIEU
         private EntityRef<ncNhuCau> _ncNhuCau;
         private EntityRef<LoaiTien> _LoaiTien;
         private string _ContractNo;
+        private System.Nullable<int> _CusID;
+        private System.Nullable<DateTime> _SignDate;
+        private System.Nullable<int> _MaNV;
+        private System.Nullable<int> _MaDL;
+        private System.Nullable<decimal> _TongTien;
+        private string _DienGiai;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -434,6 +440,114 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ContractNo = value;
                     this.SendPropertyChanged("ContractNo");
+                }
+            }
+        }
+
+        [Column(Storage = "_CusID", DbType = "Int")]
+        public System.Nullable<int> CusID
+        {
+            get
+            {
+                return this._CusID;
+            }
+            set
+            {
+                if ((this._CusID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._CusID = value;
+                    this.SendPropertyChanged("CusID");
+                }
+            }
+        }
+
+        [Column(Storage = "_SignDate", DbType = "DateTime")]
+        public System.Nullable<DateTime> SignDate
+        {
+            get
+            {
+                return this._SignDate;
+            }
+            set
+            {
+                if ((this._SignDate != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SignDate = value;
+                    this.SendPropertyChanged("SignDate");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int")]
+        public System.Nullable<int> MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaDL", DbType = "Int")]
+        public System.Nullable<int> MaDL
+        {
+            get
+            {
+                return this._MaDL;
+            }
+            set
+            {
+                if ((this._MaDL != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaDL = value;
+                    this.SendPropertyChanged("MaDL");
+                }
+            }
+        }
+
+        [Column(Storage = "_TongTien", DbType = "Decimal(18,0)")]
+        public System.Nullable<decimal> TongTien
+        {
+            get
+            {
+                return this._TongTien;
+            }
+            set
+            {
+                if ((this._TongTien != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TongTien = value;
+                    this.SendPropertyChanged("TongTien");
+                }
+            }
+        }
+
+        [Column(Storage = "_DienGiai", DbType = "NVarChar(500)")]
+        public string DienGiai
+        {
+            get
+            {
+                return this._DienGiai;
+            }
+            set
+            {
+                if ((this._DienGiai != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DienGiai = value;
+                    this.SendPropertyChanged("DienGiai");
                 }
             }
         }

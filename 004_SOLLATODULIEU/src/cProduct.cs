@@ -15,6 +15,10 @@ namespace SOLLATO.DULIEU
         private EntityRef<DonViTinh> _DonViTinh;
         private EntityRef<SanPham> _SanPham;
         private int _ID;
+        private System.Nullable<int> _MaHD;
+        private System.Nullable<decimal> _SoLuong;
+        private System.Nullable<decimal> _DonGia;
+        private System.Nullable<decimal> _ThueGTGT;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -151,6 +155,78 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaHD", DbType = "Int")]
+        public System.Nullable<int> MaHD
+        {
+            get
+            {
+                return this._MaHD;
+            }
+            set
+            {
+                if ((this._MaHD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaHD = value;
+                    this.SendPropertyChanged("MaHD");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoLuong", DbType = "Decimal(18,2)")]
+        public System.Nullable<decimal> SoLuong
+        {
+            get
+            {
+                return this._SoLuong;
+            }
+            set
+            {
+                if ((this._SoLuong != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoLuong = value;
+                    this.SendPropertyChanged("SoLuong");
+                }
+            }
+        }
+
+        [Column(Storage = "_DonGia", DbType = "Money")]
+        public System.Nullable<decimal> DonGia
+        {
+            get
+            {
+                return this._DonGia;
+            }
+            set
+            {
+                if ((this._DonGia != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DonGia = value;
+                    this.SendPropertyChanged("DonGia");
+                }
+            }
+        }
+
+        [Column(Storage = "_ThueGTGT", DbType = "Decimal(6,2)")]
+        public System.Nullable<decimal> ThueGTGT
+        {
+            get
+            {
+                return this._ThueGTGT;
+            }
+            set
+            {
+                if ((this._ThueGTGT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ThueGTGT = value;
+                    this.SendPropertyChanged("ThueGTGT");
                 }
             }
         }

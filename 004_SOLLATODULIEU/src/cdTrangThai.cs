@@ -12,6 +12,8 @@ namespace SOLLATO.DULIEU
 
         private short _ID;
         private EntitySet<cdChienDich> _cdChienDiches;
+        private System.Nullable<int> _STT;
+        private string _TenTT;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +53,42 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._cdChienDiches.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_STT", DbType = "Int")]
+        public System.Nullable<int> STT
+        {
+            get
+            {
+                return this._STT;
+            }
+            set
+            {
+                if ((this._STT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._STT = value;
+                    this.SendPropertyChanged("STT");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenTT", DbType = "NVarChar(100)")]
+        public string TenTT
+        {
+            get
+            {
+                return this._TenTT;
+            }
+            set
+            {
+                if ((this._TenTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenTT = value;
+                    this.SendPropertyChanged("TenTT");
+                }
             }
         }
 

@@ -13,6 +13,9 @@ namespace SOLLATO.DULIEU
         private System.Nullable<int> _MaCD;
         private EntityRef<cdChienDich> _cdChienDich;
         private int _ID;
+        private System.Nullable<DateTime> _NgayXL;
+        private string _DienGiai;
+        private System.Nullable<int> _MaNV;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -93,6 +96,60 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayXL", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayXL
+        {
+            get
+            {
+                return this._NgayXL;
+            }
+            set
+            {
+                if ((this._NgayXL != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayXL = value;
+                    this.SendPropertyChanged("NgayXL");
+                }
+            }
+        }
+
+        [Column(Storage = "_DienGiai", DbType = "NVarChar(1000)")]
+        public string DienGiai
+        {
+            get
+            {
+                return this._DienGiai;
+            }
+            set
+            {
+                if ((this._DienGiai != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DienGiai = value;
+                    this.SendPropertyChanged("DienGiai");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int")]
+        public System.Nullable<int> MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
                 }
             }
         }

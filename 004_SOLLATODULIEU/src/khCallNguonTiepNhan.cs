@@ -8,6 +8,8 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.khCallNguonTiepNhan")]
     public partial class khCallNguonTiepNhan : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _MaNTN;
+        private string _TenNTN;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +19,42 @@ namespace SOLLATO.DULIEU
         public khCallNguonTiepNhan()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_MaNTN", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int MaNTN
+        {
+            get
+            {
+                return this._MaNTN;
+            }
+            set
+            {
+                if ((this._MaNTN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNTN = value;
+                    this.SendPropertyChanged("MaNTN");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenNTN", DbType = "NVarChar(100)")]
+        public string TenNTN
+        {
+            get
+            {
+                return this._TenNTN;
+            }
+            set
+            {
+                if ((this._TenNTN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenNTN = value;
+                    this.SendPropertyChanged("TenNTN");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

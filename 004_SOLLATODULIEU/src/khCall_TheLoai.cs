@@ -8,6 +8,8 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.khCall_TheLoai")]
     public partial class khCall_TheLoai : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _MaTL;
+        private string _TenTL;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +19,42 @@ namespace SOLLATO.DULIEU
         public khCall_TheLoai()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_MaTL", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int MaTL
+        {
+            get
+            {
+                return this._MaTL;
+            }
+            set
+            {
+                if ((this._MaTL != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaTL = value;
+                    this.SendPropertyChanged("MaTL");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenTL", DbType = "NVarChar(100)")]
+        public string TenTL
+        {
+            get
+            {
+                return this._TenTL;
+            }
+            set
+            {
+                if ((this._TenTL != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenTL = value;
+                    this.SendPropertyChanged("TenTL");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

@@ -8,6 +8,8 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.kh_TrangThai")]
     public partial class kh_TrangThai : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _MaTT;
+        private string _TenTT;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +19,42 @@ namespace SOLLATO.DULIEU
         public kh_TrangThai()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_MaTT", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int MaTT
+        {
+            get
+            {
+                return this._MaTT;
+            }
+            set
+            {
+                if ((this._MaTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaTT = value;
+                    this.SendPropertyChanged("MaTT");
+                }
+            }
+        }
+
+        [Column(Storage = "_TenTT", DbType = "NVarChar(100)")]
+        public string TenTT
+        {
+            get
+            {
+                return this._TenTT;
+            }
+            set
+            {
+                if ((this._TenTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenTT = value;
+                    this.SendPropertyChanged("TenTT");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

@@ -8,6 +8,13 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.kmQuyDoiDiemThuong")]
     public partial class kmQuyDoiDiemThuong : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _ID;
+        private System.Nullable<int> _MaKH;
+        private System.Nullable<DateTime> _NgayQD;
+        private System.Nullable<int> _SoDiem;
+        private string _DienGiai;
+        private System.Nullable<int> _MaNVN;
+        private System.Nullable<DateTime> _NgayNhap;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +24,132 @@ namespace SOLLATO.DULIEU
         public kmQuyDoiDiemThuong()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaKH", DbType = "Int")]
+        public System.Nullable<int> MaKH
+        {
+            get
+            {
+                return this._MaKH;
+            }
+            set
+            {
+                if ((this._MaKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaKH = value;
+                    this.SendPropertyChanged("MaKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayQD", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayQD
+        {
+            get
+            {
+                return this._NgayQD;
+            }
+            set
+            {
+                if ((this._NgayQD != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayQD = value;
+                    this.SendPropertyChanged("NgayQD");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoDiem", DbType = "Int")]
+        public System.Nullable<int> SoDiem
+        {
+            get
+            {
+                return this._SoDiem;
+            }
+            set
+            {
+                if ((this._SoDiem != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoDiem = value;
+                    this.SendPropertyChanged("SoDiem");
+                }
+            }
+        }
+
+        [Column(Storage = "_DienGiai", DbType = "NVarChar(500)")]
+        public string DienGiai
+        {
+            get
+            {
+                return this._DienGiai;
+            }
+            set
+            {
+                if ((this._DienGiai != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DienGiai = value;
+                    this.SendPropertyChanged("DienGiai");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNVN", DbType = "Int")]
+        public System.Nullable<int> MaNVN
+        {
+            get
+            {
+                return this._MaNVN;
+            }
+            set
+            {
+                if ((this._MaNVN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNVN = value;
+                    this.SendPropertyChanged("MaNVN");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayNhap", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayNhap
+        {
+            get
+            {
+                return this._NgayNhap;
+            }
+            set
+            {
+                if ((this._NgayNhap != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayNhap = value;
+                    this.SendPropertyChanged("NgayNhap");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

@@ -19,6 +19,17 @@ namespace SOLLATO.DULIEU
         private EntityRef<DieuKhoanThanhToan> _DieuKhoanThanhToan;
         private EntityRef<mhdTrangThai> _mhdTrangThai;
         private EntityRef<LoaiTien> _LoaiTien;
+        private string _SoDMH;
+        private System.Nullable<DateTime> _NgayDMH;
+        private System.Nullable<int> _MaKH;
+        private System.Nullable<int> _MaNV;
+        private System.Nullable<DateTime> _NgayGH;
+        private string _DienGiai;
+        private System.Nullable<decimal> _TyGia;
+        private System.Nullable<int> _MaNVN;
+        private System.Nullable<DateTime> _NgayNhap;
+        private System.Nullable<int> _MaNVS;
+        private System.Nullable<DateTime> _NgaySua;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -239,6 +250,204 @@ namespace SOLLATO.DULIEU
                         this._MaLT = default(System.Nullable<short>);
                     }
                     this.SendPropertyChanged("LoaiTien");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoDMH", DbType = "NVarChar(50)")]
+        public string SoDMH
+        {
+            get
+            {
+                return this._SoDMH;
+            }
+            set
+            {
+                if ((this._SoDMH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoDMH = value;
+                    this.SendPropertyChanged("SoDMH");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayDMH", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayDMH
+        {
+            get
+            {
+                return this._NgayDMH;
+            }
+            set
+            {
+                if ((this._NgayDMH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayDMH = value;
+                    this.SendPropertyChanged("NgayDMH");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaKH", DbType = "Int")]
+        public System.Nullable<int> MaKH
+        {
+            get
+            {
+                return this._MaKH;
+            }
+            set
+            {
+                if ((this._MaKH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaKH = value;
+                    this.SendPropertyChanged("MaKH");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int")]
+        public System.Nullable<int> MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayGH", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayGH
+        {
+            get
+            {
+                return this._NgayGH;
+            }
+            set
+            {
+                if ((this._NgayGH != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayGH = value;
+                    this.SendPropertyChanged("NgayGH");
+                }
+            }
+        }
+
+        [Column(Storage = "_DienGiai", DbType = "NVarChar(1000)")]
+        public string DienGiai
+        {
+            get
+            {
+                return this._DienGiai;
+            }
+            set
+            {
+                if ((this._DienGiai != value))
+                {
+                    this.SendPropertyChanging();
+                    this._DienGiai = value;
+                    this.SendPropertyChanged("DienGiai");
+                }
+            }
+        }
+
+        [Column(Storage = "_TyGia", DbType = "Money")]
+        public System.Nullable<decimal> TyGia
+        {
+            get
+            {
+                return this._TyGia;
+            }
+            set
+            {
+                if ((this._TyGia != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TyGia = value;
+                    this.SendPropertyChanged("TyGia");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNVN", DbType = "Int")]
+        public System.Nullable<int> MaNVN
+        {
+            get
+            {
+                return this._MaNVN;
+            }
+            set
+            {
+                if ((this._MaNVN != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNVN = value;
+                    this.SendPropertyChanged("MaNVN");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgayNhap", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgayNhap
+        {
+            get
+            {
+                return this._NgayNhap;
+            }
+            set
+            {
+                if ((this._NgayNhap != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgayNhap = value;
+                    this.SendPropertyChanged("NgayNhap");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNVS", DbType = "Int")]
+        public System.Nullable<int> MaNVS
+        {
+            get
+            {
+                return this._MaNVS;
+            }
+            set
+            {
+                if ((this._MaNVS != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNVS = value;
+                    this.SendPropertyChanged("MaNVS");
+                }
+            }
+        }
+
+        [Column(Storage = "_NgaySua", DbType = "DateTime")]
+        public System.Nullable<DateTime> NgaySua
+        {
+            get
+            {
+                return this._NgaySua;
+            }
+            set
+            {
+                if ((this._NgaySua != value))
+                {
+                    this.SendPropertyChanging();
+                    this._NgaySua = value;
+                    this.SendPropertyChanged("NgaySua");
                 }
             }
         }

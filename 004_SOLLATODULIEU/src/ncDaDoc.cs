@@ -13,6 +13,7 @@ namespace SOLLATO.DULIEU
         private System.Nullable<int> _MaNC;
         private EntityRef<ncNhuCau> _ncNhuCau;
         private int _ID;
+        private System.Nullable<int> _MaNV;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -93,6 +94,24 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaNV", DbType = "Int")]
+        public System.Nullable<int> MaNV
+        {
+            get
+            {
+                return this._MaNV;
+            }
+            set
+            {
+                if ((this._MaNV != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaNV = value;
+                    this.SendPropertyChanged("MaNV");
                 }
             }
         }

@@ -12,6 +12,9 @@ namespace SOLLATO.DULIEU
 
         private short _MaTT;
         private EntitySet<ncNhuCau> _ncNhuCaus;
+        private string _TenTT;
+        private System.Nullable<int> _STT;
+        private System.Nullable<int> _MauNen;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +54,60 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._ncNhuCaus.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenTT", DbType = "NVarChar(50)")]
+        public string TenTT
+        {
+            get
+            {
+                return this._TenTT;
+            }
+            set
+            {
+                if ((this._TenTT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenTT = value;
+                    this.SendPropertyChanged("TenTT");
+                }
+            }
+        }
+
+        [Column(Storage = "_STT", DbType = "Int")]
+        public System.Nullable<int> STT
+        {
+            get
+            {
+                return this._STT;
+            }
+            set
+            {
+                if ((this._STT != value))
+                {
+                    this.SendPropertyChanging();
+                    this._STT = value;
+                    this.SendPropertyChanged("STT");
+                }
+            }
+        }
+
+        [Column(Storage = "_MauNen", DbType = "Int")]
+        public System.Nullable<int> MauNen
+        {
+            get
+            {
+                return this._MauNen;
+            }
+            set
+            {
+                if ((this._MauNen != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MauNen = value;
+                    this.SendPropertyChanged("MauNen");
+                }
             }
         }
 

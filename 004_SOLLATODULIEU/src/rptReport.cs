@@ -8,6 +8,11 @@ namespace SOLLATO.DULIEU
     [Table(Name = "dbo.rptReport")]
     public partial class rptReport : INotifyPropertyChanging, INotifyPropertyChanged
     {
+        private int _ID;
+        private string _Name;
+        private System.Nullable<int> _GroupID;
+        private System.Nullable<int> _Rank;
+        private string _Layout;
         private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
         #region Extensibility Method Definitions
@@ -17,6 +22,96 @@ namespace SOLLATO.DULIEU
         public rptReport()
         {
             OnCreated();
+        }
+
+        [Column(Storage = "_ID", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ID = value;
+                    this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_Name", DbType = "NVarChar(150)")]
+        public string Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                if ((this._Name != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Name = value;
+                    this.SendPropertyChanged("Name");
+                }
+            }
+        }
+
+        [Column(Storage = "_GroupID", DbType = "Int")]
+        public System.Nullable<int> GroupID
+        {
+            get
+            {
+                return this._GroupID;
+            }
+            set
+            {
+                if ((this._GroupID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._GroupID = value;
+                    this.SendPropertyChanged("GroupID");
+                }
+            }
+        }
+
+        [Column(Storage = "_Rank", DbType = "Int")]
+        public System.Nullable<int> Rank
+        {
+            get
+            {
+                return this._Rank;
+            }
+            set
+            {
+                if ((this._Rank != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Rank = value;
+                    this.SendPropertyChanged("Rank");
+                }
+            }
+        }
+
+        [Column(Storage = "_Layout", DbType = "NVarChar(MAX)")]
+        public string Layout
+        {
+            get
+            {
+                return this._Layout;
+            }
+            set
+            {
+                if ((this._Layout != value))
+                {
+                    this.SendPropertyChanging();
+                    this._Layout = value;
+                    this.SendPropertyChanged("Layout");
+                }
+            }
         }
 
         public event PropertyChangingEventHandler PropertyChanging;

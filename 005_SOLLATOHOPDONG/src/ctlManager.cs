@@ -384,8 +384,8 @@ namespace SOLLATO.HOPDONG
                     DialogBox.Error("Vui lòng chọn khách hàng, xin cảm ơn.");
                     return;
                 }
-                // ToString throws when TenCongTy is null. The catch below shows that message.
-                string cusName = gvContract.GetFocusedRowCellValue("TenCongTy").ToString();                
+                // A customer without a company name gives an empty name.
+                string cusName = Convert.ToString(gvContract.GetFocusedRowCellValue("TenCongTy"));                
                 RALSAREL.CongViec.LichHen.AddNew_frm frm = new RALSAREL.CongViec.LichHen.AddNew_frm();                
                 frm.MaHD = contractID;
                 frm.ShowDialog();
@@ -407,7 +407,7 @@ namespace SOLLATO.HOPDONG
                 int? demandID = (int?)gvContract.GetFocusedRowCellValue("ContractID");
                 if (!demandID.HasValue)
                 {
-                    DialogBox.Error("Vui lòng chọn <Nhu cầu>, xin cảm ơn.");
+                    DialogBox.Error("Vui lòng chọn <Hợp đồng>, xin cảm ơn.");
                     return;
                 }
                 int? customerID = (int?)gvContract.GetFocusedRowCellValue("CusID");
@@ -424,7 +424,7 @@ namespace SOLLATO.HOPDONG
                     DialogBox.Error("Vui lòng chọn lịch hẹn, xin cảm ơn.");
                     return;
                 }
-                string cusName = gvContract.GetFocusedRowCellValue("TenCongTy").ToString();
+                string cusName = Convert.ToString(gvContract.GetFocusedRowCellValue("TenCongTy"));
                 
                 RALSAREL.CongViec.LichHen.AddNew_frm frm = new RALSAREL.CongViec.LichHen.AddNew_frm();
                 frm.MaLH = scheduleID.Value;

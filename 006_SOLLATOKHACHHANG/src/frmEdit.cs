@@ -183,8 +183,7 @@ namespace SOLLATO.KHACHHANG
                 nlh.NgayNhap = DateTime.Now;
                 // Tag holds "province,district,commune" IDs. For example, "12,34," gives MaTinh
                 // 12, MaHuyen 34 and MaXa null. A lower level is read only when the level above it
-                // is present. An empty province clears only MaTinh and leaves the district and
-                // commune as they were.
+                // is present. An empty level clears the levels below it too.
                 if(btnTinhHuyenXaNLH.Tag != null)
                 {
                     var s = btnTinhHuyenXaNLH.Tag.ToString().Split(',');
@@ -203,12 +202,12 @@ namespace SOLLATO.KHACHHANG
                         }
                         else
                         {
-                            nlh.MaHuyen = null;
+                            nlh.MaHuyen = nlh.MaXa = null;
                         }
                     }
                     else
                     {
-                        nlh.MaTinh = null;
+                        nlh.MaTinh = nlh.MaHuyen = nlh.MaXa = null;
                     }
                 }
                 

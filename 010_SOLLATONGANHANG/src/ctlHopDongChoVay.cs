@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SOLLATO.CONGCUINAN;
 using SOLLATO.DULIEU;
+using SOLLATO.THUVIEN;
 using it;
 using DevExpress.XtraGrid.Columns;
 namespace SOLLATO.NGANHANG
@@ -70,18 +71,17 @@ namespace SOLLATO.NGANHANG
                 DateTime _NgayKT = DateTime.Parse(iNgayKT.EditValue.ToString());
                 DateTime _Today = DateTime.Today;
                 // Builds the list as a union of two identical queries: the first names the
-                // borrower from NhanViens, the second from KhachHangs, both matched on MaDTVay.
-                // AsEnumerable makes every join, sum and filter after it run in memory over whole
-                // tables. A MaDTVay found in both tables gives two rows with different
-                // DoiTuongVay, while fully identical rows collapse in the Union. The filter keeps
-                // a loan if its company matches (0 means all) and it was paid out within the date
+                // borrower from NhanViens (LoaiDTVay 1), the second from KhachHangs (LoaiDTVay 2),
+                // both matched on MaDTVay. AsEnumerable makes every join, sum and filter after it
+                // run in memory over whole tables. Fully identical rows collapse in the Union. The
+                // filter keeps a loan if its company matches (0 means all) and it was paid out within the date
                 // range, or if its next interest date or payment deadline has been reached, so
                 // those loans show whatever range is picked. DaTra sums principal receipts (TraLai
                 // false) and LaiDaTra sums interest receipts (TraLai true); an empty group sums to
                 // null and becomes 0. ConNo is the amount lent minus principal collected, floored
                 // at zero: 100,000,000 lent and 120,000,000 collected gives 0. Lan is 1 when
                 // today's day of month is before the pay-out day, else 0.
-                gcHopDongChoVay.DataSource = db.nhHopDongChoVays.AsEnumerable().Join(db.CongTies, h => h.MaCongTy, c => (short?)c.ID, (h, c) => new { h, c }).Join(db.LoaiTiens, c => c.h.LoaiTien, l => (short?)l.MaLT, (c, l) => new { c, l })
+                gcHopDongChoVay.DataSource = db.nhHopDongChoVays.Where(h => h.LoaiDTVay == 1).AsEnumerable().Join(db.CongTies, h => h.MaCongTy, c => (short?)c.ID, (h, c) => new { h, c }).Join(db.LoaiTiens, c => c.h.LoaiTien, l => (short?)l.MaLT, (c, l) => new { c, l })
                     .Join(db.NhanViens.Select(n => new { MaDT = n.MaNV, DoiTuongVay = n.HoTen }), c => c.c.h.MaDTVay, dt => (int?)dt.MaDT, (c, dt) => new { c, dt })
                     .GroupJoin(db.nhHopDongChoVay_ThuNos.Where(x => x.TraLai == false), c => c.c.c.h.MaHDCV, htra => (int?)htra.MaHDCV, (c, g) => new { c, g })
                     .GroupJoin(db.nhHopDongChoVay_ThuNos.Where(x => x.TraLai == true), c => c.c.c.c.h.MaHDCV, htra => (int?)htra.MaHDCV, (c, g2) => new { c, g2 })
@@ -105,7 +105,7 @@ namespace SOLLATO.NGANHANG
                         DaTra = c.c.g.Sum(x => x.SoTienThu) ?? 0,
                         ConNo = c.c.c.c.c.h.SoTienChoVay - (c.c.g.Sum(x => x.SoTienThu) ?? 0) < 0 ? 0 : c.c.c.c.c.h.SoTienChoVay - (c.c.g.Sum(x => x.SoTienThu) ?? 0)
                     })
-                    .Union(db.nhHopDongChoVays.AsEnumerable().Join(db.CongTies, h => h.MaCongTy, c => (short?)c.ID, (h, c) => new { h, c }).Join(db.LoaiTiens, c => c.h.LoaiTien, l => (short?)l.MaLT, (c, l) => new { c, l })
+                    .Union(db.nhHopDongChoVays.Where(h => h.LoaiDTVay == 2).AsEnumerable().Join(db.CongTies, h => h.MaCongTy, c => (short?)c.ID, (h, c) => new { h, c }).Join(db.LoaiTiens, c => c.h.LoaiTien, l => (short?)l.MaLT, (c, l) => new { c, l })
                     .Join(db.KhachHangs.Select(kh => new { MaDT = kh.MaKH, DoiTuongVay = kh.TenCongTy }), c => c.c.h.MaDTVay, dt => (int?)dt.MaDT, (c, dt) => new { c, dt })
                     .GroupJoin(db.nhHopDongChoVay_ThuNos.Where(x => x.TraLai == false), c => c.c.c.h.MaHDCV, htra => (int?)htra.MaHDCV, (c, g) => new { c, g })
                     .GroupJoin(db.nhHopDongChoVay_ThuNos.Where(x => x.TraLai == true), c => c.c.c.c.h.MaHDCV, htra => (int?)htra.MaHDCV, (c, g2) => new { c, g2 })

@@ -17,7 +17,6 @@ using SOLLATO.SendSMS;
 using SOLLATO.BAOGIA;
 using SOLLATO.KHACHHANG.Contact;
 using SOLLATO.QUANGCAO.SMS;
-using SOLLATO.TOCHUC;
 using SOLLATO.CONGVIEC;
 using SOLLATO.SANPHAM;
 using SOLLATO.HOPDONG;
@@ -384,14 +383,17 @@ namespace SOLLATO.NHUCAU
             {
                 // Unless the scope is 1, a row is deleted only if the current user is one of
                 // MaNVN, MaNVS or MaNVQL. A null column never equals Common.MaNV, so it matches
-                // nothing. Rows that fail the check are skipped without a message.
+                // nothing. Rows that fail the check are skipped without a message and unselected.
                 if (SDBID != 1)
                 {
                     int? MaNVN = (int?)grvNhuCau.GetRowCellValue(row, "MaNVN");
                     int? MaNVS = (int?)grvNhuCau.GetRowCellValue(row, "MaNVS");
                     int? MaNVQL = (int?)grvNhuCau.GetRowCellValue(row, "MaNVQL");
                     if (MaNVN != Common.MaNV && MaNVS != Common.MaNV && MaNVQL != Common.MaNV)
+                    {
+                        grvNhuCau.UnselectRow(row);
                         continue;
+                    }
                 }
                 // Single throws if no record or more than one record has this MaNC, for example
                 // when another user has already deleted it. Nothing in this method catches that,
@@ -401,8 +403,8 @@ namespace SOLLATO.NHUCAU
             // All the queued deletes go in one SubmitChanges. LINQ to SQL runs it in a single
             // transaction, so if one delete fails none are kept.
             db.SubmitChanges();
-            // This removes every selected row from the view, including rows the owner check
-            // skipped. Those rows are still in the database and show up again on the next load.
+            // Rows the owner check skipped were unselected above, so only the deleted rows leave
+            // the view.
             grvNhuCau.DeleteSelectedRows();
         }
     }

@@ -32,9 +32,7 @@ using SOLLATO.NHANVIEN.PhanQuyen;
 using SOLLATO.SANPHAM;
 using SOLLATO.KHACHHANG;
 using SOLLATO.TROCHUYEN;
-using SOLLATO.HOPDONG.DIGITAL;
 using SOLLATO.TAILIEU;
-using SOLLATO.NHANVIEN.BaoCao;
 using RALSAREL.HeThong;
 
 using SOLLATO.SendSMS;
@@ -148,6 +146,7 @@ namespace RALSAREL
                                      if (_voipstaff == null) return;
                                      if (_voipstaff != SOLLATO.THUVIEN.Common.MaNV) return;
                                 }
+                                 PopupVoip(SDT, MayLe, Unique);
                                  
                              }))
                     );
@@ -194,7 +193,8 @@ namespace RALSAREL
                 // The field is set to null after disposal so the tray icon is not touched again.
                 notifyIcon1.Dispose();
                 notifyIcon1 = null;
-                // The status becomes 1 on close and on re-login, and becomes 2 in FormMain_Load.
+                // The status becomes 1 on close and on re-login, and 2 in FormMain_Load and for the
+                // user of a re-login.
                 // Closing swallows every exception, so a failed step never blocks the form from
                 // closing.
                 User_UpdateStatus(1);
@@ -243,6 +243,7 @@ namespace RALSAREL
             if (frmLogin.DialogResult == DialogResult.OK)
             {
                 User_Load();
+                User_UpdateStatus(2);
                 Show();
             }
             else
@@ -483,6 +484,8 @@ namespace RALSAREL
             // This is read after InitializeComponent, since creating the first control installs
             // the Windows Forms synchronization context. Read earlier, it can be null.
             m_SynchronizationContext = SynchronizationContext.Current;
+            // The nav bar's campaign item opens the campaign manager.
+            navChienDich.LinkClicked += (s, e) => LoadForm(new SOLLATO.CONGVIEC.ChienDich.ctlManager(), navChienDich.Caption);
         } 
         #endregion
 
@@ -551,11 +554,11 @@ namespace RALSAREL
         {
             try
             {
-                // The page named pageMain is never closed. Other pages are removed first and then
-                // disposed with their controls, and the last remaining tab becomes selected.
+                // The home page (pageFormMain) is never closed. Other pages are removed first and
+                // then disposed with their controls, and the last remaining tab becomes selected.
                 // Errors are swallowed.
                 DevExpress.XtraTab.XtraTabPage page = (DevExpress.XtraTab.XtraTabPage)(e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs).Page;
-                if (((Control)page).Name != "pageMain")
+                if (((Control)page).Name != "pageFormMain")
                 {
                     xtraTabControl2.TabPages.Remove(page);
                     xtraTabControl2.SelectedTabPageIndex = xtraTabControl2.TabPages.Count - 1;
@@ -667,7 +670,7 @@ namespace RALSAREL
         // NHAN VIEN
         private void itemThemNV_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            using (frmEdit _frm = new frmEdit())
+            using (SOLLATO.NHANVIEN.frmEdit _frm = new SOLLATO.NHANVIEN.frmEdit())
             {
                 _frm.ShowDialog(this);
                 // The staff list opens only when the edit dialog reports a save.

@@ -170,6 +170,7 @@ namespace RALSAREL
             {
                 frm.ShowDialog(this);
             }
+            LoadForm(new SOLLATO.NHUCAU.CoHoiQuaHan.ctlManager(), "Cơ hội quá hạn", Resources.list3);
         }
         #endregion
         #region [Khuyến mại]

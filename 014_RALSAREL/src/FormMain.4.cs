@@ -605,13 +605,14 @@ namespace RALSAREL
                     frm.LoaiCG = 0;
                     // Each window opens 20 px right of and below the previous one, because x and y
                     // keep the running offset. For example, starting at 100,100 the windows open
-                    // at 120,120 and then 140,140. The offset is never reset.
+                    // at 120,120 and then 140,140. timeVOIP resets it once no call window is open.
                     int pointX = x + 20;
                     int pointY = y + 20;
                     frm.Location = new System.Drawing.Point(pointX, pointY);
                     x = pointX;
                     y = pointY;
 
+                    timeVOIP.Start();
                     // Modal, so this call blocks until the call window is closed.
                     frm.ShowDialog();
                 }
@@ -620,8 +621,8 @@ namespace RALSAREL
 
         /// <summary>
         /// Switchboard event handler. It uses its own data context, disposed at the end, instead of
-        /// the form's db. It only records the call details in the form's fields and does not open a
-        /// window.
+        /// the form's db. It records the call details in the form's fields and has the call window
+        /// opened on the UI thread.
         /// </summary>
         public void HeardIt(PopupUCMThienVM.PopupUCMThienVM m, PopupUCMThienVM.popup e)
         {
@@ -647,6 +648,7 @@ namespace RALSAREL
 
                     MayLe = e.mayle;
                     LoaiCG = 0;
+                    BeginInvoke(new Action(() => PopupVoip(e.sdt, e.mayle, e.uniqueid)));
                 }
             }
         }

@@ -7,11 +7,9 @@ using DevExpress.XtraBars.Ribbon;
 
 using SOLLATO.KHACHHANG;
 using SOLLATO.KHACHHANG.DaiLy;
-using SOLLATO.KHACHHANG.Validation;
 using SOLLATO.HOPDONG.HDDH;
 using SOLLATO.CONGVIEC.TC;
 using SOLLATO.THUVIEN;
-using SOLLATO.THUVIEN.TimKiem;
 using SOLLATO.CONGCUINAN;
 using SOLLATO.HOPDONG.Reports;
 using SOLLATO.DULIEU;

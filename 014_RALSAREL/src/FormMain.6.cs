@@ -4,7 +4,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using System.Windows.Forms;
-using RALSAREL.Utility;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.Parameters;
 using SOLLATO.VOIPSETUP;

@@ -19,29 +19,6 @@ using DevExpress.XtraBars.Ribbon;
 
 using PopupUCMThienVM;
 
-using RALSAREL.MainForm;
-using RALSAREL.CuocHop;
-using RALSAREL.NguyenLieu;
-using RALSAREL.QuangCao;
-using RALSAREL.KhachHang;
-using RALSAREL.Main;
-using RALSAREL.DanhMuc;
-using RALSAREL.HoatDongKhac;
-using RALSAREL.QuanLiNhanVien;
-using RALSAREL.Report;
-using RALSAREL.KyThuatCoBan;
-using RALSAREL.SMS;
-using RALSAREL.KetNoiBenNgoai.Forms;
-using RALSAREL.XuLyHang;
-using RALSAREL.ThanhPham;
-using RALSAREL.CRM.XuLyHang;
-using RALSAREL.GiaoDich;
-using RALSAREL.DanhMuc.Forms;
-using RALSAREL.KhoHang;
-using RALSAREL.KeToan;
-using RALSAREL.Forms;
-using RALSAREL.ChainStore;
-using SOLLATO.NgonNgu;
 
 namespace RALSAREL
 {

@@ -6,21 +6,13 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraNavBar;
-using SOLLATO.UserInterface;
-using SOLLATO.General;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using System.Security.Principal;
 using DevExpress.XtraEditors.Controls;
-using SOLLATO.Connection;
-using SOLLATO.FactoryMethod;
-using SOLLATO.Handling;
-using SOLLATO.Reports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Alerter;
-using SendSMS;
 using System.Web;
-using VOIPPhone;
 using System.Runtime.Remoting.Messaging;
 
 

@@ -702,6 +702,8 @@ namespace RALSAREL
             // ribbonPageGroup7
             // 
             this.ribbonPageGroup7.ItemLinks.Add(this.itemDanhSachKH);
+            this.ribbonPageGroup7.ItemLinks.Add(this.itemThemKH = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM KHÁCH HÀNG", Name = "itemThemKH" });
+            this.itemThemKH.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemKH_ItemClick);
             this.ribbonPageGroup7.ItemLinks.Add(this.itemTraCuuKH);
             this.ribbonPageGroup7.ItemLinks.Add(this.itemKHDL);
             this.ribbonPageGroup7.Name = "ribbonPageGroup7";

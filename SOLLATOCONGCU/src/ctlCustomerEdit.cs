@@ -8,7 +8,8 @@ namespace SOLLATO.CONGCU
     /// <summary>
     /// Khách hàng (đối tượng): a look-up over the rows of KhachHang. EditValue is ID, the MaKH of
     /// the customer (int); unless the form says otherwise the list shows TenDT, the customer's
-    /// name. Each row also carries DaiLy (the customer is an agent) and MaNKH (its group).
+    /// name. Each row also carries DaiLy (the customer is an agent), MaNKH (its group) and
+    /// MaLKH (its type, which promotions go by).
     /// </summary>
     public class ctlCustomerEdit : LookUpEdit
     {
@@ -46,7 +47,8 @@ namespace SOLLATO.CONGCU
                                              ID = p.MaKH,
                                              TenDT = p.TenCongTy,
                                              DaiLy = p.IsDaiLy,
-                                             p.MaNKH
+                                             p.MaNKH,
+                                             p.MaLKH
                                          }).ToList();
             }
         }

@@ -12,8 +12,8 @@ namespace SOLLATO.THUVIEN
     {
         public static int MaNV;
         public static string HoTen;
-        public static short? MaPB;
-        public static short? MaNKD;
+        public static int MaPB;
+        public static int MaNKD;
         public static short ComID;
         public static int PerID;
         public static string PerName;
@@ -48,7 +48,8 @@ namespace SOLLATO.THUVIEN
 
         /// <summary>
         /// Enables each bar item whose Tag holds a feature number by the user's features on the
-        /// form, and returns the user's scope on it.
+        /// form, leaves that right (a bool) in its Tag for the form's own checks, and returns the
+        /// user's scope on it.
         /// </summary>
         public static byte Permission(BarManager barManager, int formID)
         {
@@ -59,6 +60,7 @@ namespace SOLLATO.THUVIEN
                 if (item.Tag != null && byte.TryParse(item.Tag.ToString(), out feature))
                 {
                     item.Enabled = actions.Contains(feature);
+                    item.Tag = item.Enabled;
                 }
             }
             return getAccess(formID);

@@ -5,6 +5,8 @@ using SOLLATO.DULIEU;
 
 namespace SOLLATO.CONGVIEC.ChienDich
 {
+    using LichHen = SOLLATO.DULIEU.LichHen;
+
     public partial class ctlManager : DevExpress.XtraEditors.XtraUserControl
     {
         private void ChienDichLoad()

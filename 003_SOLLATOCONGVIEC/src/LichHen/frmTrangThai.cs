@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using SOLLATO.CONGCUINAN;
 using SOLLATO.DULIEU;
 using SOLLATO.NGONNGU;
+using SOLLATO.THUVIEN;
 
 #endregion
 
@@ -189,7 +190,7 @@ namespace SOLLATO.CONGVIEC.LichHen
             ShowIcon = false;
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            Text = "Trạng thái nhiệm vụ";
+            Text = "Trạng thái lịch hẹn";
             ((System.ComponentModel.ISupportInitialize)(grControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(grView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(repositoryItemColorEdit1)).EndInit();

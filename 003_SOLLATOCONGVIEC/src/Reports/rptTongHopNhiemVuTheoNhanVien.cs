@@ -73,6 +73,7 @@ namespace SOLLATO.CONGVIEC.Reports
             InitializeComponent();
             // A null data source binds to fields of the report's DataSource, so these names must
             // match the properties projected in the query.
+            cSTT.DataBindings.Add("Text", null, "STT");
             cMaSo.DataBindings.Add("Text", null, "MaSo");
             cHoTen.DataBindings.Add("Text", null, "HoTen");
             cSoLuong.DataBindings.Add("Text", null, "SoLuong", "{0:#,0.##}");

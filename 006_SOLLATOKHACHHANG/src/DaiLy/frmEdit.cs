@@ -235,12 +235,12 @@ namespace SOLLATO.KHACHHANG.DaiLy
                         }
                         else
                         {
-                            NLH.MaHuyen = null;
+                            NLH.MaHuyen = NLH.MaXa = null;
                         }
                     }
                     else
                     {
-                        NLH.MaTinh = null;
+                        NLH.MaTinh = NLH.MaHuyen = NLH.MaXa = null;
                     }
                 }
             }

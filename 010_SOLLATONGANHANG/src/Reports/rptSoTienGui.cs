@@ -13,7 +13,7 @@ namespace SOLLATO.NGANHANG.Reports
     /// bound, so the opening, per-row and closing balances rely on the header printing before the
     /// detail rows and the footer printing after them.
     /// </summary>
-    public class rptSoTienGui : DevExpress.XtraReports.UI.XtraReport
+    public partial class rptSoTienGui : DevExpress.XtraReports.UI.XtraReport
     {
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;

@@ -368,7 +368,7 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
                 DialogBox.Error("Vui lòng chọn <Nhu cầu>, xin cảm ơn.");
                 return;
             }
-            using (frmEdit frm = new frmEdit())
+            using (HOPDONG.frmEdit frm = new HOPDONG.frmEdit())
             {
                 // Unlike Add, the form is given the focused customer and opportunity.
                 frm.MaKH = (int?)grvNhuCau.GetFocusedRowCellValue("MaKH");

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using SOLLATO.GHICHU;
 using SOLLATO.QUANGCAO;
 using SOLLATO.BAOGIA;
-using SOLLATO.DULIEU.DTO;
 using SOLLATO.KHACHHANG;
 using SOLLATO.HOPDONG;
 using SOLLATO.CONGCU;

@@ -375,14 +375,18 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
             foreach (int i in aRowChose)
             {
                 // Below level 1, a row is deleted only when the current user is its entry, sales
-                // or managing employee. Other selected rows are skipped without a message.
+                // or managing employee. Other selected rows are skipped without a message and unselected,
+                // so DeleteSelectedRows below leaves them in the view.
                 if (SDBID != 1)
                 {
                     var nvn = (int?)this.grvNhuCau.GetRowCellValue(i, "MaNVN");
                     var nvs = (int?)this.grvNhuCau.GetRowCellValue(i, "MaNVS");
                     var nvql = (int?)this.grvNhuCau.GetRowCellValue(i, "MaNVQL");
                     if (!(nvn == SOLLATO.THUVIEN.Common.MaNV || nvs == SOLLATO.THUVIEN.Common.MaNV || nvql == SOLLATO.THUVIEN.Common.MaNV))
+                    {
+                        this.grvNhuCau.UnselectRow(i);
                         continue;
+                    }
                 }
 
                 // Single requires exactly one stored record with this MaNC and throws if there is

@@ -254,23 +254,23 @@ namespace RALSAREL.Diagram
 
             btnCoHoi.Enabled = Access.Contains(74);
             itemCoHoi.Enabled = Access.Contains(74);
-            itemCoHoiAdd.Enabled = Action.Contains(74);
+            itemCoHoiAdd.Enabled = SOLLATO.THUVIEN.Common.Action.Contains(74);
 
             btnBaoGia.Enabled = Access.Contains(107);
             itemBaoGia.Enabled = Access.Contains(107);
-            itemBaoGiaAdd.Enabled = Action.Contains(107);
+            itemBaoGiaAdd.Enabled = SOLLATO.THUVIEN.Common.Action.Contains(107);
 
             btnHopDong.Enabled = Access.Contains(88);
             itemHopDong.Enabled = Access.Contains(88);
-            itemHopDongAdd.Enabled = Action.Contains(88);
+            itemHopDongAdd.Enabled = SOLLATO.THUVIEN.Common.Action.Contains(88);
 
             btnDonDatHang.Enabled = Access.Contains(114);
             itemDonDatHang.Enabled = Access.Contains(114);
-            itemDonDatHangAdd.Enabled = Action.Contains(114);
+            itemDonDatHangAdd.Enabled = SOLLATO.THUVIEN.Common.Action.Contains(114);
 
             btnBanHang.Enabled = Access.Contains(115);
             itemBanHang.Enabled = Access.Contains(115);
-            itemBanHangAdd.Enabled = Action.Contains(115);
+            itemBanHangAdd.Enabled = SOLLATO.THUVIEN.Common.Action.Contains(115);
         }
 
         void ctlBanHang_SizeChanged(object sender, EventArgs e)

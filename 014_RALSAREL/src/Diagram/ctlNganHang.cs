@@ -60,6 +60,7 @@ namespace RALSAREL.Diagram
             btnNhanVien.Click += new EventHandler(btnNhanVien_Click);
             btnNganHang.Click += new EventHandler(btnNganHang_Click);
             btnTaiKhoan.Click += new EventHandler(btnTaiKhoan_Click);
+            new SimpleButton { Text = "Hợp đồng\r\ncho vay", Location = new Point(439, 368), Size = new Size(87, 90), Parent = panel1 }.Click += (s, e) => MainForm.LoadForm(new SOLLATO.NGANHANG.ctlHopDongChoVay(), "Hợp đồng cho vay");
         }
 
         private void btnSoTienGui_Click(object sender, EventArgs e)

@@ -83,8 +83,8 @@ namespace RALSAREL.HeThong
                 }
                 Common.MaNV = nv.MaNV;
                 Common.HoTen = nv.HoTen;
-                Common.MaPB = nv.MaPB;
-                Common.MaNKD = nv.MaNKD;
+                Common.MaPB = nv.MaPB ?? 0;
+                Common.MaNKD = nv.MaNKD ?? 0;
                 Common.ComID = nv.MaCT ?? 0;
                 Common.PerID = nv.PerID ?? 0;
                 Common.PerName = nv.PerName ?? "";

@@ -30,5 +30,51 @@ namespace RALSAREL.Properties
         {
             get { return (string)this["HubUrl"]; }
         }
+    
+
+        /// <summary>The FTP server holding mail attachments and pictures (ftp://host:port/).</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("ftp://127.0.0.1:14321/")]
+        public string FtpServer
+        {
+            get { return (string)this["FtpServer"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("crm")]
+        public string FtpUser
+        {
+            get { return (string)this["FtpUser"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("crm")]
+        public string FtpPassword
+        {
+            get { return (string)this["FtpPassword"]; }
+        }
+
+        /// <summary>The SMS gateway's SOAP service (SMSAPI.APISoapClient).</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("http://127.0.0.1:14390/api.asmx")]
+        public string SmsUrl
+        {
+            get { return (string)this["SmsUrl"]; }
+        }
+
+        /// <summary>The SMS gateway account every call of the SMS client sends.</summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("crm")]
+        public string SmsClientNo
+        {
+            get { return (string)this["SmsClientNo"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("crm")]
+        public string SmsClientPass
+        {
+            get { return (string)this["SmsClientPass"]; }
+        }
     }
 }

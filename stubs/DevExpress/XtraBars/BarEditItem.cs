@@ -70,6 +70,8 @@ namespace DevExpress.XtraBars
         {
             Label label = host.Controls.OfType<Label>().FirstOrDefault();
             host.Width = width + (label != null && label.Visible ? label.PreferredWidth + 4 : 0);
+            // Mono's tool strip sizes a hosted control by its preferred size, which a panel gives as empty.
+            host.MinimumSize = host.Size;
             foreach (ToolStripItem v in Views) if (v is ToolStripControlHost h && h.Control == host) h.Size = host.Size;
         }
 

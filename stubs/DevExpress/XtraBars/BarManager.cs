@@ -41,7 +41,8 @@ namespace DevExpress.XtraBars
         internal void Place()
         {
             if (initializing) return;
-            foreach (Bar bar in Bars)
+            // A strip added later docks above the earlier ones, so the first row is added last.
+            foreach (Bar bar in Bars.OrderByDescending(b => b.DockRow))
             {
                 Control target = DockControls.FirstOrDefault(d => d.Dock == Side(bar.DockStyle));
                 if (target == null || bar.Strip.Parent == target) continue;

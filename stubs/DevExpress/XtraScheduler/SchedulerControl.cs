@@ -8,35 +8,55 @@ using System.Windows.Forms;
 namespace DevExpress.XtraScheduler
 {
     /// <summary>
-    /// A calendar, shown plainly as a list of its storage's appointments (start, end, subject). A double
-    /// click raises EditAppointmentFormShowing (and the storage's AppointmentsChanged when the form is accepted); a right click raises PopupMenuShowing and shows what
-    /// the handlers leave of the menu.
+    /// A calendar, shown plainly as a list of its storage's appointments by day (day, start, end, subject).
+    /// A double click raises EditAppointmentFormShowing (and the storage's AppointmentsChanged when the
+    /// form changed the appointment); a right click raises PopupMenuShowing and shows what the handlers
+    /// leave of the menu. Under the list, the chosen appointment's start and end are date editors:
+    /// changing the start moves it (AppointmentDrop), changing the end resizes it (AppointmentResized).
     /// </summary>
     public class SchedulerControl : Control, ISupportInitialize
     {
         readonly ListView list = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false };
         SchedulerStorage storage;
+        readonly DateTimePicker start = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm", Width = 150 };
+        readonly DateTimePicker end = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm", Width = 150 };
+        bool showing;
 
         public SchedulerControl()
         {
             ActiveView = new SchedulerViewBase(this);
+            list.Columns.Add("Day", 90);
             list.Columns.Add("Start", 130);
             list.Columns.Add("End", 130);
             list.Columns.Add("Subject", 300);
             list.DoubleClick += (s, e) => { Appointment a = Selected; if (a != null) ShowEditForm(a); };
             list.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowMenu(e.Location); };
+            list.SelectedIndexChanged += (s, e) => ShowTimes();
+            start.ValueChanged += (s, e) => { Appointment a = Selected; if (!showing && a != null) MoveTo(a, start.Value); };
+            end.ValueChanged += (s, e) => { Appointment a = Selected; if (!showing && a != null) ResizeTo(a, end.Value); };
+            var times = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 28 };
+            times.Controls.AddRange(new Control[] { new Label { Text = "Start", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, start, new Label { Text = "End", AutoSize = true, Padding = new Padding(0, 6, 0, 0) }, end });
             Controls.Add(list);
+            Controls.Add(times);
+            ShowTimes();
         }
 
-        public SchedulerStorage Storage { get => storage; set { storage = value; RefreshData(); } }
+        public SchedulerStorage Storage
+        {
+            get => storage;
+            set
+            {
+                if (storage != null) storage.Appointments.ListChanged -= RefreshData;
+                storage = value;
+                if (storage != null) storage.Appointments.ListChanged += RefreshData;
+                RefreshData();
+            }
+        }
         public SchedulerViewBase ActiveView { get; }
 
         public event AppointmentFormEventHandler EditAppointmentFormShowing;
-        // The plain list has no dragging or resizing, so nothing raises these two.
-#pragma warning disable CS0067
         public event AppointmentResizeEventHandler AppointmentResized;
         public event AppointmentDragEventHandler AppointmentDrop;
-#pragma warning restore CS0067
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
         Appointment Selected => list.SelectedItems.Count > 0 ? (Appointment)list.SelectedItems[0].Tag : null;
@@ -49,14 +69,44 @@ namespace DevExpress.XtraScheduler
             list.Items.Clear();
             if (storage == null) return;
             foreach (Appointment a in storage.Appointments.OrderBy(a => a.Start))
-                list.Items.Add(new ListViewItem(new[] { a.Start.ToString("g"), a.End.ToString("g"), a.Subject }) { Tag = a });
+                list.Items.Add(new ListViewItem(new[] { a.Start.ToString("dd/MM/yyyy"), a.Start.ToString("g"), a.End.ToString("g"), a.Subject }) { Tag = a });
+            ShowTimes();
+        }
+
+        /// <summary>Puts the chosen appointment's times in the date editors.</summary>
+        void ShowTimes()
+        {
+            Appointment a = Selected;
+            showing = true;
+            start.Enabled = end.Enabled = a != null;
+            if (a != null) { start.Value = a.Start; end.Value = a.End; }
+            showing = false;
+        }
+
+        /// <summary>Moves an appointment to a new start, keeping its length, as a drop does.</summary>
+        internal void MoveTo(Appointment a, DateTime newStart)
+        {
+            TimeSpan length = a.End - a.Start;
+            a.Start = newStart;
+            a.End = newStart + length;
+            AppointmentDrop?.Invoke(this, new AppointmentDragEventArgs(a));
+            RefreshData();
+        }
+
+        /// <summary>Gives an appointment a new end, as a resize does.</summary>
+        internal void ResizeTo(Appointment a, DateTime newEnd)
+        {
+            a.End = newEnd;
+            AppointmentResized?.Invoke(this, new AppointmentResizeEventArgs(a));
+            RefreshData();
         }
 
         void ShowEditForm(Appointment a)
         {
             var e = new AppointmentFormEventArgs(a);
+            string before = a.Subject + "|" + a.LabelId + "|" + a.StatusId + "|" + a.Start + "|" + a.End;
             EditAppointmentFormShowing?.Invoke(this, e);
-            if (e.Handled && e.DialogResult == DialogResult.OK) storage?.RaiseChanged(a);
+            if (e.Handled && e.DialogResult == DialogResult.OK && before != a.Subject + "|" + a.LabelId + "|" + a.StatusId + "|" + a.Start + "|" + a.End) storage?.RaiseChanged(a);
             RefreshData();
         }
 

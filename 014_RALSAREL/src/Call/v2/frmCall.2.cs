@@ -37,6 +37,9 @@ namespace RALSAREL.Call.v2
             // SDT only.
             if (SDT != null || Unique != null)
             {
+                txtLine.Text = line;
+                txtUnique.Text = Unique;
+                txtNhanVienTN.Text = NhanVienTN;
                 // A customer matches on either the mobile or the office number.
                 var _objListKH = db.KhachHangs.Where(p => p.DiDong == SDT || p.DienThoaiCT == SDT).ToList();
                 if (_objListKH.Count() > 0)

@@ -23,7 +23,7 @@ namespace RALSAREL.Call.v2
             }
 
             
-            // This context is the one btnSaveKH_Click queries, inserts into and disposes.
+            // This context is the one btnSaveKH_Click queries and inserts into.
             db = new SOLLATO.DULIEU.MasterDataContext();
 
             // Xử lý giao diện
@@ -33,7 +33,7 @@ namespace RALSAREL.Call.v2
             txtDienThoaiCT.EditValue = SDT;
             txtEmailCT.EditValue = null;
             // ItemIndex 0 preselects the first customer group.
-            ctlNhomKHEdit1.ItemIndex = 0;
+            ctlNhomKHEdit3.ItemIndex = 0;
             txtGhiChu.EditValue = null;
             ctlNganhNgheEdit1.EditValue = null;
             txtDiDong.EditValue = SDT;
@@ -85,9 +85,6 @@ namespace RALSAREL.Call.v2
             try
             {
 
-                // TenVietTat is computed from the current largest MaKH plus one. For a new
-                // customer it is computed again at 107 inside the MaKH == 0 branch.
-                this.objKH.TenVietTat = db.DinhDang(13, (db.KhachHangs.Max(p => (int?)p.MaKH) ?? 0) + 1);
                 this.objKH.TenCongTy = txtTenCongTy.Text;
                 this.objKH.DiaChiCT = txtDiaChiCT1.Text;
 
@@ -136,12 +133,6 @@ namespace RALSAREL.Call.v2
             catch (Exception ex)
             {
                 throw ex;
-            }
-            finally
-            {
-                // db is disposed whether or not the save succeeded. A further save needs a new
-                // context, such as the one KhachHangAddNew creates.
-                db.Dispose();
             }
 
             
@@ -228,8 +219,8 @@ namespace RALSAREL.Call.v2
                 return;
             }
 
-            // The history row uses its own context and does not depend on db, which may already be
-            // disposed. Any exception is swallowed, so a failed insert shows no message.
+            // The history row uses its own context and does not depend on db. Any exception is
+            // swallowed, so a failed insert shows no message.
             using (var _db = new SOLLATO.DULIEU.MasterDataContext())
             {
                 try

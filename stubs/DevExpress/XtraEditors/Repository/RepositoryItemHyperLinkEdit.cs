@@ -5,5 +5,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         internal override BaseEdit CreateEditor() { return new HyperLinkEdit(this); }
+
+        /// <summary>Raised when a grid cell edited by this item is clicked; the sender is the editor holding the cell's value.</summary>
+        public event System.EventHandler Click;
+
+        internal void RaiseClick(object editor) { Click?.Invoke(editor, System.EventArgs.Empty); }
     }
 }

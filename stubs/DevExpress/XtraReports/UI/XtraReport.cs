@@ -2,7 +2,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -10,7 +12,9 @@ namespace DevExpress.XtraReports.UI
 {
     /// <summary>
     /// A report: bands over the rows of DataSource. CreateDocument writes it into Pages (lines of
-    /// text); ShowPreview and ShowPreviewDialog show them in a window; Print sends them to the printer.
+    /// text); ShowPreview and ShowPreviewDialog show them in a window; Print sends them to the printer;
+    /// ExportToText writes them to a file. SaveLayout and LoadLayout keep the controls' texts and
+    /// visibility as text.
     /// </summary>
     public class XtraReport : XtraReportBase, ISupportInitialize
     {
@@ -29,7 +33,7 @@ namespace DevExpress.XtraReports.UI
         public void CreateDocument()
         {
             Pages.Clear();
-            Pages.Add(new Page(ReportWriter.Write(this)));
+            Pages.AddRange(ReportWriter.Write(this));
             created = true;
         }
 
@@ -38,13 +42,16 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview()
         {
             EnsureDocument();
-            new ReportPreviewForm(Name, Pages).Show();
+            new ReportPreviewForm(this).Show();
         }
+
+        /// <summary>The older name of ShowPreview.</summary>
+        public void ShowPrintPreview() { ShowPreview(); }
 
         public DialogResult ShowPreviewDialog()
         {
             EnsureDocument();
-            using (var f = new ReportPreviewForm(Name, Pages)) return f.ShowDialog();
+            using (var f = new ReportPreviewForm(this)) return f.ShowDialog();
         }
 
         /// <summary>Prints the lines of the pages on the default printer; nothing happens when there is none.</summary>
@@ -69,6 +76,36 @@ namespace DevExpress.XtraReports.UI
                 try { doc.Print(); }
                 catch (InvalidPrinterException) { }
             }
+        }
+
+        /// <summary>Writes the lines of the pages to a text file, pages apart by a form feed.</summary>
+        public void ExportToText(string path)
+        {
+            EnsureDocument();
+            File.WriteAllText(path, string.Join("\r\n\f\r\n", Pages.Select(p => string.Join("\r\n", p.Lines))), Encoding.UTF8);
+        }
+
+        public void SaveLayout(Stream stream)
+        {
+            var w = new StreamWriter(stream, new UTF8Encoding(false));
+            ReportLayout.Save(this, w);
+            w.Flush();
+        }
+
+        public void SaveLayout(string fileName)
+        {
+            using (var s = File.Create(fileName)) SaveLayout(s);
+        }
+
+        public void LoadLayout(Stream stream)
+        {
+            ReportLayout.Load(this, new StreamReader(stream, Encoding.UTF8));
+            created = false;
+        }
+
+        public void LoadLayout(string fileName)
+        {
+            using (var s = File.OpenRead(fileName)) LoadLayout(s);
         }
 
         public void BeginInit() { }

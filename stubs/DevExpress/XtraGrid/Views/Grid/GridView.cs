@@ -47,6 +47,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridColumnCollection Columns { get; }
+        /// <summary>The shown columns, in VisibleIndex order.</summary>
+        public IList<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
         public GridOptionsView OptionsView { get; }
         public GridOptionsBehavior OptionsBehavior { get; }
         public GridOptionsSelection OptionsSelection { get; }
@@ -194,6 +196,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             dirtyRow = h;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
             try { (item as IEditableObject)?.EndEdit(); } catch (Exception) { }
+            // Commits the added item to its list (a LINQ to SQL table's list queues its insert here).
+            try { (list as ICancelAddNew)?.EndNew(h); } catch (Exception) { }
             ShowRows();
         }
 
@@ -514,6 +518,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!IsValidRowHandle(e.RowIndex)) return;
                 RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
+                if (ColumnOf(g, e.ColumnIndex)?.ColumnEdit is RepositoryItemHyperLinkEdit link) link.RaiseClick(CellEditor(link, GetRowCellValue(e.RowIndex, ColumnOf(g, e.ColumnIndex))));
                 if (e.Button == MouseButtons.Left) ShowCellEditor(g, e.RowIndex, e.ColumnIndex);
             };
             g.KeyDown += (s, e) =>

@@ -1,0 +1,10 @@
+namespace SOLLATO.CONGCUINAN
+{
+    /// <summary>The buttons of the report catalogue that SetItemEnabled turns on and off.</summary>
+    public enum ReportItem
+    {
+        Printview,
+        Edit,
+        AddGroup
+    }
+}
