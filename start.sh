@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts the program with the stand-ins it needs: the SQL Server stand-in with the seeded
 # database (run/RALSAREL_DEMO40.db, built on the first start and kept) on 127.0.0.1:14330 and
-# the update site stand-in on 127.0.0.1:14380 (the addresses of 014_RALSAREL/App.config), then
+# the update site stand-in on 127.0.0.1:14380, the mail servers (SMTP 14325, IMAP 14343, FTP
+# 14321) and the SMS gateway stand-in on 14390 (the addresses of 014_RALSAREL/App.config), then
 # the program on Mono, under xvfb-run when there is no display. Stand-ins it started are
 # stopped when the program ends.
 set -euo pipefail
@@ -24,6 +25,14 @@ fi
 if ! listening 14380; then
   stubs/UpdateSite/serve.sh 14380 "$root/run/updatesite.pid"
   pids+=("$root/run/updatesite.pid")
+fi
+if ! listening 14343; then
+  stubs/MailServer/start.sh "$root/run/mail"
+  pids+=("$root/run/mail/smtp.pid" "$root/run/mail/imap.pid" "$root/run/mail/ftp.pid")
+fi
+if ! listening 14390; then
+  stubs/SmsGateway/start.sh 14390 "$root/run/sms.pid"
+  pids+=("$root/run/sms.pid")
 fi
 # The program writes its file paths with backslashes (version.txt, sounds); Mono maps them.
 export MONO_IOMAP=all

@@ -127,7 +127,7 @@ namespace SOLLATO.BANHANG
         {
             try
             {
-                var sp = from p in db.SanPhams where p.MaSP == maSP select p.ID;
+                var sp = from p in db.SanPhams where p.MaSP == maSP select (int?)p.ID;
                 return sp.FirstOrDefault();
             }
             catch { return null; }
@@ -136,7 +136,7 @@ namespace SOLLATO.BANHANG
         {
             try
             {
-                var kho = from p in db.KhoHangs where p.MaKho == maKho select p.ID;
+                var kho = from p in db.KhoHangs where p.MaKho == maKho select (int?)p.ID;
                 return (int)kho.FirstOrDefault();
             }
             catch { return null; }
@@ -145,7 +145,7 @@ namespace SOLLATO.BANHANG
         {
             try
             {
-                var dvt = from p in db.DonViTinhs where p.TenDVT == tenDVT select p.MaDVT;
+                var dvt = from p in db.DonViTinhs where p.TenDVT == tenDVT select (short?)p.MaDVT;
                 return dvt.FirstOrDefault();
             }
             catch { return null; }

@@ -72,7 +72,7 @@ namespace SOLLATO.BANHANG
 
         IQueryable<int> BanHang_TrongPhamVi()
         {
-            short? maPB = null, maNKD = null;
+            int? maPB = null, maNKD = null;
             int? maNV = null;
             switch (SDBID)
             {

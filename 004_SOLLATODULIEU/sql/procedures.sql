@@ -353,3 +353,25 @@ BEGIN
     ORDER BY hd.SignDate DESC, hd.ContractID DESC
 END
 GO
+
+-- The promotion of a product for a customer type today: the discount rate (@PhanTram, a
+-- fraction as the sale lines hold it; kmSanPham keeps it in percent) or the discount amount
+-- (@TienKM) of the latest promotion whose period holds today and that lists the product. A
+-- promotion naming customer types (kmLoaiKhachHang) applies to those types only. No promotion
+-- gives 0 and 0.
+CREATE PROCEDURE dbo.getKhuyenMai
+    @MaSP int, @MaLKH smallint, @PhanTram decimal(8,2) OUTPUT, @TienKM decimal(18,2) OUTPUT
+AS
+BEGIN
+    SET NOCOUNT ON
+    SET @PhanTram = 0
+    SET @TienKM = 0
+    SELECT TOP 1 @PhanTram = ISNULL(sp.PhanTram, 0) / 100, @TienKM = ISNULL(sp.TienKM, 0)
+    FROM dbo.kmSanPham sp JOIN dbo.kmKhuyenMai km ON km.ID = sp.MaKM
+    WHERE sp.MaSP = @MaSP
+      AND (km.NgayBD IS NULL OR km.NgayBD <= GETDATE()) AND (km.NgayKT IS NULL OR km.NgayKT >= GETDATE())
+      AND (NOT EXISTS (SELECT 1 FROM dbo.kmLoaiKhachHang l WHERE l.MaKM = km.ID)
+           OR EXISTS (SELECT 1 FROM dbo.kmLoaiKhachHang l WHERE l.MaKM = km.ID AND l.MaLKH = @MaLKH))
+    ORDER BY km.NgayBD DESC
+END
+GO

@@ -370,6 +370,7 @@ GO
 
 CREATE TABLE dbo.LoaiSanPham (
     [MaLSP] int IDENTITY(1,1) NOT NULL,
+    [TenLSP] nvarchar(150) NULL,
     PRIMARY KEY ([MaLSP])
 )
 GO
@@ -427,6 +428,7 @@ GO
 
 CREATE TABLE dbo.MucThuChi (
     [ID] smallint NOT NULL,
+    [TenMTC] nvarchar(100) NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -1994,6 +1996,7 @@ GO
 CREATE TABLE dbo.ksSanPhamDangDung (
     [MaKS] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaSP] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -2001,6 +2004,7 @@ GO
 CREATE TABLE dbo.ksSanPhamDungThu (
     [MaKS] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaSP] int NULL,
     PRIMARY KEY ([ID])
 )
 GO
@@ -2008,6 +2012,8 @@ GO
 CREATE TABLE dbo.ksSanPhamMua (
     [MaKS] int NULL,
     [ID] int IDENTITY(1,1) NOT NULL,
+    [MaSP] int NULL,
+    [SoLuong] decimal(12,2) NULL,
     PRIMARY KEY ([ID])
 )
 GO

@@ -165,3 +165,12 @@ GO
 IF NOT EXISTS (SELECT 1 FROM dbo.LoaiTien)
     INSERT INTO dbo.LoaiTien (TenVT, TenLT, TyGia) VALUES (N'VND', N'Việt Nam đồng', 1)
 GO
+
+-- The administrator's mail account on the local mail servers (stubs/MailServer: SMTP 14325, IMAP
+-- 14343, account crm@localhost / crm, the password kept encrypted by it.EncDec), so the mail
+-- form has a sender and the received-mail list a mailbox; the mail settings screen's code is not
+-- in this source.
+IF NOT EXISTS (SELECT 1 FROM dbo.mailConfig WHERE StaffID = 1)
+    INSERT INTO dbo.mailConfig (Email, Password, Server, EnableSsl, Port, StaffID, Display, Reply, InServer, InPort, InSsl, isSynonym)
+    VALUES (N'crm@localhost', N'AzZYXLCIAOT0RxY7V58hPA==', N'127.0.0.1', 0, 14325, 1, N'RALSAREL', N'crm@localhost', N'127.0.0.1', 14343, 0, 1)
+GO

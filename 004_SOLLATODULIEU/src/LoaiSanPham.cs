@@ -12,6 +12,7 @@ namespace SOLLATO.DULIEU
 
         private int _MaLSP;
         private EntitySet<SanPham> _SanPhams;
+        private string _TenLSP;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -51,6 +52,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._SanPhams.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenLSP", DbType = "NVarChar(150)")]
+        public string TenLSP
+        {
+            get
+            {
+                return this._TenLSP;
+            }
+            set
+            {
+                if ((this._TenLSP != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenLSP = value;
+                    this.SendPropertyChanged("TenLSP");
+                }
             }
         }
 

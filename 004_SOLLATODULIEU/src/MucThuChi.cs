@@ -17,6 +17,7 @@ namespace SOLLATO.DULIEU
         private EntitySet<nhHopDongChoVay_ThuNo> _nhHopDongChoVay_ThuNos;
         private EntitySet<nhHopDongVay> _nhHopDongVays;
         private EntitySet<nhHopDongVay_ChiTra> _nhHopDongVay_ChiTras;
+        private string _TenMTC;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -126,6 +127,24 @@ namespace SOLLATO.DULIEU
             set
             {
                 this._nhHopDongVay_ChiTras.Assign(value);
+            }
+        }
+
+        [Column(Storage = "_TenMTC", DbType = "NVarChar(100)")]
+        public string TenMTC
+        {
+            get
+            {
+                return this._TenMTC;
+            }
+            set
+            {
+                if ((this._TenMTC != value))
+                {
+                    this.SendPropertyChanging();
+                    this._TenMTC = value;
+                    this.SendPropertyChanged("TenMTC");
+                }
             }
         }
 

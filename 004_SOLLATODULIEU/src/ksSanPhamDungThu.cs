@@ -13,6 +13,7 @@ namespace SOLLATO.DULIEU
         private System.Nullable<int> _MaKS;
         private EntityRef<ksKhaoSat> _ksKhaoSat;
         private int _ID;
+        private System.Nullable<int> _MaSP;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -93,6 +94,24 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaSP", DbType = "Int")]
+        public System.Nullable<int> MaSP
+        {
+            get
+            {
+                return this._MaSP;
+            }
+            set
+            {
+                if ((this._MaSP != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaSP = value;
+                    this.SendPropertyChanged("MaSP");
                 }
             }
         }

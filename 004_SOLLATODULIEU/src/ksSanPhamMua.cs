@@ -13,6 +13,8 @@ namespace SOLLATO.DULIEU
         private System.Nullable<int> _MaKS;
         private EntityRef<ksKhaoSat> _ksKhaoSat;
         private int _ID;
+        private System.Nullable<int> _MaSP;
+        private System.Nullable<decimal> _SoLuong;
 
         #region Extensibility Method Definitions
         partial void OnCreated();
@@ -93,6 +95,42 @@ namespace SOLLATO.DULIEU
                     this.SendPropertyChanging();
                     this._ID = value;
                     this.SendPropertyChanged("ID");
+                }
+            }
+        }
+
+        [Column(Storage = "_MaSP", DbType = "Int")]
+        public System.Nullable<int> MaSP
+        {
+            get
+            {
+                return this._MaSP;
+            }
+            set
+            {
+                if ((this._MaSP != value))
+                {
+                    this.SendPropertyChanging();
+                    this._MaSP = value;
+                    this.SendPropertyChanged("MaSP");
+                }
+            }
+        }
+
+        [Column(Storage = "_SoLuong", DbType = "Decimal(12,2)")]
+        public System.Nullable<decimal> SoLuong
+        {
+            get
+            {
+                return this._SoLuong;
+            }
+            set
+            {
+                if ((this._SoLuong != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SoLuong = value;
+                    this.SendPropertyChanged("SoLuong");
                 }
             }
         }

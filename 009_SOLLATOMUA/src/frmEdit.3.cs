@@ -172,7 +172,7 @@ namespace SOLLATO.MUA
                 if (objMH.MaPN != null)
                 { objPN = objMH.mhPhieuNhap; objPN.MaNVS = Common.MaNV; objPN.NgaySua = DateTime.Now; }
                 else
-                { objPN = new mhPhieuNhap(); objPN.MaNVN = Common.MaNV; objPN.NgayNhap = DateTime.Now; }
+                { objPN = this.objPN; objPN.MaNVN = Common.MaNV; objPN.NgayNhap = DateTime.Now; }
                 objPN.SoNK = txtSoNK.Text;
                 objPN.NgayNK = (DateTime?)dateNgayNK.EditValue;
                 objPN.NguoiGiao = txtNguoiGiaoPN.Text;
@@ -185,8 +185,8 @@ namespace SOLLATO.MUA
                 foreach (var sp in objMH.mhSanPhams.Where(p => p.MaPNCT == null))
                 {
                     // Unsaved products (ID 0) always get a new receipt line. Saved ones are
-                    // matched to a receipt line with the same ID.
-                    var sp1 = sp.ID == 0 ? null : objPN.mhpnSanPhams.SingleOrDefault(p => p.ID == sp.ID);
+                    // matched to the receipt line made from them (MaMHCT).
+                    var sp1 = sp.ID == 0 ? null : objPN.mhpnSanPhams.SingleOrDefault(p => p.MaMHCT == sp.ID);
                     if (sp1 == null) { sp1 = new mhpnSanPham(); sp1.mhPhieuNhap = objPN; sp1.mhSanPham = sp; }
                     sp1.MaSP = sp.MaSP;
                     sp1.MaKho = sp.MaKho;

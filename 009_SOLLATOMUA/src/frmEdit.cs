@@ -11,9 +11,9 @@ namespace SOLLATO.MUA
 {
     public partial class frmEdit : XtraForm
     {
-        public int? ID { get { return jy; } set { jy = value; } }
-        public bool IsSave { get { return jz; } set { jz = value; } }
-        public int? MaDMH { get { return ka; } set { ka = value; } }
+        public int? ID { get { return purchaseId; } set { purchaseId = value; } }
+        public bool IsSave { get { return isModified; } set { isModified = value; } }
+        public int? MaDMH { get { return linkedId; } set { linkedId = value; } }
 
         void MuaHang_Load()
         {
@@ -23,6 +23,7 @@ namespace SOLLATO.MUA
             objMH = db.mhMuaHangs.Single(p => p.ID == ID);
             txtSoMH.EditValue = objMH.SoMH;
             dateNgayMH.EditValue = objMH.NgayMH;
+            txtDienGiaiMH.EditValue = objMH.DienGiai;
             ctlCustomerEdit1.EditValue = objMH.MaKH;
             txtNguoiGiaoMH.EditValue = objMH.NguoiGiao;
             ctlNhanVienEdit1.EditValue = objMH.MaNV;
@@ -31,6 +32,7 @@ namespace SOLLATO.MUA
             dateHanThanhToan.EditValue = objMH.HanThanhToan;
             lookLoaiHoaDon.EditValue = objMH.MaLHD;
             txtSoMHD.EditValue = objMH.SoMHD;
+            txtSoHD.EditValue = objMH.SoHD;
             txtKyHieuHD.EditValue = objMH.KyHieuHD;
             dateNgayHD.EditValue = objMH.NgayHD;
             gcSanPham.DataSource = objMH.mhSanPhams;
@@ -222,7 +224,7 @@ namespace SOLLATO.MUA
                 ctlNhanVienEdit3.EditValue = Common.MaNV;
                 txtNguoiGiaoPN.EditValue = null;
                 txtDiaChiPC.EditValue = null;
-                gcSerial.DataSource = objPN.mhnkSerials;
+                gcSerial.DataSource = (objPN = new mhPhieuNhap()).mhnkSerials;
             }
         }
 

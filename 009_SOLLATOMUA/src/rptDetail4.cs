@@ -12,7 +12,7 @@ namespace SOLLATO.MUA
     /// Purchase-invoice layout: header with company, supplier and invoice fields, one detail row
     /// per item line, and a footer with totals and signatures.
     /// </summary>
-    public class rptDetail4 : XtraReport
+    public partial class rptDetail4 : XtraReport
     {
         private IContainer components;
         private DetailBand Detail;

@@ -7,6 +7,7 @@ using SOLLATO.THUVIEN;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using SOLLATO.DULIEU;
+using SOLLATO.HOPDONG;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

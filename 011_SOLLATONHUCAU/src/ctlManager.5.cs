@@ -664,6 +664,88 @@ namespace SOLLATO.NHUCAU
             this.splitContainerControl2.Panel1.Controls.Add(this.vgcChiTiet);
             this.splitContainerControl2.Panel2.Controls.Add(this.txtDienGiai);
             this.splitContainerControl2.SplitterPosition = 450;
+            this.vgcChiTiet.Rows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] {
+            this.rsThongTinChung,
+            this.rsKhachHang,
+            this.rsKhaoSat});
+            this.rsThongTinChung.Name = "rsThongTinChung";
+            this.rsThongTinChung.Properties.Caption = "Thông tin chung";
+            this.rsThongTinChung.ChildRows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] {
+            this.rSoHieu,
+            this.editorRow3,
+            this.editorRow26,
+            this.editorRow27,
+            this.editorRow29,
+            this.editorRow30,
+            this.editorRow13,
+            this.editorRow11});
+            this.rSoHieu.Name = "rSoHieu";
+            this.rSoHieu.Properties.Caption = "Số cơ hội";
+            this.rSoHieu.Properties.FieldName = "SoNC";
+            this.editorRow3.Name = "editorRow3";
+            this.editorRow3.Properties.Caption = "Ngày nhập";
+            this.editorRow3.Properties.FieldName = "NgayNhap";
+            this.editorRow26.Name = "editorRow26";
+            this.editorRow26.Properties.Caption = "Ngày cập nhật";
+            this.editorRow26.Properties.FieldName = "NgayCN";
+            this.editorRow27.Name = "editorRow27";
+            this.editorRow27.Properties.Caption = "Tiềm năng (%)";
+            this.editorRow27.Properties.FieldName = "TiemNang";
+            this.editorRow29.Name = "editorRow29";
+            this.editorRow29.Properties.Caption = "Giá trị";
+            this.editorRow29.Properties.FieldName = "GiaTri";
+            this.editorRow30.Name = "editorRow30";
+            this.editorRow30.Properties.Caption = "Thanh toán";
+            this.editorRow30.Properties.FieldName = "ThanhToan";
+            this.editorRow13.Name = "editorRow13";
+            this.editorRow13.Properties.Caption = "Ngày nghiệm thu";
+            this.editorRow13.Properties.FieldName = "NgayNghiemThu";
+            this.editorRow11.Name = "editorRow11";
+            this.editorRow11.Properties.Caption = "NV hỗ trợ";
+            this.editorRow11.Properties.FieldName = "NhanVienHoTro";
+            this.rsKhachHang.Name = "rsKhachHang";
+            this.rsKhachHang.Properties.Caption = "Khách hàng";
+            this.rsKhachHang.ChildRows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] {
+            this.rHotenKH,
+            this.rLoaiKH,
+            this.editorRow1,
+            this.editorRow9,
+            this.editorRow18,
+            this.editorRow19,
+            this.rTuoi,
+            this.rTenNghe,
+            this.editorRow22,
+            this.editorRow24});
+            this.rHotenKH.Name = "rHotenKH";
+            this.rHotenKH.Properties.Caption = "Tên khách hàng";
+            this.rHotenKH.Properties.FieldName = "TenKH";
+            this.rLoaiKH.Name = "rLoaiKH";
+            this.rLoaiKH.Properties.Caption = "Loại KH";
+            this.editorRow1.Name = "editorRow1";
+            this.editorRow1.Properties.Caption = "Điện thoại";
+            this.editorRow1.Properties.FieldName = "DienThoaiCT";
+            this.editorRow9.Name = "editorRow9";
+            this.editorRow9.Properties.Caption = "Di động";
+            this.editorRow9.Properties.FieldName = "DiDong";
+            this.editorRow18.Name = "editorRow18";
+            this.editorRow18.Properties.Caption = "Email";
+            this.editorRow18.Properties.FieldName = "Email";
+            this.editorRow19.Name = "editorRow19";
+            this.editorRow19.Properties.Caption = "Địa chỉ";
+            this.editorRow19.Properties.FieldName = "DiaChiCT";
+            this.rTuoi.Name = "rTuoi";
+            this.rTuoi.Properties.Caption = "Tuổi";
+            this.rTenNghe.Name = "rTenNghe";
+            this.rTenNghe.Properties.Caption = "Ngành nghề";
+            this.rTenNghe.Properties.FieldName = "TenNNKD";
+            this.editorRow22.Name = "editorRow22";
+            this.editorRow22.Properties.Caption = "Người liên hệ";
+            this.editorRow22.Properties.FieldName = "TenNLH";
+            this.editorRow24.Name = "editorRow24";
+            this.editorRow24.Properties.Caption = "Di động NLH";
+            this.editorRow24.Properties.FieldName = "DiDongNLH";
+            this.rsKhaoSat.Name = "rsKhaoSat";
+            this.rsKhaoSat.Properties.Caption = "Khảo sát";
             this.vgcChiTiet.Dock = System.Windows.Forms.DockStyle.Fill;
             this.vgcChiTiet.Name = "vgcChiTiet";
             this.txtDienGiai.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -37,7 +37,7 @@ namespace SOLLATO.SANPHAM
                     // The barcode is found by name, so designer controls must stay named cBarcode0
                     // onward.
                     DevExpress.XtraReports.UI.XRBarCode cBarcode = (DevExpress.XtraReports.UI.XRBarCode)tblDetail.Rows[1].Cells[i].FindControl("cBarcode" + i, false);
-                    cBarcode.DataBindings.Add("Text", null, "ID" + i, "{0:#,0.##}");
+                    cBarcode.DataBindings.Add("Text", null, "ID" + i);
                     tblDetail.Rows[2].Cells[i].DataBindings.Add("Text", null, "Code" + i);
                     tblDetail.Rows[3].Cells[i].DataBindings.Add("Text", null, "Name" + i);
                 }

@@ -486,6 +486,10 @@ namespace RALSAREL
             m_SynchronizationContext = SynchronizationContext.Current;
             // The nav bar's campaign item opens the campaign manager.
             navChienDich.LinkClicked += (s, e) => LoadForm(new SOLLATO.CONGVIEC.ChienDich.ctlManager(), navChienDich.Caption);
+            // The BÁO CÁO page's report group also opens the report catalogue.
+            var itemDanhSachBaoCao = new DevExpress.XtraBars.BarButtonItem { Caption = "Danh sách báo cáo", Name = "itemDanhSachBaoCao" };
+            itemDanhSachBaoCao.ItemClick += (s, e) => LoadForm(new ctlReportList(), itemDanhSachBaoCao.Caption, Properties.Resources.report);
+            ribbonPageGroup21.ItemLinks.Add(itemDanhSachBaoCao);
         } 
         #endregion
 

@@ -100,6 +100,12 @@ namespace SOLLATO.CONGCUINAN
             DataSource = rows;
         }
 
+        /// <summary>Whether an ID is in a comma-separated list of IDs; an empty list takes every ID.</summary>
+        protected static bool InList(string list, object id)
+        {
+            return string.IsNullOrEmpty(list) || ("," + list.Replace(" ", "") + ",").Contains("," + id + ",");
+        }
+
         private XRTableRow AddTableRow(Band band, string name)
         {
             var row = new XRTableRow { Name = name };

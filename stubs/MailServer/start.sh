@@ -11,7 +11,8 @@ SMTP=${2:-14325}; IMAP=${3:-14343}; FTP=${4:-14321}
 USER=crm@localhost; PASS=crm
 PY=/usr/bin/python3
 if ! [ -x /usr/sbin/dovecot ] || ! $PY -c 'import aiosmtpd, pyftpdlib' 2>/dev/null; then
-    apt-get install -y dovecot-imapd python3-aiosmtpd python3-pyftpdlib >/dev/null
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq dovecot-imapd python3-aiosmtpd python3-pyftpdlib >/dev/null
 fi
 MAILDIR="$DIR/mail/$USER/Maildir"
 mkdir -p "$MAILDIR/new" "$MAILDIR/cur" "$MAILDIR/tmp" "$DIR/ftp" "$DIR/run" "$DIR/state"

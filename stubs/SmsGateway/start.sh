@@ -6,7 +6,7 @@ set -e
 HERE=$(cd "$(dirname "$0")" && pwd)
 PORT=${1:-14390}; PIDFILE=${2:-/tmp/ralsarel-sms-$PORT.pid}
 DLL="$HERE/bin/Release/net10.0/SmsGateway.dll"
-if [ ! -f "$DLL" ] || [ -n "$(find "$HERE" -name '*.cs' -newer "$DLL")" ]; then
+if [ ! -f "$DLL" ] || [ ! -f "${DLL%.dll}.runtimeconfig.json" ] || [ -n "$(find "$HERE" -name '*.cs' -newer "$DLL")" ]; then
     dotnet build "$HERE/SmsGateway.csproj" -c Release -v q -nologo >/dev/null
 fi
 nohup dotnet "$DLL" --port "$PORT" >"$PIDFILE.log" 2>&1 &

@@ -7,7 +7,7 @@ namespace SOLLATO.BANHANG.Debts
     using System.Drawing;
     using System.Drawing.Printing;
 
-    public class rptByCustomer : XtraReport
+    public partial class rptByCustomer : XtraReport
     {
         private XRTableCell cChua;
         private XRTableCell cDenNgay;

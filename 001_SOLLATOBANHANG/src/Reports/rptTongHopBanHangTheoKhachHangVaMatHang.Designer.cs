@@ -8,7 +8,7 @@ using DevExpress.XtraReports.UI;
 
 namespace SOLLATO.BANHANG.Reports
 {
-    public class rptTongHopBanHangTheoKhachHangVaMatHang : XtraReport
+    public partial class rptTongHopBanHangTheoKhachHangVaMatHang : XtraReport
     {
         private System.ComponentModel.IContainer components = null;
         private DetailBand Detail;

@@ -12,7 +12,7 @@ namespace SOLLATO.LUUTRU.Input
     /// Printable goods-receipt slip: header tables, one Detail row per item line, and a footer with
     /// the total, the amount in words and signature blocks.
     /// </summary>
-    public class rptDetail : XtraReport
+    public partial class rptDetail : XtraReport
     {
         private IContainer components = null;
         private DetailBand Detail;

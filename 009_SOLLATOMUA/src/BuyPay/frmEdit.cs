@@ -147,10 +147,11 @@ namespace SOLLATO.MUA.BuyPay
 			this.ctlCustomerEdit1.EditValue = this.objMH.MaKH;
 			this.txtNguoiGiaoMH.EditValue = this.objMH.NguoiTra;
 			this.txtDienThoai.EditValue = this.objMH.DiDong;
+			this.txtDienGiaiMH.EditValue = this.objMH.DienGiai;
 			this.ctlNhanVienEdit1.EditValue = this.objMH.MaNV;
 			this.ctlLoaiTienEdit1.EditValue = this.objMH.MaLT;
 			this.lookLoaiHoaDon.EditValue = this.objMH.MaLHD;
-			this.txtSoMHD.EditValue = this.objMH.SoHD;
+			this.txtSoHD.EditValue = this.objMH.SoHD;
 			this.txtKyHieuHD.EditValue = this.objMH.KyHieuHD;
 			this.dateNgayHD.EditValue = this.objMH.NgayHD;
 			this.gcSanPham.DataSource = this.objMH.mhtlSanPhams;
@@ -184,9 +185,9 @@ namespace SOLLATO.MUA.BuyPay
 				TextEdit txtSo = this.txtSoXK;
 				MasterDataContext context = this.db;
 				// The suggested number is built from the highest ID + 1. For example, max ID 41
-				// gives DinhDang(28, 42), and an empty table gives 1. Two forms adding at once can
+				// gives DinhDang(7, 42), and an empty table gives 1. Two forms adding at once can
 				// get the same number.
-				int? loaiChungTu = new int?(28);
+				int? loaiChungTu = new int?(7);
 				int? maxID = (from p in this.db.bhPhieuXuats
 								 select (int?)p.ID).Max<int?>();
 				txtSo.EditValue = context.DinhDang(loaiChungTu, new int?(maxID.GetValueOrDefault() + 1));
@@ -952,6 +953,7 @@ namespace SOLLATO.MUA.BuyPay
 			this.itemEdit.Id = 16;
 			this.itemEdit.ImageIndex = 29;
 			this.itemEdit.Name = "itemEdit";
+			this.itemEdit.Tag = "2";
 			this.itemSave.Caption = "Lưu";
 			this.itemSave.Id = 18;
 			this.itemSave.ImageIndex = 20;

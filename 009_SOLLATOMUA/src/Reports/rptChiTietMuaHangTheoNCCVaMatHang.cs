@@ -18,7 +18,7 @@ namespace SOLLATO.MUA.Reports
     /// Purchase detail report grouped by supplier, then by item, with item, supplier and grand
     /// totals.
     /// </summary>
-    public class rptChiTietMuaHangTheoNCCVaMatHang : DevExpress.XtraReports.UI.XtraReport
+    public partial class rptChiTietMuaHangTheoNCCVaMatHang : DevExpress.XtraReports.UI.XtraReport
     {
         #region Khai bao bien
         private IContainer components;

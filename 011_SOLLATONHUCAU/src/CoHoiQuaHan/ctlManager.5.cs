@@ -17,7 +17,10 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
                 int? maNC = (int?)grvNhuCau.GetFocusedRowCellValue("MaNC");
                 int? maKH = (int?)grvNhuCau.GetFocusedRowCellValue("MaKH");
                 if (tabMain.SelectedTabPage == xtraTabPage4)
+                {
+                    vgcChiTiet.DataSource = grvNhuCau.GetFocusedRow();
                     txtDienGiai.EditValue = db.ncNhuCaus.Where(p => p.MaNC == maNC).Select(p => p.DienGiai).FirstOrDefault();
+                }
                 else if (tabMain.SelectedTabPage == xtraTabPage2)
                     gcNhatKy.DataSource = (from p in db.ncNhatKies
                                            where p.MaNC == maNC

@@ -231,6 +231,7 @@ namespace RALSAREL.Diagram
                 case "btnBanHang":
                     popupMenu1.AddItem(itemBanHangAdd);
                     popupMenu1.AddItem(itemBanHang);
+                    popupMenu1.AddItem(new BarButtonItem { Caption = "Bán lẻ..", Manager = barManager1 }).Item.ItemClick += (s, a) => { using (var f = new SOLLATO.BANHANG.frmRetail()) f.ShowDialog(); };
                     break;
             }
             // Control.MousePosition is in screen coordinates, which is what ShowPopup takes.

@@ -36,8 +36,15 @@ namespace RALSAREL.Diagram
             btnNhanVien.Click += btnNhanVien_Click;
             btnKho.Click += btnKho_Click;
             btnSanPham.Click += btnSanPham_Click;
+            simpleButton2.Click += simpleButton2_Click;
 
             #endregion
+        }
+
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            using (SOLLATO.MUA.BuyPay.frmEdit frm = new SOLLATO.MUA.BuyPay.frmEdit())
+                frm.ShowDialog();
         }
 
         private void btnTraTien_Click(object sender, EventArgs e)

@@ -10,11 +10,14 @@ namespace DevExpress.Utils
     /// <summary>Reads lists and field values out of the data sources editors and grids are given.</summary>
     internal static class DataHelper
     {
-        /// <summary>The rows of a data source as a list: an IList as is, an IListSource's list, a query copied once.</summary>
+        /// <summary>
+        /// The rows of a data source as a list: an IList as is (an entity set too, so rows added and
+        /// removed reach it), an IListSource's list, a query copied once.
+        /// </summary>
         public static IList ToList(object source)
         {
             if (source == null) return null;
-            if (source is IListSource ls) source = ls.GetList();
+            if (source is IListSource ls && !(source is IList)) source = ls.GetList();
             if (source is IList list) return list;
             if (source is IEnumerable e)
             {

@@ -65,8 +65,19 @@ namespace DevExpress.XtraTab
             try
             {
                 SuspendLayout();
-                base.TabPages.Clear();
-                foreach (XtraTabPage p in shown) base.TabPages.Add(p);
+                // Pages that stay are left in place: taking out a page holding the focus makes
+                // Mono's TabControl read a tab that is gone, so the focus moves to the tabs first.
+                foreach (TabPage p in base.TabPages.Cast<TabPage>().Where(p => !shown.Contains(p)).ToList())
+                {
+                    if (p.ContainsFocus) Focus();
+                    base.TabPages.Remove(p);
+                }
+                for (int i = 0; i < shown.Length; i++)
+                {
+                    if (i < base.TabPages.Count && base.TabPages[i] == shown[i]) continue;
+                    if (base.TabPages.Contains(shown[i])) base.TabPages.Remove(shown[i]);
+                    base.TabPages.Insert(i, shown[i]);
+                }
                 ResumeLayout();
             }
             finally { showing = false; }

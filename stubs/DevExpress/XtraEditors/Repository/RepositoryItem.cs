@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors.Repository
         internal event EventHandler SettingsChanged;
 
         /// <summary>A new editor that uses these settings, for hosting in a bar or a popup.</summary>
-        internal virtual BaseEdit CreateEditor() { return new TextEdit(this); }
+        internal virtual BaseEdit CreateEditor() { return new BaseEdit(this); }
 
         /// <summary>The text this item shows for a value (grid cells, bar editors).</summary>
         internal virtual string GetDisplayText(object value) { return DisplayFormat.Format(value); }

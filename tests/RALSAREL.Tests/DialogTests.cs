@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using SOLLATO.DULIEU;
+using SOLLATO.THUVIEN;
+using Xunit;
+
+namespace RALSAREL.Tests
+{
+    /// <summary>The add/edit dialogs the main window and the dashboard tiles open and read back.</summary>
+    [Collection("Database")]
+    public class DialogTests
+    {
+        private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public DialogTests(DatabaseFixture database)
+        {
+            Common.MaNV = 1;
+            Common.PerID = 1;
+            Common.ComID = 1;
+        }
+
+        /// <summary>A customer, an opportunity of that customer and a product priced 150.</summary>
+        private void Seed(out int maKH, out int maNC, out int maSP)
+        {
+            using (MasterDataContext db = new MasterDataContext())
+            {
+                KhachHang kh = new KhachHang { TenCongTy = "KH " + tag };
+                SanPham sp = new SanPham { MaSP = "SP" + tag, TenSP = "Sản phẩm " + tag, GiaBan = 150m, GiaMua = 100m };
+                db.KhachHangs.InsertOnSubmit(kh);
+                db.SanPhams.InsertOnSubmit(sp);
+                db.SubmitChanges();
+                ncNhuCau nc = new ncNhuCau { MaKH = kh.MaKH };
+                db.ncNhuCaus.InsertOnSubmit(nc);
+                db.SubmitChanges();
+                maKH = kh.MaKH;
+                maNC = nc.MaNC;
+                maSP = sp.ID;
+            }
+        }
+
+        private static void AddLine(System.Windows.Forms.Form f, int maSP, decimal soLuong)
+        {
+            GridView grv = Ui.Get<GridView>(f, "grvSanPham");
+            grv.AddNewRow();
+            grv.SetFocusedRowCellValue("MaSP", maSP);
+            grv.SetFocusedRowCellValue("SoLuong", soLuong);
+        }
+
+        private static List<string> Click(System.Windows.Forms.Form f)
+        {
+            List<string> errors = new List<string>();
+            var old = DialogBox.Show;
+            DialogBox.Show = (text, caption, buttons, icon) => { errors.Add(text); return DialogResult.OK; };
+            try { Ui.Call(f, "btnSave_Click", f, EventArgs.Empty); } finally { DialogBox.Show = old; }
+            return errors;
+        }
+
+        [Fact]
+        public void QuotationFromAnOpportunityIsSavedWithItsLine()
+        {
+            Seed(out int maKH, out int maNC, out int maSP);
+            using (SOLLATO.BAOGIA.frmEdit f = new SOLLATO.BAOGIA.frmEdit { MaKH = maKH, MaNC = maNC })
+            {
+                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                Ui.Get<TextEdit>(f, "txtTieuDe").EditValue = "BG " + tag;
+                AddLine(f, maSP, 2m);
+                Assert.Empty(Click(f));
+                Assert.True(f.IsSave);
+            }
+            using (MasterDataContext db = new MasterDataContext())
+            {
+                BaoGia bg = db.BaoGias.Single(p => p.TieuDe == "BG " + tag);
+                Assert.StartsWith("BG", bg.SoBG);
+                Assert.Equal(maKH, bg.MaKH);
+                Assert.Equal(maNC, bg.MaNC);
+                bgSanPham line = bg.bgSanPhams.Single();
+                Assert.Equal(150m, line.DonGia);
+                Assert.Equal(300m, line.SoTien);
+            }
+        }
+
+        [Fact]
+        public void SalesOrderFromAnOpportunityTakesItsCustomer()
+        {
+            Seed(out int maKH, out int maNC, out int maSP);
+            using (SOLLATO.BANHANG.Order.frmEdit f = new SOLLATO.BANHANG.Order.frmEdit { MaNC = maNC })
+            {
+                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                Assert.Contains("Vui lòng nhập sản phẩm", Click(f));
+                AddLine(f, maSP, 3m);
+                Assert.Empty(Click(f));
+                Assert.True(f.IsSave);
+            }
+            using (MasterDataContext db = new MasterDataContext())
+            {
+                bhDonDatHang dh = db.bhDonDatHangs.Single(p => p.MaNC == maNC);
+                Assert.StartsWith("DH", dh.SoDH);
+                Assert.Equal(maKH, dh.MaKH);
+                bhdSanPham line = dh.bhdSanPhams.Single();
+                Assert.Equal(450m, line.ThanhTien);
+                Assert.Equal(maNC, line.MaNC);
+            }
+        }
+
+        [Fact]
+        public void ReceiptKeepsItsAmountInADetailLine()
+        {
+            Seed(out int maKH, out int maNC, out int maSP);
+            using (SOLLATO.SOQUY.Input.frmEdit f = new SOLLATO.SOQUY.Input.frmEdit())
+            {
+                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                Ui.Get<LookUpEdit>(f, "ctlCustomerEdit1").EditValue = maKH;
+                Ui.Get<TextEdit>(f, "txtLyDo").EditValue = "Thu " + tag;
+                Assert.Contains("<Số tiền> phải lớn hơn không (>0)", Click(f));
+                Ui.Get<SpinEdit>(f, "spinSoTien").EditValue = 500000m;
+                Assert.Empty(Click(f));
+                Assert.True(f.IsSave);
+            }
+            using (MasterDataContext db = new MasterDataContext())
+            {
+                bhPhieuThu pt = db.bhPhieuThus.Single(p => p.MaKH == maKH);
+                Assert.StartsWith("PT", pt.SoPT);
+                Assert.Equal(500000m, pt.bhptChiTiets.Single().SoTien);
+            }
+        }
+
+        [Fact]
+        public void ProductClosesWithOkAndItsCodeStaysUnique()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                using (SOLLATO.SANPHAM.frmEdit f = new SOLLATO.SANPHAM.frmEdit())
+                {
+                    Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                    Ui.Get<TextEdit>(f, "txtMaSP").EditValue = "SP" + tag;
+                    Ui.Get<TextEdit>(f, "txtTenSP").EditValue = "Sản phẩm " + i;
+                    Ui.Get<SpinEdit>(f, "spinGiaBan").EditValue = 20000m;
+                    List<string> errors = Click(f);
+                    Assert.Equal(i == 0 ? DialogResult.OK : DialogResult.None, f.DialogResult);
+                    Assert.Equal(i == 0 ? new string[0] : new[] { "Mã sản phẩm đã tồn tại" }, errors);
+                }
+            }
+            using (MasterDataContext db = new MasterDataContext())
+                Assert.Equal(20000m, db.SanPhams.Single(p => p.MaSP == "SP" + tag).GiaBan);
+        }
+
+        [Fact]
+        public void RedemptionSpendsNoMorePointsThanEarned()
+        {
+            Seed(out int maKH, out int maNC, out int maSP);
+            using (SOLLATO.KHUYENMAI.Score.frmEdit f = new SOLLATO.KHUYENMAI.Score.frmEdit())
+            {
+                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                Ui.Get<LookUpEdit>(f, "ctlCustomerEdit1").EditValue = maKH;
+                Ui.Get<SpinEdit>(f, "spinSoDiem").EditValue = 10m;
+                Assert.Empty(Click(f));
+                Assert.True(f.IsSave);
+            }
+            using (SOLLATO.KHUYENMAI.DoiThuong.frmEdit f = new SOLLATO.KHUYENMAI.DoiThuong.frmEdit())
+            {
+                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                Ui.Get<LookUpEdit>(f, "ctlCustomerEdit1").EditValue = maKH;
+                AddLine(f, maSP, 1m);
+                Ui.Get<SpinEdit>(f, "spinSoDiem").EditValue = 15m;
+                Assert.Equal(new[] { "Khách hàng chỉ còn 10 điểm" }, Click(f));
+                Ui.Get<SpinEdit>(f, "spinSoDiem").EditValue = 8m;
+                Assert.Empty(Click(f));
+                Assert.True(f.IsSave);
+            }
+            using (MasterDataContext db = new MasterDataContext())
+            {
+                kmQuyDoiDiemThuong qd = db.kmQuyDoiDiemThuongs.Single(p => p.MaKH == maKH);
+                Assert.Equal(8, qd.SoDiem);
+                Assert.Equal(maSP, db.kmCTQuyDois.Single(p => p.MaQD == qd.ID).MaSP);
+            }
+        }
+    }
+}

@@ -1,0 +1,231 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using RALSAREL;
+using SOLLATO.DULIEU;
+using SOLLATO.THUVIEN;
+using Xunit;
+
+using Form = System.Windows.Forms.Form;
+
+namespace RALSAREL.Tests
+{
+    /// <summary>The start (connection, login), the main window and the installer.</summary>
+    [Collection("Database")]
+    public class MainWindowTests
+    {
+        private readonly DatabaseFixture database;
+
+        public MainWindowTests(DatabaseFixture database)
+        {
+            this.database = database;
+            DatabaseFixture.UseConnection(database.ConnectionString);
+            Common.MaNV = 1; Common.PerID = 1; Common.ComID = 1;
+            Common.HoTen = "Quản trị hệ thống"; Common.PerName = "Quản trị";
+            // The VoIP hub the main window connects to at load: no hub on this machine.
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(FormMain).Assembly
+                .GetType("RALSAREL.Properties.Settings").GetProperty("Default").GetValue(null, null);
+            settings["HubUrl"] = "http://127.0.0.1:1/signalr";
+        }
+
+        /// <summary>Runs the action with message boxes answered OK; returns their texts.</summary>
+        private static List<string> Answering(Action action)
+        {
+            var texts = new List<string>();
+            var old = DialogBox.Show;
+            DialogBox.Show = (text, caption, buttons, icon) => { texts.Add(text); return DialogResult.OK; };
+            try { action(); } finally { DialogBox.Show = old; }
+            return texts;
+        }
+
+        /// <summary>Runs the action while a timer closes the modal forms of type T it opens.</summary>
+        private static List<Form> Closing<T>(Action action) where T : Form
+        {
+            var seen = new List<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is T && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        private static FormMain OpenMain()
+        {
+            var main = new FormMain();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        [Fact]
+        public void LoginAcceptsSeededAdministratorAndRefusesWrongPassword()
+        {
+            Common.MaNV = 0; Common.PerName = null;
+            using (var frm = new RALSAREL.HeThong.frmLoginCRM())
+            {
+                Ui.Get<TextEdit>(frm, "txtUser").Text = "admin";
+                Ui.Get<TextEdit>(frm, "txtPassword").Text = "sai";
+                Assert.Single(Answering(() => Ui.Call(frm, "btnLogin_Click", frm, EventArgs.Empty)));
+                Assert.Equal(0, Common.MaNV);
+
+                Ui.Get<TextEdit>(frm, "txtPassword").Text = "admin";
+                Assert.Empty(Answering(() => Ui.Call(frm, "btnLogin_Click", frm, EventArgs.Empty)));
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(1, Common.MaNV);
+                Assert.Equal(1, Common.PerID);
+                Assert.Equal("Quản trị", Common.PerName);
+            }
+        }
+
+        [Fact]
+        public void ConnectionFormSavesOnlyAWorkingConnection()
+        {
+            var stored = new SqlConnectionStringBuilder(database.ConnectionString);
+            DatabaseFixture.UseConnection("Data Source=127.0.0.1,1;Initial Catalog=X");
+            using (var frm = new Connect_frm())
+            {
+                Ui.Get<TextEdit>(frm, "txtServer").Text = stored.DataSource;
+                Ui.Get<TextEdit>(frm, "txtDatabase").Text = stored.InitialCatalog;
+                Ui.Get<TextEdit>(frm, "txtUser").Text = stored.UserID;
+                Ui.Get<TextEdit>(frm, "txtPassword").Text = "sai";
+                Assert.Single(Answering(() => Ui.Call(frm, "btnConnect_Click", frm, EventArgs.Empty)));
+                Assert.Equal("Data Source=127.0.0.1,1;Initial Catalog=X", new MasterDataContext().Connection.ConnectionString);
+
+                Ui.Get<TextEdit>(frm, "txtPassword").Text = stored.Password;
+                Assert.Empty(Answering(() => Ui.Call(frm, "btnConnect_Click", frm, EventArgs.Empty)));
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                using (var db = new MasterDataContext())
+                {
+                    Assert.Equal("admin", db.NhanViens.Single(p => p.MaNV == 1).MaSo);
+                }
+            }
+        }
+
+        [Fact]
+        public void MainWindowOpensWithRightsOfTheUsersGroup()
+        {
+            using (var db = new MasterDataContext())
+            {
+                db.ExecuteCommand("INSERT INTO dbo.Permissions (PerID, PerName) VALUES ({0}, {1})", 2, "Bán hàng");
+                db.ExecuteCommand("INSERT INTO dbo.AccessData (PerID, FormID, SDBID) VALUES ({0}, {1}, {2})", 2, 9, 1);
+            }
+            using (FormMain main = OpenMain())
+            {
+                Assert.True(Ui.Get<BarButtonItem>(main, "itemPhanQuyen").Enabled);
+                Assert.True(Ui.Get<BarButtonItem>(main, "itemDanhSachKH").Enabled);
+                Assert.IsType<RALSAREL.Diagram.ctlMain>(Ui.Get<XtraTabPage>(main, "pageFormMain").Controls[0]);
+                using (var db = new MasterDataContext())
+                {
+                    Assert.Equal((byte)2, db.NhanViens.Single(p => p.MaNV == 1).MaTT);
+                }
+
+                Common.PerID = 2;
+                Ui.Call(main, "LoadPermission");
+                Assert.False(Ui.Get<BarButtonItem>(main, "itemPhanQuyen").Enabled);
+                Assert.True(Ui.Get<BarButtonItem>(main, "itemDanhSachKH").Enabled);
+            }
+        }
+
+        [Fact]
+        public void MenuOpensOneTabPerCaptionAndItsCloseButtonRemovesIt()
+        {
+            using (FormMain main = OpenMain())
+            {
+                var tabs = Ui.Get<XtraTabControl>(main, "xtraTabControl2");
+                Ui.Get<BarButtonItem>(main, "itemDanhSachHD").PerformClick();
+                Ui.Get<BarButtonItem>(main, "itemDanhSachHD").PerformClick();
+                Ui.Get<BarButtonItem>(main, "itemDanhSachKD").PerformClick();
+                Ui.Get<BarButtonItem>(main, "itemBieuDoTangGiamNhatKyLH").PerformClick();
+                Assert.Equal(new[] { "MAIN", "Danh sách hợp đồng", "Danh sách cơ hội kinh doanh", "Biểu đồ tăng giảm nhật ký - lịch hẹn" },
+                             tabs.TabPages.Select(p => p.Text));
+
+                foreach (XtraTabPage page in new[] { tabs.TabPages[1], tabs.TabPages[0] })
+                {
+                    Ui.Call(main, "xtraTabControl2_CloseButtonClick", tabs, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(page));
+                }
+                Assert.Equal(new[] { "MAIN", "Danh sách cơ hội kinh doanh", "Biểu đồ tăng giảm nhật ký - lịch hẹn" }, tabs.TabPages.Select(p => p.Text));
+            }
+        }
+
+        [Fact]
+        public void DashboardTileMenuOpensItsList()
+        {
+            using (FormMain main = OpenMain())
+            {
+                var tile = Ui.Get<RALSAREL.Diagram.ctlBanHang>(Ui.Get<XtraTabPage>(main, "pageFormMain").Controls[0], "ctlBanHang1");
+                Ui.Get<BarButtonItem>(tile, "itemHopDong").PerformClick();
+                Assert.Contains("Hợp đồng", Ui.Get<XtraTabControl>(main, "xtraTabControl2").TabPages.Select(p => p.Text));
+            }
+        }
+
+        [Fact]
+        public void DueAppointmentAlertsAndClickingItMarksItReminded()
+        {
+            int maLH;
+            using (var db = new MasterDataContext())
+            {
+                db.ExecuteCommand("INSERT INTO dbo.ncNhuCau (SoNC) VALUES ({0})", "NC-ALERT");
+                int maNC = db.ExecuteQuery<int>("SELECT MaNC FROM dbo.ncNhuCau WHERE SoNC = {0}", "NC-ALERT").Single();
+                db.ExecuteCommand("INSERT INTO dbo.LichHen (TieuDe, NgayBD, MaNV, IsNhac, DaNhac, NgayNhac, MaNC) VALUES ({0}, {1}, {2}, 1, 0, {1}, {3})",
+                                  "Gặp khách", DateTime.Now.AddMinutes(-1), 1, maNC);
+                maLH = db.ExecuteQuery<int>("SELECT MaLH FROM dbo.LichHen WHERE TieuDe = {0}", "Gặp khách").Single();
+                db.ExecuteCommand("INSERT INTO dbo.LichHen_NhanVien (MaLH, MaNV) VALUES ({0}, {1})", maLH, 1);
+            }
+            using (FormMain main = OpenMain())
+            {
+                Ui.Call(main, "timerNhacViec_Tick", main, EventArgs.Empty);
+                AlertForm alert = Application.OpenForms.OfType<AlertForm>().Single(f => (string)f.Info.Tag == "2|" + maLH);
+
+                Label text = alert.Controls.OfType<Label>().Single();
+                List<Form> details = Closing<SOLLATO.NHUCAU.frmDetail>(() => Ui.Call(text, "OnClick", EventArgs.Empty));
+                Assert.Equal("NC-ALERT", Ui.Get<TextEdit>(details.Single(), "txtSoNC").Text);
+
+                var alerts = Ui.Get<AlertControl>(main, "alctAltert");
+                Ui.Call(main, "alctAltert_ButtonClick", alerts, new AlertButtonClickEventArgs(alerts.Buttons[0], alert.Info, alert));
+                using (var db = new MasterDataContext())
+                {
+                    Assert.True(db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
+                    Assert.True(db.LichHen_NhanViens.Single(p => p.MaLH == maLH && p.MaNV == 1).DaNhac);
+                }
+            }
+        }
+
+        [Fact]
+        public void InstallerRecordsTheTrialAndUninstallRemovesIt()
+        {
+            string old = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            string home = Path.Combine(Path.GetTempPath(), "ralsarel-install-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            try
+            {
+                string trial = Path.Combine(home, "SOLLATO", "DANGKY", "Galsatia.trial");
+                var installer = new Installer1 { Context = new System.Configuration.Install.InstallContext() };
+                Closing<Form>(() => installer.Install(new Hashtable()));
+                Assert.True(File.Exists(trial));
+                Closing<Form>(() => installer.Uninstall(new Hashtable()));
+                Assert.False(File.Exists(trial));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", old);
+            }
+        }
+    }
+}
