@@ -28,19 +28,19 @@ namespace SOLLATO.BANHANG.Reports
                           where bh.NgayBH >= tuNgay.Date && bh.NgayBH < denNgay.Date.AddDays(1)
                           select new
                           {
-                              bh.MaKH, bh.KhachHang.TenCongTy, sp.MaSP, sp.SanPham.TenSP, sp.SanPham.MaLSP, sp.SanPham.LoaiSanPham.TenLSP,
+                              bh.MaKH, bh.KhachHang.TenCongTy, MaHang = sp.SanPham.MaSP, sp.SanPham.TenSP, sp.SanPham.MaLSP, sp.SanPham.LoaiSanPham.TenLSP,
                               sp.DonViTinh.TenDVT, sp.SoLuong, sp.ThanhTien, sp.TienCK, sp.TienGTGT, sp.SanPham.GiaMua
                           }).ToList();
                 DataSource = (from p in ct
                               where dsKH.Count == 0 || dsKH.Contains(p.MaKH.ToString())
-                              group p by new { p.MaKH, p.TenCongTy, p.MaLSP, p.TenLSP, p.MaSP, p.TenSP, p.TenDVT } into g
-                              orderby g.Key.MaSP
+                              group p by new { p.MaKH, p.TenCongTy, p.MaLSP, p.TenLSP, p.MaHang, p.TenSP, p.TenDVT } into g
+                              orderby g.Key.MaHang
                               let doanhThu = g.Sum(p => p.ThanhTien ?? 0)
                               let chietKhau = g.Sum(p => p.TienCK ?? 0)
                               let giaVon = g.Sum(p => (p.SoLuong ?? 0) * (p.GiaMua ?? 0))
                               select new
                               {
-                                  g.Key.MaKH, g.Key.TenCongTy, g.Key.MaLSP, g.Key.TenLSP, g.Key.MaSP, g.Key.TenSP, g.Key.TenDVT,
+                                  g.Key.MaKH, g.Key.TenCongTy, g.Key.MaLSP, g.Key.TenLSP, g.Key.MaHang, g.Key.TenSP, g.Key.TenDVT,
                                   SoLuongBan = g.Sum(p => p.SoLuong ?? 0),
                                   DoanhThu = doanhThu,
                                   SoLuongTraLai = 0m,
@@ -58,7 +58,7 @@ namespace SOLLATO.BANHANG.Reports
             cMaKH.DataBindings.Add("Text", null, "MaKH", "Mã khách hàng: {0}");
             cTenKH.DataBindings.Add("Text", null, "TenCongTy", "Tên khách hàng: {0}");
             cTenVT.DataBindings.Add("Text", null, "TenLSP", "Tên nhóm vật tư: {0}");
-            cMaHang.DataBindings.Add("Text", null, "MaSP");
+            cMaHang.DataBindings.Add("Text", null, "MaHang");
             cTenHang.DataBindings.Add("Text", null, "TenSP");
             cDonVi.DataBindings.Add("Text", null, "TenDVT");
             cTyLeLaiGop.DataBindings.Add("Text", null, "TyLeLaiGop", "{0:#,0.##}");
