@@ -152,7 +152,7 @@ namespace RALSAREL
                         r = new SOLLATO.MUA.rptDetail3(0); break;
 
                     case 57:
-                        r = new SOLLATO.MUA.rptDetail(0); break;
+                        r = new SOLLATO.MUA.rptDetail4(0); break;
                     //Luu tru
                     case 20:
                         r = new SOLLATO.LUUTRU.Reports.rptProducts(""); break;

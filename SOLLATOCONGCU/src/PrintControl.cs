@@ -219,7 +219,7 @@ namespace SOLLATO.CONGCU
                 case 54: return new SOLLATO.MUA.rptDetail(0);
                 case 55: return new SOLLATO.MUA.rptDetail2(0);
                 case 56: return new SOLLATO.MUA.rptDetail3(0);
-                case 57: return new SOLLATO.MUA.rptDetail(0);
+                case 57: return new SOLLATO.MUA.rptDetail4(0);
                 case 58: return new SOLLATO.LUUTRU.Input.rptDetail(0);
                 case 59: return new SOLLATO.LUUTRU.Output.rptDetail(0);
                 case 60: return new SOLLATO.SOQUY.Input.rptDetail(0);
