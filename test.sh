@@ -2,9 +2,11 @@
 # Builds the solution and runs the tests on Mono under Xvfb; ends with "N passed, N failed".
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+# Mono and Xvfb run the program; dovecot, aiosmtpd and pyftpdlib are the local mail and file servers.
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! [ -x /usr/sbin/dovecot ] \
+   || ! /usr/bin/python3 -c "import aiosmtpd, pyftpdlib" 2>/dev/null; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth dovecot-imapd python3-aiosmtpd python3-pyftpdlib >/dev/null
 fi
 export MONO_IOMAP=all
 dotnet build RALSAREL.sln -nologo -v q -clp:ErrorsOnly

@@ -120,7 +120,7 @@ namespace SOLLATO.CONGCUINAN
             return table;
         }
 
-        /// <summary>A row "Cộng" with a summary cell under each column (blank under the columns not summed).</summary>
+        /// <summary>A row "Cộng" (a group's) or "Tổng cộng" (the report's) with a summary cell under each column (blank under the columns not summed).</summary>
         private void AddTotalRow(Band band, string name, SummaryRunning running)
         {
             XRTableRow row = AddTableRow(band, name);
@@ -136,7 +136,7 @@ namespace SOLLATO.CONGCUINAN
                 }
                 else if (first)
                 {
-                    cell.Text = "Cộng";
+                    cell.Text = running == SummaryRunning.Group ? "Cộng" : "Tổng cộng";
                 }
                 first = false;
                 row.Cells.Add(cell);

@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using RALSAREL;
 using SOLLATO.DULIEU;
 using SOLLATO.THUVIEN;
 using Xunit;
@@ -196,12 +195,16 @@ namespace RALSAREL.Tests
                 Label text = alert.Controls.OfType<Label>().Single();
                 List<Form> details = Closing<SOLLATO.NHUCAU.frmDetail>(() => Ui.Call(text, "OnClick", EventArgs.Empty));
                 Assert.Equal("NC-ALERT", Ui.Get<TextEdit>(details.Single(), "txtSoNC").Text);
+                using (var db = new MasterDataContext())
+                {
+                    Assert.True(db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
+                }
 
+                // "Không nhắc lại" (Stop) also stops it for the employee.
                 var alerts = Ui.Get<AlertControl>(main, "alctAltert");
                 Ui.Call(main, "alctAltert_ButtonClick", alerts, new AlertButtonClickEventArgs(alerts.Buttons[0], alert.Info, alert));
                 using (var db = new MasterDataContext())
                 {
-                    Assert.True(db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
                     Assert.True(db.LichHen_NhanViens.Single(p => p.MaLH == maLH && p.MaNV == 1).DaNhac);
                 }
             }
@@ -216,10 +219,11 @@ namespace RALSAREL.Tests
             try
             {
                 string trial = Path.Combine(home, "SOLLATO", "DANGKY", "Galsatia.trial");
-                var installer = new Installer1 { Context = new System.Configuration.Install.InstallContext() };
-                Closing<Form>(() => installer.Install(new Hashtable()));
+                // Mono's installutil calls these two steps of the installer itself.
+                var installer = new Installer1();
+                Closing<Form>(() => Ui.Call(installer, "OnAfterInstall", new Hashtable()));
                 Assert.True(File.Exists(trial));
-                Closing<Form>(() => installer.Uninstall(new Hashtable()));
+                Closing<Form>(() => Ui.Call(installer, "OnAfterUninstall", new Hashtable()));
                 Assert.False(File.Exists(trial));
             }
             finally

@@ -69,6 +69,7 @@ namespace DevExpress.XtraBars
         void Fit(Panel host)
         {
             Label label = host.Controls.OfType<Label>().FirstOrDefault();
+            host.MinimumSize = System.Drawing.Size.Empty;
             host.Width = width + (label != null && label.Visible ? label.PreferredWidth + 4 : 0);
             // Mono's tool strip sizes a hosted control by its preferred size, which a panel gives as empty.
             host.MinimumSize = host.Size;
