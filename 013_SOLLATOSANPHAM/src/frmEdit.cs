@@ -14,12 +14,8 @@ namespace SOLLATO.SANPHAM
     /// Sản phẩm: adds or edits one product (SanPham): code, name, unit, prices, VAT rate and
     /// warranty. ID opens a stored product. Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         SanPham objSP;
 
         private TextEdit txtMaSP;
@@ -34,8 +30,6 @@ namespace SOLLATO.SANPHAM
         private SpinEdit spinBaoHanh;
         private CheckEdit ckNgungSD;
         private MemoEdit txtDienGiai;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -56,9 +50,6 @@ namespace SOLLATO.SANPHAM
             this.spinBaoHanh = new SpinEdit();
             this.ckNgungSD = new CheckEdit();
             this.txtDienGiai = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
             this.lookDonViTinh.Properties.ValueMember = "MaDVT";
             this.lookDonViTinh.Properties.DisplayMember = "TenDVT";
             this.lookDonViTinh.Properties.Columns.Add(new LookUpColumnInfo("TenDVT", "Đơn vị tính"));
@@ -66,29 +57,13 @@ namespace SOLLATO.SANPHAM
             this.lookXuatXu.Properties.DisplayMember = "TenXX";
             this.lookXuatXu.Properties.Columns.Add(new LookUpColumnInfo("TenXX", "Xuất xứ"));
             this.ckNgungSD.Text = "Ngừng sử dụng";
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Sản phẩm", new Size(640, 260), 4, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Mã sản phẩm:" }, this.txtMaSP, new LabelControl { Text = "Mã vạch:" }, this.txtMaVach,
                 new LabelControl { Text = "Tên sản phẩm:" }, this.txtTenSP, new LabelControl { Text = "Đơn vị tính:" }, this.lookDonViTinh,
                 new LabelControl { Text = "Xuất xứ:" }, this.lookXuatXu, new LabelControl { Text = "Kho hàng:" }, this.ctlKhoHangEdit1,
                 new LabelControl { Text = "Giá mua:" }, this.spinGiaMua, new LabelControl { Text = "Giá bán:" }, this.spinGiaBan,
                 new LabelControl { Text = "Thuế GTGT (tỷ lệ):" }, this.spinThueGTGT, new LabelControl { Text = "Bảo hành (tháng):" }, this.spinBaoHanh,
                 new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai, new LabelControl(), this.ckNgungSD });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(640, 260);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Sản phẩm";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -162,17 +137,6 @@ namespace SOLLATO.SANPHAM
             ID = objSP.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -14,20 +13,13 @@ namespace SOLLATO.CONGCU
     /// <summary>
     /// What the dialogs of a voucher with product lines share: the voucher's editors in rows
     /// (label, editor, label, editor) above the grid of its lines (product, quantity, price,
-    /// total) and the Lưu/Đóng buttons. A chosen product brings its unit, its price and a
-    /// quantity of 1; the line total follows quantity and price.
+    /// total). A chosen product brings its unit, its price and a quantity of 1; the line total
+    /// follows quantity and price.
     /// </summary>
-    public class frmPhieuEdit : XtraForm
+    public class frmPhieuEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        protected MasterDataContext db = new MasterDataContext();
-
         protected GridControl gcSanPham;
         protected GridView grvSanPham;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
         private Func<SanPham, decimal?> gia;
 
         /// <param name="gia">the price a chosen product brings (GiaBan, GiaMua)</param>
@@ -37,16 +29,6 @@ namespace SOLLATO.CONGCU
             this.gia = gia;
             this.gcSanPham = new GridControl();
             this.grvSanPham = new GridView();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 4, AutoSize = true, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(editors);
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
             this.grvSanPham.Columns.AddRange(new GridColumn[] {
                 new GridColumn { FieldName = "MaSP", Caption = "Sản phẩm", ColumnEdit = new ctlSanPhamItemEdit(), VisibleIndex = 0, Width = 200 },
                 new GridColumn { FieldName = "SoLuong", Caption = "Số lượng", VisibleIndex = 1 },
@@ -57,16 +39,7 @@ namespace SOLLATO.CONGCU
             this.grvSanPham.CellValueChanged += new CellValueChangedEventHandler(this.grvSanPham_CellValueChanged);
             this.gcSanPham.MainView = this.grvSanPham;
             this.gcSanPham.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += save;
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { this.gcSanPham, tbl, pnlButtons });
-            this.ClientSize = size;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = text;
+            InitializeLayout(text, size, 4, save, editors, this.gcSanPham);
         }
 
         private void grvSanPham_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -84,17 +57,6 @@ namespace SOLLATO.CONGCU
             {
                 grvSanPham.SetRowCellValue(e.RowHandle, "ThanhTien", ((decimal?)grvSanPham.GetRowCellValue(e.RowHandle, "SoLuong") ?? 0) * ((decimal?)grvSanPham.GetRowCellValue(e.RowHandle, "DonGia") ?? 0));
             }
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

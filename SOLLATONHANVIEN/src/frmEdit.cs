@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using SOLLATO.CONGCU;
 using SOLLATO.DULIEU;
 using SOLLATO.THUVIEN;
 
@@ -14,12 +15,8 @@ namespace SOLLATO.NHANVIEN
     /// name, password, department, sales group and permission group. ID opens a stored employee.
     /// Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         NhanVien objNV;
 
         private TextEdit txtMaSo;
@@ -28,8 +25,6 @@ namespace SOLLATO.NHANVIEN
         private LookUpEdit lookPhongBan;
         private LookUpEdit lookNhomKD;
         private LookUpEdit lookPermission;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -44,9 +39,6 @@ namespace SOLLATO.NHANVIEN
             this.lookPhongBan = new LookUpEdit();
             this.lookNhomKD = new LookUpEdit();
             this.lookPermission = new LookUpEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
             this.txtMatKhau.Properties.PasswordChar = '*';
             this.lookPhongBan.Properties.ValueMember = "MaPB";
             this.lookPhongBan.Properties.DisplayMember = "TenPB";
@@ -57,27 +49,13 @@ namespace SOLLATO.NHANVIEN
             this.lookPermission.Properties.ValueMember = "PerID";
             this.lookPermission.Properties.DisplayMember = "PerName";
             this.lookPermission.Properties.Columns.Add(new LookUpColumnInfo("PerName", "Nhóm quyền"));
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Nhân viên", new Size(400, 230), 2, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Mã số (đăng nhập):" }, this.txtMaSo,
                 new LabelControl { Text = "Họ tên:" }, this.txtHoTen,
                 new LabelControl { Text = "Mật khẩu:" }, this.txtMatKhau,
                 new LabelControl { Text = "Phòng ban:" }, this.lookPhongBan,
                 new LabelControl { Text = "Nhóm kinh doanh:" }, this.lookNhomKD,
                 new LabelControl { Text = "Nhóm quyền:" }, this.lookPermission });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(400, 230);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Nhân viên";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -141,17 +119,6 @@ namespace SOLLATO.NHANVIEN
             ID = objNV.MaNV;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

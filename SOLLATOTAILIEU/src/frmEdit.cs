@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using SOLLATO.CONGCU;
 using SOLLATO.DULIEU;
 using SOLLATO.THUVIEN;
 
@@ -15,12 +16,8 @@ namespace SOLLATO.TAILIEU
     /// kept in the database. ID opens a stored document. Saving sets IsSave and closes the dialog
     /// with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         docTaiLieu objTL;
         /// <summary>The file chosen in this dialog, read on save; null keeps the stored file.</summary>
         string fileName;
@@ -28,8 +25,6 @@ namespace SOLLATO.TAILIEU
         private TextEdit txtTenTL;
         private ButtonEdit btnFile;
         private MemoEdit txtDienGiai;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -41,30 +36,13 @@ namespace SOLLATO.TAILIEU
             this.txtTenTL = new TextEdit();
             this.btnFile = new ButtonEdit();
             this.txtDienGiai = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
             this.btnFile.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis));
             this.btnFile.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.btnFile.ButtonClick += new ButtonPressedEventHandler(this.btnFile_ButtonClick);
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Tài liệu", new Size(480, 170), 2, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Tên tài liệu:" }, this.txtTenTL,
                 new LabelControl { Text = "Tệp tin:" }, this.btnFile,
                 new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(480, 170);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Tài liệu";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -120,17 +98,6 @@ namespace SOLLATO.TAILIEU
             ID = objTL.MaTL;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

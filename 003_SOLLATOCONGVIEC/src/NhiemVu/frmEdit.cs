@@ -14,12 +14,8 @@ namespace SOLLATO.CONGVIEC.NhiemVu
     /// progress, completion date and an optional reminder. ID opens a stored task. Saving sets
     /// IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         nvuNhiemVu objNVU;
 
         private TextEdit txtTenNVU;
@@ -31,8 +27,6 @@ namespace SOLLATO.CONGVIEC.NhiemVu
         private CheckEdit ckNhac;
         private DateEdit dateNgayNhac;
         private MemoEdit txtDienGiai;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -50,32 +44,13 @@ namespace SOLLATO.CONGVIEC.NhiemVu
             this.ckNhac = new CheckEdit();
             this.dateNgayNhac = new DateEdit();
             this.txtDienGiai = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
             this.spinTienDo.Properties.MaxValue = 100;
             this.ckNhac.Text = "Nhắc việc lúc:";
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Nhiệm vụ", new Size(640, 200), 4, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Tên nhiệm vụ:" }, this.txtTenNVU, new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1,
                 new LabelControl { Text = "Ngày bắt đầu:" }, this.dateNgayBD, new LabelControl { Text = "Ngày kết thúc:" }, this.dateNgayKT,
                 new LabelControl { Text = "Tiến độ (%):" }, this.spinTienDo, new LabelControl { Text = "Ngày hoàn thành:" }, this.dateNgayHT,
                 this.ckNhac, this.dateNgayNhac, new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(640, 200);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Nhiệm vụ";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -156,17 +131,6 @@ namespace SOLLATO.CONGVIEC.NhiemVu
             ID = objNVU.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

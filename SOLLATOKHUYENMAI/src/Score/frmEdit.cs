@@ -14,20 +14,14 @@ namespace SOLLATO.KHUYENMAI.Score
     /// a negative number takes points away. ID opens a stored entry. Saving sets IsSave and
     /// closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         kmDiemTichLuy objDiem;
 
         private ctlCustomerEdit ctlCustomerEdit1;
         private DateEdit dateNgayTL;
         private SpinEdit spinSoDiem;
         private MemoEdit txtDienGiai;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -40,28 +34,11 @@ namespace SOLLATO.KHUYENMAI.Score
             this.dateNgayTL = new DateEdit();
             this.spinSoDiem = new SpinEdit();
             this.txtDienGiai = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Tích điểm thưởng", new Size(420, 190), 2, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1,
                 new LabelControl { Text = "Ngày tích điểm:" }, this.dateNgayTL,
                 new LabelControl { Text = "Số điểm (+/-):" }, this.spinSoDiem,
                 new LabelControl { Text = "Lý do:" }, this.txtDienGiai });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(420, 190);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Tích điểm thưởng";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -113,17 +90,6 @@ namespace SOLLATO.KHUYENMAI.Score
             ID = objDiem.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

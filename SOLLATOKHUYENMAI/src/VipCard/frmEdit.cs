@@ -14,12 +14,8 @@ namespace SOLLATO.KHUYENMAI.VipCard
     /// number, issue date and expiry. ID opens a stored card. Saving sets IsSave and closes the
     /// dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         kmTheVIP objThe;
 
         private TextEdit txtSoThe;
@@ -27,8 +23,6 @@ namespace SOLLATO.KHUYENMAI.VipCard
         private DateEdit dateNgayCap;
         private DateEdit dateNgayHH;
         private MemoEdit txtDienGiai;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -42,29 +36,12 @@ namespace SOLLATO.KHUYENMAI.VipCard
             this.dateNgayCap = new DateEdit();
             this.dateNgayHH = new DateEdit();
             this.txtDienGiai = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Thẻ VIP, phiếu giảm giá", new Size(420, 220), 2, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Số thẻ:" }, this.txtSoThe,
                 new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1,
                 new LabelControl { Text = "Ngày cấp:" }, this.dateNgayCap,
                 new LabelControl { Text = "Ngày hết hạn:" }, this.dateNgayHH,
                 new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(420, 220);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Thẻ VIP, phiếu giảm giá";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -125,17 +102,6 @@ namespace SOLLATO.KHUYENMAI.VipCard
             ID = objThe.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

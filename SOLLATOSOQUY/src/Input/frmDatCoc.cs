@@ -1,13 +1,5 @@
-using System;
-using System.Drawing;
+using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using SOLLATO.DULIEU;
-using SOLLATO.THUVIEN;
 
 namespace SOLLATO.SOQUY.Input
 {
@@ -15,82 +7,27 @@ namespace SOLLATO.SOQUY.Input
     /// Chọn phiếu đặt cọc: the customer's deposit lines (receipts of type 2) that no sale uses yet.
     /// OK ties the chosen lines to the sale MaBH and saves them.
     /// </summary>
-    public class frmDatCoc : XtraForm
+    public class frmDatCoc : frmDatCocBase
     {
-        private GridControl gcDatCoc;
-        private GridView grvDatCoc;
-        private PanelControl panelControl1;
-        private SimpleButton btnChon;
-        private SimpleButton btnHuy;
-        private MasterDataContext db;
-
-        public int? MaKH { get; set; }
         public int? MaBH { get; set; }
 
-        public frmDatCoc()
+        public frmDatCoc() : base("SoPT", "Số phiếu thu", "NgayThu", "Ngày thu")
         {
-            InitializeComponent();
         }
 
-        private void frmDatCoc_Load(object sender, EventArgs e)
+        protected override object LoadDatCoc()
         {
-            db = new MasterDataContext();
-            gcDatCoc.DataSource = (from ct in db.bhptChiTiets
-                                   join pt in db.bhPhieuThus on ct.MaPT equals pt.ID
-                                   where pt.MaKH == MaKH && pt.MaLPT == 2 && ct.MaBH == null
-                                   orderby pt.NgayThu
-                                   select new { ct.ID, pt.SoPT, pt.NgayThu, ct.DienGiai, ct.SoTien }).ToList();
+            return (from ct in db.bhptChiTiets
+                    join pt in db.bhPhieuThus on ct.MaPT equals pt.ID
+                    where pt.MaKH == MaKH && pt.MaLPT == 2 && ct.MaBH == null
+                    orderby pt.NgayThu
+                    select new { ct.ID, pt.SoPT, pt.NgayThu, ct.DienGiai, ct.SoTien }).ToList();
         }
 
-        private void btnChon_Click(object sender, EventArgs e)
+        protected override void GanDatCoc(List<int> ids)
         {
-            var ids = grvDatCoc.GetSelectedRows().Select(h => (int)grvDatCoc.GetRowCellValue(h, "ID")).ToList();
-            if (ids.Count == 0)
-            {
-                DialogBox.Error("Vui lòng chọn phiếu đặt cọc");
-                return;
-            }
             foreach (var ct in db.bhptChiTiets.Where(p => ids.Contains(p.ID)))
                 ct.MaBH = MaBH;
-            db.SubmitChanges();
-            DialogResult = DialogResult.OK;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && db != null) db.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.gcDatCoc = new GridControl { Dock = DockStyle.Fill };
-            this.grvDatCoc = new GridView();
-            this.panelControl1 = new PanelControl { Dock = DockStyle.Bottom, Height = 40 };
-            this.btnChon = new SimpleButton { Text = "Chọn", Location = new Point(8, 8), Size = new Size(90, 24) };
-            this.btnHuy = new SimpleButton { Text = "Hủy", Location = new Point(104, 8), Size = new Size(90, 24), DialogResult = DialogResult.Cancel };
-            this.SuspendLayout();
-            this.grvDatCoc.Columns.AddRange(new GridColumn[] {
-                new GridColumn { FieldName = "SoPT", Caption = "Số phiếu thu", VisibleIndex = 0 },
-                new GridColumn { FieldName = "NgayThu", Caption = "Ngày thu", VisibleIndex = 1 },
-                new GridColumn { FieldName = "DienGiai", Caption = "Diễn giải", VisibleIndex = 2 },
-                new GridColumn { FieldName = "SoTien", Caption = "Số tiền", VisibleIndex = 3 } });
-            this.grvDatCoc.OptionsBehavior.Editable = false;
-            this.grvDatCoc.OptionsSelection.MultiSelect = true;
-            this.grvDatCoc.OptionsView.ShowGroupPanel = false;
-            this.gcDatCoc.MainView = this.grvDatCoc;
-            this.btnChon.Click += new EventHandler(this.btnChon_Click);
-            this.panelControl1.Controls.Add(this.btnChon);
-            this.panelControl1.Controls.Add(this.btnHuy);
-            this.Controls.Add(this.gcDatCoc);
-            this.Controls.Add(this.panelControl1);
-            this.AcceptButton = this.btnChon;
-            this.CancelButton = this.btnHuy;
-            this.ClientSize = new Size(560, 360);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Chọn phiếu đặt cọc";
-            this.Load += new EventHandler(this.frmDatCoc_Load);
-            this.ResumeLayout(false);
         }
     }
 }

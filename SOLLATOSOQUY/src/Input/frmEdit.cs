@@ -14,12 +14,8 @@ namespace SOLLATO.SOQUY.Input
     /// (bhptChiTiet); a bank account marks money paid into that account. ID opens a stored
     /// receipt. Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         bhPhieuThu objPT;
 
         private TextEdit txtSoPT;
@@ -34,8 +30,6 @@ namespace SOLLATO.SOQUY.Input
         private SpinEdit spinSoTien;
         private TextEdit txtChungTuGoc;
         private MemoEdit txtLyDo;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -56,32 +50,13 @@ namespace SOLLATO.SOQUY.Input
             this.spinSoTien = new SpinEdit();
             this.txtChungTuGoc = new TextEdit();
             this.txtLyDo = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Phiếu thu", new Size(680, 260), 4, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Số phiếu thu:" }, this.txtSoPT, new LabelControl { Text = "Ngày thu:" }, this.dateNgayThu,
                 new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1, new LabelControl { Text = "Người nộp:" }, this.txtNguoiNop,
                 new LabelControl { Text = "Địa chỉ:" }, this.txtDiaChi, new LabelControl { Text = "Tài khoản ngân hàng:" }, this.ctlTKNHEdit1,
                 new LabelControl { Text = "Loại tiền:" }, this.ctlLoaiTienEdit1, new LabelControl { Text = "Tỷ giá:" }, this.spinTyGia,
                 new LabelControl { Text = "Số tiền:" }, this.spinSoTien, new LabelControl { Text = "Nhân viên thu:" }, this.ctlNhanVienEdit1,
                 new LabelControl { Text = "Chứng từ gốc:" }, this.txtChungTuGoc, new LabelControl { Text = "Lý do nộp:" }, this.txtLyDo });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(680, 260);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Phiếu thu";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -174,17 +149,6 @@ namespace SOLLATO.SOQUY.Input
             ID = objPT.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

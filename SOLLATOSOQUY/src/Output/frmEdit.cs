@@ -15,13 +15,10 @@ namespace SOLLATO.SOQUY.Output
     /// cheque, 3 cash cheque); a bank method pays from the chosen account to the payee's account.
     /// ID opens a stored voucher. Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
         public byte? MaPTTT { get; set; }
-        public bool IsSave { get; set; }
 
-        MasterDataContext db = new MasterDataContext();
         mhPhieuChi objPC;
 
         private TextEdit txtSoPC;
@@ -39,8 +36,6 @@ namespace SOLLATO.SOQUY.Output
         private SpinEdit spinSoTien;
         private TextEdit txtChungTuGoc;
         private MemoEdit txtLyDo;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -64,18 +59,10 @@ namespace SOLLATO.SOQUY.Output
             this.spinSoTien = new SpinEdit();
             this.txtChungTuGoc = new TextEdit();
             this.txtLyDo = new MemoEdit();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
-            this.SuspendLayout();
             // The item order is the MaPTTT code.
             this.cmbPTTT.Properties.Items.AddRange(new object[] { "Tiền mặt", "Ủy nhiệm chi", "Séc chuyển khoản", "Séc tiền mặt" });
             this.cmbPTTT.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
+            InitializeLayout("Phiếu chi", new Size(680, 320), 4, this.btnSave_Click, new Control[] {
                 new LabelControl { Text = "Số phiếu chi:" }, this.txtSoPC, new LabelControl { Text = "Ngày chi:" }, this.dateNgayChi,
                 new LabelControl { Text = "Hình thức chi:" }, this.cmbPTTT, new LabelControl { Text = "Tài khoản chi:" }, this.ctlTKNHEdit1,
                 new LabelControl { Text = "Đối tượng:" }, this.ctlCustomerEdit1, new LabelControl { Text = "Người nhận:" }, this.txtNguoiNhan,
@@ -84,17 +71,6 @@ namespace SOLLATO.SOQUY.Output
                 new LabelControl { Text = "Loại tiền:" }, this.ctlLoaiTienEdit1, new LabelControl { Text = "Tỷ giá:" }, this.spinTyGia,
                 new LabelControl { Text = "Số tiền:" }, this.spinSoTien, new LabelControl { Text = "Chứng từ gốc:" }, this.txtChungTuGoc,
                 new LabelControl { Text = "Lý do chi:" }, this.txtLyDo });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { tbl, pnlButtons });
-            this.ClientSize = new Size(680, 320);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Phiếu chi";
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -200,17 +176,6 @@ namespace SOLLATO.SOQUY.Output
             ID = objPC.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

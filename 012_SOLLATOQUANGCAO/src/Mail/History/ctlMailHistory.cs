@@ -1,4 +1,5 @@
 using System.Linq;
+using SOLLATO.CONGCU;
 using SOLLATO.DULIEU;
 
 namespace SOLLATO.QUANGCAO.Mail.History
@@ -6,18 +7,14 @@ namespace SOLLATO.QUANGCAO.Mail.History
     /// <summary>
     /// Email đã lưu cho một khách hàng: the list the opportunity screen shows in its detail tab.
     /// </summary>
-    public class ctlMailHistory : DevExpress.XtraEditors.XtraUserControl
+    public class ctlMailHistory : ctlDanhSach
     {
-        private DevExpress.XtraGrid.GridControl gcMain;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvMain;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-
-        public ctlMailHistory()
+        public ctlMailHistory() : base("ctlMailHistory",
+                "Tới", "ToMail",
+                "Cc", "CcMail",
+                "Chủ đề", "Subject",
+                "Ngày tạo", "DateCreate")
         {
-            InitializeComponent();
         }
 
         /// <summary>Shows the rows of MaKH (none when null).</summary>
@@ -27,57 +24,6 @@ namespace SOLLATO.QUANGCAO.Mail.History
             {
                 gcMain.DataSource = (from p in db.mailHistories where p.CusID == MaKH orderby p.DateCreate descending select new { p.ID, p.ToMail, p.CcMail, p.Subject, p.DateCreate }).ToList();
             }
-        }
-
-        private void InitializeComponent()
-        {
-            this.gcMain = new DevExpress.XtraGrid.GridControl();
-            this.grvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).BeginInit();
-            this.SuspendLayout();
-            this.gcMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcMain.MainView = this.grvMain;
-            this.gcMain.Name = "gcMain";
-            this.gcMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.grvMain});
-            this.grvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumn1,
-            this.gridColumn2,
-            this.gridColumn3,
-            this.gridColumn4});
-            this.grvMain.GridControl = this.gcMain;
-            this.grvMain.Name = "grvMain";
-            this.grvMain.OptionsBehavior.Editable = false;
-            this.grvMain.OptionsView.ShowGroupPanel = false;
-            this.gridColumn1.Caption = "Tới";
-            this.gridColumn1.FieldName = "ToMail";
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.Visible = true;
-            this.gridColumn1.VisibleIndex = 0;
-            this.gridColumn2.Caption = "Cc";
-            this.gridColumn2.FieldName = "CcMail";
-            this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.Visible = true;
-            this.gridColumn2.VisibleIndex = 1;
-            this.gridColumn3.Caption = "Chủ đề";
-            this.gridColumn3.FieldName = "Subject";
-            this.gridColumn3.Name = "gridColumn3";
-            this.gridColumn3.Visible = true;
-            this.gridColumn3.VisibleIndex = 2;
-            this.gridColumn4.Caption = "Ngày tạo";
-            this.gridColumn4.FieldName = "DateCreate";
-            this.gridColumn4.Name = "gridColumn4";
-            this.gridColumn4.Visible = true;
-            this.gridColumn4.VisibleIndex = 3;
-            this.Controls.Add(this.gcMain);
-            this.Name = "ctlMailHistory";
-            this.Size = new System.Drawing.Size(600, 250);
-            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }

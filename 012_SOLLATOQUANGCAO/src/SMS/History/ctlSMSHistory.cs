@@ -1,4 +1,5 @@
 using System.Linq;
+using SOLLATO.CONGCU;
 using SOLLATO.DULIEU;
 
 namespace SOLLATO.QUANGCAO.SMS.History
@@ -6,17 +7,13 @@ namespace SOLLATO.QUANGCAO.SMS.History
     /// <summary>
     /// SMS đã gửi cho một cơ hội (FormID 74, LinkID = MaNC): the list the opportunity screen shows in its detail tab.
     /// </summary>
-    public class ctlSMSHistory : DevExpress.XtraEditors.XtraUserControl
+    public class ctlSMSHistory : ctlDanhSach
     {
-        private DevExpress.XtraGrid.GridControl gcMain;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvMain;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-
-        public ctlSMSHistory()
+        public ctlSMSHistory() : base("ctlSMSHistory",
+                "Số điện thoại", "ToMobile",
+                "Nội dung", "Contents",
+                "Ngày gửi", "DateCreate")
         {
-            InitializeComponent();
         }
 
         /// <summary>Shows the rows of MaNC (none when null).</summary>
@@ -26,50 +23,6 @@ namespace SOLLATO.QUANGCAO.SMS.History
             {
                 gcMain.DataSource = (from p in db.smsHistories where p.FormID == 74 && p.LinkID == MaNC orderby p.DateCreate descending select new { p.ID, p.ToMobile, p.Contents, p.DateCreate }).ToList();
             }
-        }
-
-        private void InitializeComponent()
-        {
-            this.gcMain = new DevExpress.XtraGrid.GridControl();
-            this.grvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).BeginInit();
-            this.SuspendLayout();
-            this.gcMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcMain.MainView = this.grvMain;
-            this.gcMain.Name = "gcMain";
-            this.gcMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.grvMain});
-            this.grvMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumn1,
-            this.gridColumn2,
-            this.gridColumn3});
-            this.grvMain.GridControl = this.gcMain;
-            this.grvMain.Name = "grvMain";
-            this.grvMain.OptionsBehavior.Editable = false;
-            this.grvMain.OptionsView.ShowGroupPanel = false;
-            this.gridColumn1.Caption = "Số điện thoại";
-            this.gridColumn1.FieldName = "ToMobile";
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.Visible = true;
-            this.gridColumn1.VisibleIndex = 0;
-            this.gridColumn2.Caption = "Nội dung";
-            this.gridColumn2.FieldName = "Contents";
-            this.gridColumn2.Name = "gridColumn2";
-            this.gridColumn2.Visible = true;
-            this.gridColumn2.VisibleIndex = 1;
-            this.gridColumn3.Caption = "Ngày gửi";
-            this.gridColumn3.FieldName = "DateCreate";
-            this.gridColumn3.Name = "gridColumn3";
-            this.gridColumn3.Visible = true;
-            this.gridColumn3.VisibleIndex = 2;
-            this.Controls.Add(this.gcMain);
-            this.Name = "ctlSMSHistory";
-            this.Size = new System.Drawing.Size(600, 250);
-            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }
