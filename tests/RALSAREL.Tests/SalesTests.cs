@@ -237,6 +237,8 @@ namespace RALSAREL.Tests
             Assert.Contains(lines, l => l.StartsWith("BUT-02 | BUT-02"));
             Assert.Equal(3, lines.Sum(l => Regex.Matches(l, "AO-01").Count));
             Assert.Equal(4, lines.Sum(l => Regex.Matches(l, "BUT-02").Count));
+            // The barcodes print the product IDs as they are, without a thousands separator.
+            Assert.Contains("7 | 7 | 7 | 1234 | 1234", lines);
         }
     }
 }

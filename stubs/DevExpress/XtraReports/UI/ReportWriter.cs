@@ -155,7 +155,7 @@ namespace DevExpress.XtraReports.UI
                 foreach (XRTableRow row in table.Rows)
                 {
                     if (!row.Visible || !row.RaiseBeforePrint()) continue;
-                    var texts = row.Cells.Select(Evaluate).Where(t => t != null).ToList();
+                    var texts = row.Cells.Select(CellText).Where(t => t != null).ToList();
                     if (texts.Any(t => t.Length > 0)) Lines.Add(string.Join(" | ", texts));
                 }
                 return;
@@ -163,6 +163,16 @@ namespace DevExpress.XtraReports.UI
             string text = Evaluate(c);
             if (!string.IsNullOrEmpty(text)) Lines.Add(text);
             foreach (XRControl child in c.Controls) EmitControl(child);
+        }
+
+        /// <summary>A cell's text followed by the texts of the controls placed in it (a barcode in a label cell).</summary>
+        string CellText(XRTableCell cell)
+        {
+            string text = Evaluate(cell);
+            if (text == null) return null;
+            var parts = new List<string> { text };
+            parts.AddRange(cell.Controls.Cast<XRControl>().Select(Evaluate).Where(s => !string.IsNullOrEmpty(s)));
+            return string.Join(" ", parts.Where(s => s.Length > 0));
         }
 
         /// <summary>Sets a control's bound text, raises its BeforePrint and returns its text (null when cancelled or hidden).</summary>
