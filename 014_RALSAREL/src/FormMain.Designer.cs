@@ -713,6 +713,8 @@ namespace RALSAREL
             // ribbonPageGroup13
             // 
             this.ribbonPageGroup13.ItemLinks.Add(this.itemDanhSachKD);
+            this.ribbonPageGroup13.ItemLinks.Add(this.itemCaiDatCHQH = new DevExpress.XtraBars.BarButtonItem { Caption = "CƠ HỘI QUÁ HẠN", Name = "itemCaiDatCHQH" });
+            this.itemCaiDatCHQH.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemCaiDatCHQH_ItemClick);
             this.ribbonPageGroup13.ItemLinks.Add(this.itemDanhSachBG, true);
             this.ribbonPageGroup13.Name = "ribbonPageGroup13";
             this.ribbonPageGroup13.ShowCaptionButton = false;

@@ -541,6 +541,7 @@ namespace RALSAREL
         private System.Windows.Forms.Timer timeVOIP;
         private DevExpress.XtraBars.BarButtonItem itemKHDL;
         private DevExpress.XtraBars.BarButtonItem itemThemKH;
+        private DevExpress.XtraBars.BarButtonItem itemCaiDatCHQH;
         private DevExpress.XtraBars.BarButtonItem itemHDDH;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuNV;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuDL;
