@@ -7,8 +7,8 @@ namespace DevExpress.XtraEditors
     /// <summary>A check box; EditValue is true or false.</summary>
     public class CheckEdit : BaseEdit
     {
-        public CheckEdit() { SetEditValue(false, false); }
-        internal CheckEdit(RepositoryItem settings) : base(settings) { SetEditValue(false, false); }
+        public CheckEdit() { LoadValue(false); }
+        internal CheckEdit(RepositoryItem settings) : base(settings) { LoadValue(false); }
 
         protected override Control CreateInner()
         {

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
 
         void Init()
         {
-            SetEditValue(0m, false);
+            LoadValue(0m);
             TextBox.Leave += (s, e) => ShowValue();
             TextBox.KeyDown += (s, e) =>
             {

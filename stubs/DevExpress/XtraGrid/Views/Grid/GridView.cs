@@ -37,6 +37,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         BaseEdit cellEditor;
         int cellEditorRow;
         GridColumn cellEditorColumn;
+        // The cell the DataGridView edits (typed-in cells) and its value before the edit.
+        int editRow = Invalid, editColumn = -1;
+        object editStartValue;
+        // The cell whose new value the repository item's EditValueChanged handlers are deciding, and whether one wrote it.
+        int postRow = Invalid;
+        string postField;
+        bool postWritten;
 
         public GridView()
         {
@@ -108,6 +115,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object row = GetRow(rowHandle);
             if (row == null || string.IsNullOrEmpty(fieldName)) return;
             DataHelper.SetValue(row, fieldName, value);
+            if (rowHandle == postRow && fieldName == postField) postWritten = true;
             RefreshRow(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], GetRowCellValue(rowHandle, fieldName)));
         }
@@ -494,13 +502,27 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell)
                     g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            g.CellBeginEdit += (s, e) => { editRow = e.RowIndex; editColumn = e.ColumnIndex; editStartValue = GetRowCellValue(e.RowIndex, ColumnOf(g, e.ColumnIndex)); };
             g.CellValueChanged += (s, e) =>
             {
                 if (syncing || Grid != g || !IsValidRowHandle(e.RowIndex)) return;
                 GridColumn c = ColumnOf(g, e.ColumnIndex);
                 object value = GetRowCellValue(e.RowIndex, c);
                 dirtyRow = e.RowIndex;
-                if (c?.ColumnEdit != null && !EditsOverCell(c)) c.ColumnEdit.RaiseEditValueChanged(CellEditor(c.ColumnEdit, value));
+                if (c?.ColumnEdit != null && !EditsOverCell(c))
+                {
+                    BaseEdit editor = CellEditor(c.ColumnEdit, value);
+                    // As an in-place editor: a typed value is in the editor, the row keeps the old one while the handlers
+                    // run, and a handler writing the cell decides what the row gets; else the typed value is posted.
+                    bool typed = e.RowIndex == editRow && e.ColumnIndex == editColumn;
+                    editRow = Invalid;
+                    if (typed) DataHelper.SetValue(GetRow(e.RowIndex), c.FieldName, editStartValue);
+                    postRow = e.RowIndex; postField = c.FieldName; postWritten = false;
+                    try { c.ColumnEdit.RaiseEditValueChanged(editor); }
+                    finally { postRow = Invalid; }
+                    if (typed && postWritten) return;
+                    if (typed && IsValidRowHandle(e.RowIndex)) DataHelper.SetValue(GetRow(e.RowIndex), c.FieldName, value);
+                }
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, value));
             };
             g.CellContentClick += (s, e) =>
