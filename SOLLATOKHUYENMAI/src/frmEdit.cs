@@ -18,12 +18,8 @@ namespace SOLLATO.KHUYENMAI
     /// NgayKT, with the discount of each product on promotion (kmSanPham: a percent or an
     /// amount). ID opens a stored promotion. Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         kmKhuyenMai objKM;
         BindingList<kmSanPham> lstSanPham;
 
@@ -33,8 +29,6 @@ namespace SOLLATO.KHUYENMAI
         private MemoEdit txtDienGiai;
         private GridControl gcSanPham;
         private GridView grvSanPham;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -49,18 +43,7 @@ namespace SOLLATO.KHUYENMAI
             this.txtDienGiai = new MemoEdit();
             this.gcSanPham = new GridControl();
             this.grvSanPham = new GridView();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
             this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 4, AutoSize = true, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
-                new LabelControl { Text = "Tên chương trình:" }, this.txtTenKM, new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai,
-                new LabelControl { Text = "Từ ngày:" }, this.dateNgayBD, new LabelControl { Text = "Đến ngày:" }, this.dateNgayKT });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
             this.grvSanPham.Columns.AddRange(new GridColumn[] {
                 new GridColumn { FieldName = "MaSP", Caption = "Sản phẩm", ColumnEdit = new ctlSanPhamItemEdit(), VisibleIndex = 0, Width = 200 },
                 new GridColumn { FieldName = "PhanTram", Caption = "Chiết khấu (%)", VisibleIndex = 1, Width = 100 },
@@ -68,16 +51,9 @@ namespace SOLLATO.KHUYENMAI
             this.grvSanPham.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             this.gcSanPham.MainView = this.grvSanPham;
             this.gcSanPham.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { this.gcSanPham, tbl, pnlButtons });
-            this.ClientSize = new Size(640, 420);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Chương trình khuyến mãi";
+            InitializeLayout("Chương trình khuyến mãi", new Size(640, 420), 4, new EventHandler(this.btnSave_Click), new Control[] {
+                new LabelControl { Text = "Tên chương trình:" }, this.txtTenKM, new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai,
+                new LabelControl { Text = "Từ ngày:" }, this.dateNgayBD, new LabelControl { Text = "Đến ngày:" }, this.dateNgayKT }, this.gcSanPham);
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -155,17 +131,6 @@ namespace SOLLATO.KHUYENMAI
             ID = objKM.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

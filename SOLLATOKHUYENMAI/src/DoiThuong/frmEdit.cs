@@ -19,12 +19,8 @@ namespace SOLLATO.KHUYENMAI.DoiThuong
     /// points earned (kmDiemTichLuy) less points already redeemed. ID opens a stored redemption.
     /// Saving sets IsSave and closes the dialog with OK.
     /// </summary>
-    public class frmEdit : XtraForm
+    public class frmEdit : frmEditBase
     {
-        public int? ID { get; set; }
-        public bool IsSave { get; set; }
-
-        MasterDataContext db = new MasterDataContext();
         kmQuyDoiDiemThuong objQD;
         BindingList<kmCTQuyDoi> lstSanPham;
 
@@ -34,8 +30,6 @@ namespace SOLLATO.KHUYENMAI.DoiThuong
         private MemoEdit txtDienGiai;
         private GridControl gcSanPham;
         private GridView grvSanPham;
-        private SimpleButton btnSave;
-        private SimpleButton btnCancel;
 
         public frmEdit()
         {
@@ -50,34 +44,16 @@ namespace SOLLATO.KHUYENMAI.DoiThuong
             this.txtDienGiai = new MemoEdit();
             this.gcSanPham = new GridControl();
             this.grvSanPham = new GridView();
-            this.btnSave = new SimpleButton();
-            this.btnCancel = new SimpleButton();
             this.SuspendLayout();
-            TableLayoutPanel tbl = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 4, AutoSize = true, Padding = new Padding(6) };
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
-            tbl.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
-            tbl.Controls.AddRange(new Control[] {
-                new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1, new LabelControl { Text = "Ngày đổi:" }, this.dateNgayQD,
-                new LabelControl { Text = "Số điểm đổi:" }, this.spinSoDiem, new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai });
-            foreach (Control c in tbl.Controls) if (c is BaseEdit) c.Dock = DockStyle.Fill;
             this.grvSanPham.Columns.AddRange(new GridColumn[] {
                 new GridColumn { FieldName = "MaSP", Caption = "Quà tặng", ColumnEdit = new ctlSanPhamItemEdit(), VisibleIndex = 0, Width = 250 },
                 new GridColumn { FieldName = "SoLuong", Caption = "Số lượng", VisibleIndex = 1 } });
             this.grvSanPham.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             this.gcSanPham.MainView = this.grvSanPham;
             this.gcSanPham.Dock = DockStyle.Fill;
-            FlowLayoutPanel pnlButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
-            this.btnCancel.Text = "Đóng";
-            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            pnlButtons.Controls.AddRange(new Control[] { this.btnCancel, this.btnSave });
-            this.Controls.AddRange(new Control[] { this.gcSanPham, tbl, pnlButtons });
-            this.ClientSize = new Size(600, 380);
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "Đổi quà";
+            InitializeLayout("Đổi quà", new Size(600, 380), 4, new EventHandler(this.btnSave_Click), new Control[] {
+                new LabelControl { Text = "Khách hàng:" }, this.ctlCustomerEdit1, new LabelControl { Text = "Ngày đổi:" }, this.dateNgayQD,
+                new LabelControl { Text = "Số điểm đổi:" }, this.spinSoDiem, new LabelControl { Text = "Diễn giải:" }, this.txtDienGiai }, this.gcSanPham);
             this.Load += new EventHandler(this.frmEdit_Load);
             this.ResumeLayout(false);
         }
@@ -159,17 +135,6 @@ namespace SOLLATO.KHUYENMAI.DoiThuong
             ID = objQD.ID;
             IsSave = true;
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) db.Dispose();
-            base.Dispose(disposing);
         }
     }
 }
