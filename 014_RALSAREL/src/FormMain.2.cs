@@ -351,6 +351,7 @@ namespace RALSAREL
             itemTruSoChiNhanh.Enabled = access.Contains(148);
             // customers
             itemDanhSachKH.Enabled = navDSKhachHang.Enabled = access.Contains(9);
+            itemThemKH.Enabled = action.Contains(9);
             itemDanhXung.Enabled = access.Contains(10);
             itemNhomKH.Enabled = navNhomKH.Enabled = access.Contains(12);
             itemQuyMoCTy.Enabled = access.Contains(165);
@@ -364,6 +365,7 @@ namespace RALSAREL
 
             // products
             itemDanhSachSP.Enabled = navDSSanPham.Enabled = access.Contains(75);
+            itemThemSP.Enabled = action.Contains(75);
             itemLoaiSP.Enabled = access.Contains(91);
             itemXuatSu.Enabled = access.Contains(108);
             itemDonViTinh.Enabled = access.Contains(109);
@@ -381,6 +383,7 @@ namespace RALSAREL
             itemMucDoUT.Enabled = access.Contains(70);
             itemLichHen.Enabled = access.Contains(71);
             itemDanhSachLH.Enabled = access.Contains(67);
+            itemChienDich.Enabled = access.Contains(146);
             itemThoiDiemLH.Enabled = access.Contains(72);
             itemVaiTroNV.Enabled = access.Contains(153);
 
@@ -421,6 +424,7 @@ namespace RALSAREL
 
             // sales
             itemDanhSachKD.Enabled = navDSCoHoi.Enabled = access.Contains(74);
+            itemCaiDatCHQH.Enabled = access.Contains(74);
             itemTrangThaiCH.Enabled = access.Contains(149);
             itemHinhThucTX.Enabled = access.Contains(150);
             itemNhatKyXL.Enabled = access.Contains(192);
@@ -484,8 +488,6 @@ namespace RALSAREL
             // This is read after InitializeComponent, since creating the first control installs
             // the Windows Forms synchronization context. Read earlier, it can be null.
             m_SynchronizationContext = SynchronizationContext.Current;
-            // The nav bar's campaign item opens the campaign manager.
-            navChienDich.LinkClicked += (s, e) => LoadForm(new SOLLATO.CONGVIEC.ChienDich.ctlManager(), navChienDich.Caption);
             // The BÁO CÁO page's report group also opens the report catalogue.
             var itemDanhSachBaoCao = new DevExpress.XtraBars.BarButtonItem { Caption = "Danh sách báo cáo", Name = "itemDanhSachBaoCao" };
             itemDanhSachBaoCao.ItemClick += (s, e) => LoadForm(new ctlReportList(), itemDanhSachBaoCao.Caption, Properties.Resources.report);

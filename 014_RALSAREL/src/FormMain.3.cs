@@ -458,6 +458,10 @@ namespace RALSAREL
         {
             LoadForm(new SchedulerList_ctl(), "Danh sách lịch hẹn", Resources.list3);
         }
+        private void itemChienDich_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            LoadForm(new SOLLATO.CONGVIEC.ChienDich.ctlManager(), itemChienDich.Caption);
+        }
         #endregion
     #region [Quảng cáo]
         #region [Email]

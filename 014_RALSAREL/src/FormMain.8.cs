@@ -36,7 +36,7 @@ namespace RALSAREL
             this.ribbonPageGroup23.Name = "ribbonPageGroup23";
             this.ribbonPageGroup23.ShowCaptionButton = false;
             this.ribbonPageGroup23.Text = "SMS";
-            this.ribbonPageGroup23.Visible = false;
+            this.ribbonPageGroup23.Visible = true;
             // 
             // ribbonBaoCao
             // 

@@ -684,6 +684,8 @@ namespace RALSAREL
             // ribbonPageGroup5
             // 
             this.ribbonPageGroup5.ItemLinks.Add(this.itemDanhSachSP, true);
+            this.ribbonPageGroup5.ItemLinks.Add(this.itemThemSP = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM SẢN PHẨM", Name = "itemThemSP" });
+            this.itemThemSP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemSP_ItemClick);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.ShowCaptionButton = false;
             this.ribbonPageGroup5.Text = "SẢN PHẨM - TÀI LIỆU";
@@ -804,6 +806,8 @@ namespace RALSAREL
             this.ribbonPageGroup17.ItemLinks.Add(this.itemLichCoHoiKD);
             this.ribbonPageGroup17.ItemLinks.Add(this.itemLichHD, true);
             this.ribbonPageGroup17.ItemLinks.Add(this.itemDanhSachLH, true);
+            this.ribbonPageGroup17.ItemLinks.Add(this.itemChienDich = new DevExpress.XtraBars.BarButtonItem { Caption = "CHIẾN DỊCH", Name = "itemChienDich" }, true);
+            this.itemChienDich.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemChienDich_ItemClick);
             this.ribbonPageGroup17.Name = "ribbonPageGroup17";
             this.ribbonPageGroup17.ShowCaptionButton = false;
             this.ribbonPageGroup17.Text = "LỊCH HẸN";
@@ -835,7 +839,7 @@ namespace RALSAREL
             this.ribbonPageGroup24.Name = "ribbonPageGroup24";
             this.ribbonPageGroup24.ShowCaptionButton = false;
             this.ribbonPageGroup24.Text = "EMAIL";
-            this.ribbonPageGroup24.Visible = false;
+            this.ribbonPageGroup24.Visible = true;
             // 
             // ribbonPageGroup12
             // 

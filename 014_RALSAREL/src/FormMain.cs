@@ -542,6 +542,8 @@ namespace RALSAREL
         private DevExpress.XtraBars.BarButtonItem itemKHDL;
         private DevExpress.XtraBars.BarButtonItem itemThemKH;
         private DevExpress.XtraBars.BarButtonItem itemCaiDatCHQH;
+        private DevExpress.XtraBars.BarButtonItem itemThemSP;
+        private DevExpress.XtraBars.BarButtonItem itemChienDich;
         private DevExpress.XtraBars.BarButtonItem itemHDDH;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuNV;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuDL;

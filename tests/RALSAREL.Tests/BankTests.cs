@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraTab;
 using SOLLATO.CONGCU;
 using SOLLATO.DULIEU;
 using SOLLATO.NGANHANG;
@@ -18,9 +19,10 @@ namespace RALSAREL.Tests
 {
     /// <summary>Lending contracts (ctlHopDongChoVay and its dialogs) and the two bank reports.</summary>
     [Collection("Database")]
-    public class BankTests
+    public class BankTests : IDisposable
     {
         private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        private FormMain main;
 
         public BankTests(DatabaseFixture database)
         {
@@ -46,11 +48,23 @@ namespace RALSAREL.Tests
             }
         }
 
-        static ctlHopDongChoVay OpenList()
+        public void Dispose()
         {
-            ctlHopDongChoVay ctl = new ctlHopDongChoVay();
-            Ui.Call(ctl, "ctlHopDongChoVay_Load", ctl, EventArgs.Empty);
-            return ctl;
+            main?.Dispose();
+        }
+
+        /// <summary>The list as the bank tile of the MAIN tab opens it; the tile stands clear of the others.</summary>
+        ctlHopDongChoVay OpenList()
+        {
+            main = MainWindowTests.OpenMain();
+            var pages = Ui.Get<XtraTabControl>(Ui.Get<XtraTabPage>(main, "pageFormMain").Controls[0], "xtraTabControl1");
+            pages.SelectedTabPage = pages.TabPages.Single(p => p.Text == "NGÂN HÀNG");
+            Application.DoEvents();
+            SimpleButton[] tiles = Ui.Get<Control>(pages.SelectedTabPage.Controls[0], "panel1").Controls.OfType<SimpleButton>().ToArray();
+            SimpleButton tile = tiles.Single(b => b.Text == "Hợp đồng\r\ncho vay");
+            Assert.DoesNotContain(tiles, b => b != tile && b.Bounds.IntersectsWith(tile.Bounds));
+            tile.PerformClick();
+            return (ctlHopDongChoVay)Ui.Get<XtraTabControl>(main, "xtraTabControl2").SelectedTabPage.Controls[0];
         }
 
         static int Row(ctlHopDongChoVay ctl, int maHDCV)

@@ -131,18 +131,25 @@ namespace RALSAREL.Tests
         [Fact]
         public void ProductClosesWithOkAndItsCodeStaysUnique()
         {
-            for (int i = 0; i < 2; i++)
+            using (FormMain main = MainWindowTests.OpenMain())
             {
-                using (SOLLATO.SANPHAM.frmEdit f = new SOLLATO.SANPHAM.frmEdit())
+                for (int i = 0; i < 2; i++)
                 {
-                    Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
-                    Ui.Get<TextEdit>(f, "txtMaSP").EditValue = "SP" + tag;
-                    Ui.Get<TextEdit>(f, "txtTenSP").EditValue = "Sản phẩm " + i;
-                    Ui.Get<SpinEdit>(f, "spinGiaBan").EditValue = 20000m;
-                    List<string> errors = Click(f);
-                    Assert.Equal(i == 0 ? DialogResult.OK : DialogResult.None, f.DialogResult);
-                    Assert.Equal(i == 0 ? new string[0] : new[] { "Mã sản phẩm đã tồn tại" }, errors);
+                    BankTests.Answering<SOLLATO.SANPHAM.frmEdit>(() => MainWindowTests.Click(main, "itemThemSP"), f =>
+                    {
+                        Ui.Get<TextEdit>(f, "txtMaSP").EditValue = "SP" + tag;
+                        Ui.Get<TextEdit>(f, "txtTenSP").EditValue = "Sản phẩm " + i;
+                        Ui.Get<SpinEdit>(f, "spinGiaBan").EditValue = 20000m;
+                        List<string> errors = Click(f);
+                        Assert.Equal(i == 0 ? DialogResult.OK : DialogResult.None, f.DialogResult);
+                        Assert.Equal(i == 0 ? new string[0] : new[] { "Mã sản phẩm đã tồn tại" }, errors);
+                        if (i > 0) f.Close();
+                    });
                 }
+                // The saved product shows in the product list the save opened.
+                var list = (SOLLATO.SANPHAM.ctlManagerProduct)Ui.Get<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl2").SelectedTabPage.Controls[0];
+                GridView grv = Ui.Get<GridView>(list, "grvSanPham");
+                Assert.Contains("SP" + tag, Enumerable.Range(0, grv.RowCount).Select(r => grv.GetRowCellValue(r, "MaSP")));
             }
             using (MasterDataContext db = new MasterDataContext())
                 Assert.Equal(20000m, db.SanPhams.Single(p => p.MaSP == "SP" + tag).GiaBan);

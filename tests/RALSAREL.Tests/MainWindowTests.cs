@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using SOLLATO.DULIEU;
@@ -28,11 +29,6 @@ namespace RALSAREL.Tests
             this.database = database;
             DatabaseFixture.UseConnection(database.ConnectionString);
             Common.MaNV = 1; Common.PerID = 1; Common.ComID = 1;
-            Common.HoTen = "Quản trị hệ thống"; Common.PerName = "Quản trị";
-            // The VoIP hub the main window connects to at load: no hub on this machine.
-            var settings = (System.Configuration.ApplicationSettingsBase)typeof(FormMain).Assembly
-                .GetType("RALSAREL.Properties.Settings").GetProperty("Default").GetValue(null, null);
-            settings["HubUrl"] = "http://127.0.0.1:1/signalr";
         }
 
         /// <summary>Runs the action with message boxes answered OK; returns their texts.</summary>
@@ -65,12 +61,35 @@ namespace RALSAREL.Tests
             return seen;
         }
 
-        private static FormMain OpenMain()
+        /// <summary>The main window as the seeded administrator's login opens it.</summary>
+        internal static FormMain OpenMain()
         {
+            Common.HoTen = "Quản trị hệ thống"; Common.PerName = "Quản trị";
+            // The VoIP hub the main window connects to at load: no hub on this machine.
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(FormMain).Assembly
+                .GetType("RALSAREL.Properties.Settings").GetProperty("Default").GetValue(null, null);
+            settings["HubUrl"] = "http://127.0.0.1:1/signalr";
             var main = new FormMain();
             main.Show();
             Application.DoEvents();
             return main;
+        }
+
+        /// <summary>Clicks the item where a ribbon page shows it, as a user does (a hidden item has no place to click).</summary>
+        internal static void Click(FormMain main, string item)
+        {
+            BarItem bar = Ui.Get<BarItem>(main, item);
+            Ui.Get<RibbonControl>(main, "ribbon").Pages.Where(p => p.Visible)
+                .SelectMany(p => Ui.Get<TabPage>(p, "Tab").Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>())
+                .Single(v => v.Tag == bar).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the item and returns the screen of the tab it opens.</summary>
+        internal static T Open<T>(FormMain main, string item)
+        {
+            Click(main, item);
+            return (T)(object)Ui.Get<XtraTabControl>(main, "xtraTabControl2").SelectedTabPage.Controls[0];
         }
 
         [Fact]
@@ -125,10 +144,14 @@ namespace RALSAREL.Tests
                 db.ExecuteCommand("INSERT INTO dbo.Permissions (PerID, PerName) VALUES ({0}, {1})", 2, "Bán hàng");
                 db.ExecuteCommand("INSERT INTO dbo.AccessData (PerID, FormID, SDBID) VALUES ({0}, {1}, {2})", 2, 9, 1);
             }
+            // The items added for existing handlers follow their screens' rights: group 2 may open the
+            // customer list (9) but add nothing.
+            string[] added = { "itemThemKH", "itemThemSP", "itemCaiDatCHQH", "itemChienDich" };
             using (FormMain main = OpenMain())
             {
                 Assert.True(Ui.Get<BarButtonItem>(main, "itemPhanQuyen").Enabled);
                 Assert.True(Ui.Get<BarButtonItem>(main, "itemDanhSachKH").Enabled);
+                Assert.All(added, n => Assert.True(Ui.Get<BarButtonItem>(main, n).Enabled));
                 Assert.IsType<RALSAREL.Diagram.ctlMain>(Ui.Get<XtraTabPage>(main, "pageFormMain").Controls[0]);
                 using (var db = new MasterDataContext())
                 {
@@ -139,6 +162,7 @@ namespace RALSAREL.Tests
                 Ui.Call(main, "LoadPermission");
                 Assert.False(Ui.Get<BarButtonItem>(main, "itemPhanQuyen").Enabled);
                 Assert.True(Ui.Get<BarButtonItem>(main, "itemDanhSachKH").Enabled);
+                Assert.All(added, n => Assert.False(Ui.Get<BarButtonItem>(main, n).Enabled));
             }
         }
 

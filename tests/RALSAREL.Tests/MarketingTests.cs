@@ -196,14 +196,16 @@ namespace RALSAREL.Tests
             Account(true);
             string subject = "Hoi gia " + Tag;
             new MailClient { SmtpServer = "127.0.0.1", Port = servers.Smtp, From = "kh@localhost", To = "crm@localhost", Subject = subject, Content = "<p>?</p>", Pass = "" }.Send();
-            var ctl = new SOLLATO.QUANGCAO.Mail.ctlReceive();
-            Ui.Call(ctl, "ctlReceive_Load", ctl, EventArgs.Empty);
-            using (MasterDataContext db = new MasterDataContext())
-                Assert.True(db.MailStores.Single(p => p.Subject == subject).UnRead);
-            // The mail client of the mailbox reads it: the server marks it seen.
-            string seen = Delivered(subject).Single();
-            File.Move(seen, seen.Replace(Path.DirectorySeparatorChar + "new" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "cur" + Path.DirectorySeparatorChar).Split(':')[0] + ":2,S");
-            Ui.Call(ctl, "btnNhan_Click", ctl, EventArgs.Empty);
+            using (FormMain main = MainWindowTests.OpenMain())
+            {
+                var ctl = MainWindowTests.Open<SOLLATO.QUANGCAO.Mail.ctlReceive>(main, "itemDanhSachNhanMail");
+                using (MasterDataContext db = new MasterDataContext())
+                    Assert.True(db.MailStores.Single(p => p.Subject == subject).UnRead);
+                // The mail client of the mailbox reads it: the server marks it seen.
+                string seen = Delivered(subject).Single();
+                File.Move(seen, seen.Replace(Path.DirectorySeparatorChar + "new" + Path.DirectorySeparatorChar, Path.DirectorySeparatorChar + "cur" + Path.DirectorySeparatorChar).Split(':')[0] + ":2,S");
+                Ui.Call(ctl, "btnNhan_Click", ctl, EventArgs.Empty);
+            }
             using (MasterDataContext db = new MasterDataContext())
                 Assert.False(db.MailStores.Single(p => p.Subject == subject).UnRead);
         }
@@ -211,19 +213,21 @@ namespace RALSAREL.Tests
         [Fact]
         public void SmsSentReachesTheGatewayAndTheBalanceDrops()
         {
-            var ctl = new SOLLATO.QUANGCAO.SMS.ctlSendingSMS();
-            Ui.Call(ctl, "ctlSendingSMS_Load", ctl, EventArgs.Empty);
-            decimal before;
-            var client = new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:" + servers.Sms + "/api.asmx"));
-            before = client.getBalance("crm", "crm");
-            Ui.Get<MemoEdit>(ctl, "txtPhones").Text = "0901000001, 0901000002";
-            Ui.Get<MemoEdit>(ctl, "txtNoiDung").Text = "Khuyến mại " + Tag;
-            Assert.Equal(new[] { "Đã gửi 2 tin nhắn" }, Answering(() => Ui.Call(ctl, "btnSend_Click", ctl, EventArgs.Empty)));
-            Assert.Equal(before - 1000, client.getBalance("crm", "crm"));
-            SmsMessageItem sent = client.getListSMS("crm", "crm", DateTime.Today, DateTime.Today.AddDays(1)).Single(m => m.Message == "Khuyến mại " + Tag);
-            Assert.Equal(new[] { "0901000001", "0901000002" }, client.getPhoneList("crm", "crm", sent.MsgID, 1).Select(p => p.Phone).ToArray());
-            using (MasterDataContext db = new MasterDataContext())
-                Assert.Equal("0901000001,0901000002", db.smsHistories.Single(p => p.Contents == "Khuyến mại " + Tag).ToMobile);
+            using (FormMain main = MainWindowTests.OpenMain())
+            {
+                var ctl = MainWindowTests.Open<SOLLATO.QUANGCAO.SMS.ctlSendingSMS>(main, "itemDanhSachGuiSMS");
+                decimal before;
+                var client = new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:" + servers.Sms + "/api.asmx"));
+                before = client.getBalance("crm", "crm");
+                Ui.Get<MemoEdit>(ctl, "txtPhones").Text = "0901000001, 0901000002";
+                Ui.Get<MemoEdit>(ctl, "txtNoiDung").Text = "Khuyến mại " + Tag;
+                Assert.Equal(new[] { "Đã gửi 2 tin nhắn" }, Answering(() => Ui.Call(ctl, "btnSend_Click", ctl, EventArgs.Empty)));
+                Assert.Equal(before - 1000, client.getBalance("crm", "crm"));
+                SmsMessageItem sent = client.getListSMS("crm", "crm", DateTime.Today, DateTime.Today.AddDays(1)).Single(m => m.Message == "Khuyến mại " + Tag);
+                Assert.Equal(new[] { "0901000001", "0901000002" }, client.getPhoneList("crm", "crm", sent.MsgID, 1).Select(p => p.Phone).ToArray());
+                using (MasterDataContext db = new MasterDataContext())
+                    Assert.Equal("0901000001,0901000002", db.smsHistories.Single(p => p.Contents == "Khuyến mại " + Tag).ToMobile);
+            }
         }
 
         [Fact]

@@ -35,26 +35,28 @@ namespace RALSAREL.Tests
         public void CampaignSavedIsListedForItsPeriodAndDeleted()
         {
             string name = "CD " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            ctlManager ctl = new ctlManager();
-            Ui.Call(ctl, "ctlManager_Load", ctl, EventArgs.Empty);
-            using (frmEdit f = new frmEdit())
+            using (FormMain main = MainWindowTests.OpenMain())
             {
-                Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
-                Ui.Get<TextEdit>(f, "txtTenCD").EditValue = name;
-                Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
-                Assert.True(f.IsSave);
-            }
-            Ui.Call(ctl, "itemRefresh_ItemClick", null, null);
-            GridView view = Ui.Get<GridView>(ctl, "gvChienDich");
-            int row = Names(view, "TenCD").IndexOf(name);
-            Assert.True(row >= 0);
+                ctlManager ctl = MainWindowTests.Open<ctlManager>(main, "itemChienDich");
+                using (frmEdit f = new frmEdit())
+                {
+                    Ui.Call(f, "frmEdit_Load", f, EventArgs.Empty);
+                    Ui.Get<TextEdit>(f, "txtTenCD").EditValue = name;
+                    Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    Assert.True(f.IsSave);
+                }
+                Ui.Call(ctl, "itemRefresh_ItemClick", null, null);
+                GridView view = Ui.Get<GridView>(ctl, "gvChienDich");
+                int row = Names(view, "TenCD").IndexOf(name);
+                Assert.True(row >= 0);
 
-            view.FocusedRowHandle = row;
-            view.SelectRow(row);
-            var old = DialogBox.Show;
-            DialogBox.Show = (text, caption, buttons, icon) => DialogResult.Yes;
-            try { Ui.Call(ctl, "itemDelete_ItemClick", null, null); } finally { DialogBox.Show = old; }
-            Assert.DoesNotContain(name, Names(view, "TenCD"));
+                view.FocusedRowHandle = row;
+                view.SelectRow(row);
+                var old = DialogBox.Show;
+                DialogBox.Show = (text, caption, buttons, icon) => DialogResult.Yes;
+                try { Ui.Call(ctl, "itemDelete_ItemClick", null, null); } finally { DialogBox.Show = old; }
+                Assert.DoesNotContain(name, Names(view, "TenCD"));
+            }
             using (MasterDataContext db = new MasterDataContext()) Assert.False(db.cdChienDiches.Any(p => p.TenCD == name));
         }
 

@@ -60,7 +60,9 @@ namespace RALSAREL.Diagram
             btnNhanVien.Click += new EventHandler(btnNhanVien_Click);
             btnNganHang.Click += new EventHandler(btnNganHang_Click);
             btnTaiKhoan.Click += new EventHandler(btnTaiKhoan_Click);
-            new SimpleButton { Text = "Hợp đồng\r\ncho vay", Location = new Point(439, 368), Size = new Size(87, 90), Parent = panel1 }.Click += (s, e) => MainForm.LoadForm(new SOLLATO.NGANHANG.ctlHopDongChoVay(), "Hợp đồng cho vay");
+            // The lending contracts' tile goes beside "Tài khoản" at the row's spacing, taken from the
+            // designer's tiles, which are already scaled to the font here.
+            new SimpleButton { Text = "Hợp đồng\r\ncho vay", Location = new Point(btnTaiKhoan.Right + btnTaiKhoan.Left - btnNganHang.Right, btnTaiKhoan.Top), Size = btnTaiKhoan.Size, Parent = panel1 }.Click += (s, e) => MainForm.LoadForm(new SOLLATO.NGANHANG.ctlHopDongChoVay(), "Hợp đồng cho vay");
         }
 
         private void btnSoTienGui_Click(object sender, EventArgs e)
