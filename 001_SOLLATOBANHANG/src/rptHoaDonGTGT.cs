@@ -37,7 +37,7 @@ namespace SOLLATO.BANHANG
                               orderby ct.ID
                               select new { ct.SanPham.TenSP, ct.DonViTinh.TenDVT, ct.SoLuong, ct.DonGia, ct.TienDaCK, ct.TienGTGT, ct.SoTien }).ToList();
             }
-            PrintControl.LoadLayout(this, 51);
+            NapMau(51);
         }
     }
 }

@@ -16,6 +16,7 @@ namespace SOLLATO.MUA
         public rptDetail4(int? ID)
         {
             InitializeComponent();
+            PrintControl.LoadLayout(this, 57);
             using (var db = new MasterDataContext())
             {
                 var ct = db.CongTies.Where(p => p.ID == Common.ComID).Select(p => new { p.TenCT, p.DiaChi }).FirstOrDefault();
@@ -52,7 +53,6 @@ namespace SOLLATO.MUA
                 tong[i].DataBindings.Add("Text", null, cot[i]);
                 tong[i].Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, "{0:#,0.##}");
             }
-            PrintControl.LoadLayout(this, 57);
         }
     }
 }

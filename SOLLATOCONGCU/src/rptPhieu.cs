@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraReports.UI;
 
 namespace SOLLATO.CONGCU
@@ -60,6 +61,17 @@ namespace SOLLATO.CONGCU
         protected void DongCuoi(string name, string text)
         {
             ReportFooter.Controls.Add(new XRLabel { Name = name, Text = text });
+        }
+
+        /// <summary>
+        /// Applies the layout saved for the voucher (rptReports.Layout). The lines but the title keep
+        /// this voucher's texts: the saved ones are those of the voucher the layout was saved from.
+        /// </summary>
+        protected void NapMau(int reportID)
+        {
+            var texts = ReportHeader.Controls.Concat(ReportFooter.Controls).OfType<XRLabel>().Where(p => p.Name != "cTieuDe").Select(p => new { Label = p, p.Text }).ToList();
+            PrintControl.LoadLayout(this, reportID);
+            texts.ForEach(p => p.Label.Text = p.Text);
         }
     }
 }

@@ -91,12 +91,18 @@ namespace SOLLATO.CONGCUINAN
             AddTotalRow(footer, "rowCong" + groupLevel, SummaryRunning.Group);
         }
 
-        /// <summary>Ends the layout (the report's totals), applies the saved layout and gives the rows.</summary>
+        /// <summary>
+        /// Ends the layout (the report's totals), applies the saved layout and gives the rows. The
+        /// header's lines but the title (company, date range, the voucher's fields) keep this run's
+        /// texts: the saved ones are those of the run the layout was saved from.
+        /// </summary>
         protected void SetDataSource(object rows)
         {
             ReportHeader.Controls.Add(WrapRow(rowCaption));
             if (sumFields.Count > 0) AddTotalRow(ReportFooter, "rowTong", SummaryRunning.Report);
+            var texts = ReportHeader.Controls.OfType<XRLabel>().Where(p => p.Name != "lblTieuDe").Select(p => new { Label = p, p.Text }).ToList();
             SOLLATO.CONGCU.PrintControl.LoadLayout(this, reportID);
+            texts.ForEach(p => p.Label.Text = p.Text);
             DataSource = rows;
         }
 

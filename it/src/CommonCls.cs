@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using ClosedXML.Excel;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -61,11 +62,12 @@ namespace it
                     column = 1;
                     foreach (GridColumn col in view.VisibleColumns)
                     {
-                        object value = view.GetRowCellValue(row, col);
+                        // A lookup's cell goes out as the name the grid shows, text as text (a leading zero stays).
+                        object value = col.ColumnEdit is RepositoryItemLookUpEditBase ? view.GetRowCellDisplayText(row, col) : view.GetRowCellValue(row, col);
                         IXLCell cell = sheet.Cell(row + 2, column++);
                         if (value is DateTime) cell.Value = (DateTime)value;
                         else if (value is IConvertible && !(value is string) && !(value is bool)) cell.Value = Convert.ToDouble(value);
-                        else cell.Value = value == null ? "" : value.ToString();
+                        else cell.SetValue(value == null ? "" : value.ToString());
                     }
                 }
                 book.SaveAs(fileName);

@@ -54,7 +54,7 @@ namespace RALSAREL.Tests
         [Fact]
         public void ContractSavedIsListedExportedPreviewedAndDeleted()
         {
-            string number = "HD-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string number = "0" + new Random().Next(100000000, 999999999);
             int template;
             using (MasterDataContext db = new MasterDataContext())
             {
@@ -71,8 +71,9 @@ namespace RALSAREL.Tests
 
             string file = Path.Combine(Path.GetTempPath(), number + ".xlsx");
             it.CommonCls.ExportExcel(Ui.Get<GridControl>(ctl, "gcContract"), file);
+            // Exported as the grid shows it: the number as text, the staff by name.
             using (XLWorkbook book = new XLWorkbook(file))
-                Assert.Contains(number, book.Worksheet(1).Column(1).CellsUsed().Select(c => c.GetString()));
+                Assert.Equal("Quản trị hệ thống", book.Worksheet(1).RowsUsed().Single(r => r.Cell(1).GetString() == number).Cell(6).GetString());
 
             GridView view = Ui.Get<GridView>(ctl, "gvContract");
             view.FocusedRowHandle = row;

@@ -103,9 +103,12 @@ namespace RALSAREL.Tests
                 Assert.True(save.Saved);
                 using (var db = new MasterDataContext())
                     Assert.Equal(template, db.rptReports.Single(p => p.ID == 1).Layout);
-                var report = new SOLLATO.BANHANG.Reports.rptSoChiTietBanHang(DateTime.Today, DateTime.Today);
+                // The saved layout keeps its title, not the range it was saved with.
+                DateTime tu = DateTime.Today.AddDays(-30);
+                var report = new SOLLATO.BANHANG.Reports.rptSoChiTietBanHang(tu, tu);
                 report.CreateDocument();
                 Assert.Equal("SỔ BÁN HÀNG", report.Pages[0].Lines[1]);
+                Assert.Contains(string.Format("(Từ ngày {0:dd/MM/yyyy} đến ngày {0:dd/MM/yyyy})", tu), report.Pages[0].Lines);
             }
             finally
             {

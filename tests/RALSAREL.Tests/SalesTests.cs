@@ -151,6 +151,7 @@ namespace RALSAREL.Tests
             {
                 Ui.Call(f, "frmRetail_Load", f, EventArgs.Empty);
                 Ui.Get<ctlKhoHangEdit>(f, "ctlKhoHangEdit1").EditValue = d.maKho;
+                Ui.Get<ctlCustomerEdit>(f, "ctlCustomerEdit1").EditValue = d.maKH;
                 TextEdit maVach = Ui.Get<TextEdit>(f, "txtMaVach");
                 for (int i = 0; i < 2; i++)
                 {
@@ -178,6 +179,10 @@ namespace RALSAREL.Tests
                     bhpxSanPham ct = bh.bhPhieuXuat.bhpxSanPhams.Single();
                     Assert.Equal(new decimal?[] { 2, 400 }, new[] { ct.SoLuong, ct.SoTien });
                 }
+                // The debt summary counts the sale less its bill discount, paid at the counter.
+                var congNo = new SOLLATO.BANHANG.Reports.rptTongHopCongNo(DateTime.Today, DateTime.Today);
+                congNo.CreateDocument();
+                Assert.Contains("KH " + d.tag + " | 0 | 360 | 360 | 0", congNo.Pages.SelectMany(p => p.Lines));
             }
         }
 

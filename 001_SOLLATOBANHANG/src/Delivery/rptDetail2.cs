@@ -33,7 +33,7 @@ namespace SOLLATO.BANHANG.Delivery
                               orderby ct.ID
                               select new { ct.SanPham.MaSP, ct.SanPham.TenSP, ct.DonViTinh.TenDVT, ct.SoLuong, ct.DonGia, ct.SoTien }).ToList();
             }
-            PrintControl.LoadLayout(this, 42);
+            NapMau(42);
         }
     }
 }

@@ -18,6 +18,7 @@ namespace SOLLATO.BANHANG.Reports
         public rptTongHopBanHangTheoKhachHangVaMatHang(DateTime tuNgay, DateTime denNgay, string maKH)
         {
             InitializeComponent();
+            PrintControl.LoadLayout(this, 6);
             var dsKH = (maKH ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToList();
             using (var db = new MasterDataContext())
             {
@@ -75,7 +76,6 @@ namespace SOLLATO.BANHANG.Reports
                     c.Summary = new XRSummary(SummaryRunning.Group, SummaryFunc.Sum, "{0:#,0.##}");
                 }
             }
-            PrintControl.LoadLayout(this, 6);
         }
     }
 }

@@ -15,6 +15,7 @@ namespace SOLLATO.LUUTRU.Input
         public rptDetail(int? ID)
         {
             InitializeComponent();
+            PrintControl.LoadLayout(this, 58);
             using (var db = new MasterDataContext())
             {
                 var ct = db.CongTies.Where(p => p.ID == Common.ComID).Select(p => new { p.TenCT, p.DiaChi }).FirstOrDefault();
@@ -41,7 +42,6 @@ namespace SOLLATO.LUUTRU.Input
             cThanhTien.DataBindings.Add("Text", null, "ThanhTien", "{0:#,0.##}");
             cSumThanhTien.DataBindings.Add("Text", null, "ThanhTien");
             cSumThanhTien.Summary = new XRSummary(SummaryRunning.Report, SummaryFunc.Sum, "{0:#,0.##}");
-            PrintControl.LoadLayout(this, 58);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace SOLLATO.LUUTRU.Output
                               orderby ct.ID
                               select new { ct.SanPham.MaSP, ct.SanPham.TenSP, ct.KhoHang.TenKho, ct.DonViTinh.TenDVT, ct.SoLuong, ct.DonGia, ct.SoTien }).ToList();
             }
-            PrintControl.LoadLayout(this, 59);
+            NapMau(59);
         }
     }
 }

@@ -18,6 +18,7 @@ namespace SOLLATO.MUA.Reports
         public rptChiTietMuaHangTheoNCCVaMatHang(DateTime tuNgay, DateTime denNgay, string maKH)
         {
             InitializeComponent();
+            PrintControl.LoadLayout(this, 16);
             var dsKH = (maKH ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToList();
             DateTime tu = tuNgay.Date, den = denNgay.Date.AddDays(1);
             using (var db = new MasterDataContext())
@@ -70,7 +71,6 @@ namespace SOLLATO.MUA.Reports
                     c.Summary = new XRSummary(c == tong[i] ? SummaryRunning.Report : SummaryRunning.Group, SummaryFunc.Sum, "{0:#,0.##}");
                 }
             }
-            PrintControl.LoadLayout(this, 16);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace SOLLATO.SOQUY.Input
                               orderby ct.ID
                               select new { ct.DienGiai, ct.SoTien }).ToList();
             }
-            PrintControl.LoadLayout(this, 60);
+            NapMau(60);
         }
     }
 }
