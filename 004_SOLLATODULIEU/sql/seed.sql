@@ -174,3 +174,60 @@ IF NOT EXISTS (SELECT 1 FROM dbo.mailConfig WHERE StaffID = 1)
     INSERT INTO dbo.mailConfig (Email, Password, Server, EnableSsl, Port, StaffID, Display, Reply, InServer, InPort, InSsl, isSynonym)
     VALUES (N'crm@localhost', N'AzZYXLCIAOT0RxY7V58hPA==', N'127.0.0.1', 0, 14325, 1, N'RALSAREL', N'crm@localhost', N'127.0.0.1', 14343, 0, 1)
 GO
+
+-- Catalogues whose screens' code is not in this source, one or two rows each: opportunity
+-- statuses (approval), units and a warehouse (sale, retail and purchase lines), contract statuses
+-- and a contract template, campaign types and statuses, a bank and its account, and the days
+-- after which an opportunity is overdue.
+INSERT INTO dbo.ncTrangThai (MaTT, TenTT, STT) VALUES (1, N'Mới', 1), (2, N'Đang chăm sóc', 2)
+GO
+INSERT INTO dbo.DonViTinh (TenDVT, STT) VALUES (N'Cái', 1), (N'Hộp', 2)
+GO
+INSERT INTO dbo.KhoHang (MaKho, TenKho, DiaChi) VALUES (N'KHO01', N'Kho chính', N'Hà Nội')
+GO
+INSERT INTO dbo.cStatus (StatusName) VALUES (N'Đang thực hiện'), (N'Đã thanh lý')
+GO
+INSERT INTO dbo.bmBieuMau (TenBM) VALUES (N'Hợp đồng mua bán')
+GO
+INSERT INTO dbo.cdLoaiChienDich (TenLCD, STT) VALUES (N'Quảng cáo', 1), (N'Khuyến mãi', 2)
+GO
+INSERT INTO dbo.cdTrangThai (ID, TenTT, STT) VALUES (1, N'Đang thực hiện', 1), (2, N'Hoàn thành', 2)
+GO
+INSERT INTO dbo.nhNganHang (TenNHVT, TenNH) VALUES (N'VCB', N'Ngân hàng TMCP Ngoại thương Việt Nam')
+GO
+INSERT INTO dbo.nhTaiKhoan (SoTK, MaNH, TenCN) VALUES (N'0011000123456', 1, N'Chi nhánh Hà Nội')
+GO
+INSERT INTO dbo.ncCaiDatQuaHan (NgayQuaHan) VALUES (30)
+GO
+
+-- The records the sale and purchase vouchers pull from, whose screens' code is not in this
+-- source: a product in VND (currency 1, the vouchers' default) and a supplier, a sales order of
+-- the seeded customer and a purchase order from the supplier, a deposit receipt and a deposit
+-- payment, a promotion of the product and the customer's VIP card.
+INSERT INTO dbo.SanPham (MaSP, MaVach, TenSP, MaDVT, MaKho, MaLT, GiaMua, GiaBan, GiaBanDL, ThueGTGT, SoLuong, NgungSD, MaNV, NgayTao)
+VALUES (N'SP000001', N'8930000000011', N'Bàn phím', 1, 1, 1, 150000, 200000, 180000, 0.1, 100, 0, 1, '2024-01-02')
+GO
+INSERT INTO dbo.KhachHang (TenVietTat, TenCongTy, DienThoaiCT, IsPersonal, IsVisible, MaNV, NgayDangKy)
+VALUES (N'KH000002', N'Công ty TNHH Thiết bị Minh Phát', N'0243123456', 0, 1, 1, '2024-01-02')
+GO
+INSERT INTO dbo.bhDonDatHang (SoDH, NgayDH, MaKH, MaNV, MaLT, TyGia, MaNVN, NgayNhap) VALUES (N'DH000001', '2024-01-05', 1, 1, 1, 1, 1, '2024-01-05')
+INSERT INTO dbo.bhdSanPham (MaDH, MaSP, MaDVT, SoLuong, DonGia, ThanhTien, TyLeCK, TienCK, TienDaCK, ThueGTGT, TienGTGT, SoTien)
+VALUES (1, 1, 1, 2, 200000, 400000, 0, 0, 400000, 0.1, 40000, 440000)
+GO
+INSERT INTO dbo.mhDonMuaHang (SoDMH, NgayDMH, MaKH, MaNV, MaLT, TyGia, MaNVN, NgayNhap) VALUES (N'DMH000001', '2024-01-05', 2, 1, 1, 1, 1, '2024-01-05')
+INSERT INTO dbo.mhdSanPham (MaDMH, MaSP, MaDVT, SoLuong, DonGia, ThanhTien, TyLeCK, TienCK, TienDaCK, ThueGTGT, TienGTGT, SoTien)
+VALUES (1, 1, 1, 10, 150000, 1500000, 0, 0, 1500000, 0.1, 150000, 1650000)
+GO
+INSERT INTO dbo.bhPhieuThu (SoPT, NgayThu, MaKH, NguoiNop, LyDo, MaLT, TyGia, MaNV, MaLPT, MaNVN, NgayNhap)
+VALUES (N'PT000001', '2024-01-05', 1, N'Nguyễn Văn An', N'Đặt cọc đơn hàng DH000001', 1, 1, 1, 2, 1, '2024-01-05')
+INSERT INTO dbo.bhptChiTiet (MaPT, DienGiai, SoTien) VALUES (1, N'Đặt cọc', 100000)
+GO
+INSERT INTO dbo.mhPhieuChi (SoPC, NgayChi, MaKH, NguoiNhan, LyDo, MaLT, TyGia, MaNV, MaLPC, MaNVN, NgayNhap)
+VALUES (N'PC000001', '2024-01-05', 2, N'Minh Phát', N'Đặt cọc đơn mua hàng DMH000001', 1, 1, 1, 2, 1, '2024-01-05')
+INSERT INTO dbo.mhpcChiTiet (MaPC, DienGiai, SoTien) VALUES (1, N'Đặt cọc', 500000)
+GO
+INSERT INTO dbo.kmKhuyenMai (TenKM, NgayBD, NgayKT, DienGiai, MaNVN, NgayNhap) VALUES (N'Khuyến mãi bàn phím', '2024-01-01', '2099-12-31', N'Giảm 5%', 1, '2024-01-01')
+INSERT INTO dbo.kmSanPham (MaKM, MaSP, PhanTram) VALUES (1, 1, 5)
+GO
+INSERT INTO dbo.kmTheVIP (SoThe, MaKH, NgayCap, DienGiai, MaNVN, NgayNhap) VALUES (N'VIP000001', 1, '2024-01-02', N'Thẻ VIP', 1, '2024-01-02')
+GO

@@ -26,7 +26,7 @@ namespace SOLLATO.NHUCAU
         private void frmEdit_Load(object sender, EventArgs e)
         {
             db = new MasterDataContext();
-            lkKhachHang.Properties.DataSource = (from p in db.KhachHangs orderby p.TenKH select new { p.MaKH, p.TenKH }).ToList();
+            lkKhachHang.Properties.DataSource = (from p in db.KhachHangs orderby p.TenCongTy select new { p.MaKH, TenKH = p.TenCongTy }).ToList();
             lkTrangThai.Properties.DataSource = (from p in db.ncTrangThais orderby p.STT select new { p.MaTT, p.TenTT }).ToList();
             lkNhanVien.Properties.DataSource = (from p in db.NhanViens select new { p.MaNV, p.HoTen }).ToList();
             if (ID != null)

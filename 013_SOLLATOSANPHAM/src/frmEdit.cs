@@ -118,6 +118,8 @@ namespace SOLLATO.SANPHAM
             objSP.MaKho = (short?)ctlKhoHangEdit1.EditValue;
             objSP.GiaMua = spinGiaMua.Value;
             objSP.GiaBan = spinGiaBan.Value;
+            // Prices are in the vouchers' default currency (MaLT 1) unless the product has one.
+            objSP.MaLT = objSP.MaLT ?? (short)1;
             objSP.ThueGTGT = spinThueGTGT.Value;
             objSP.BaoHanh = (int)spinBaoHanh.Value;
             objSP.NgungSD = ckNgungSD.Checked;

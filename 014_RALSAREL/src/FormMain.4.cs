@@ -230,10 +230,10 @@ namespace RALSAREL
                 {
                     string[] str = ((object)e.Info.Tag).ToString().Split('|');
                     LichHen objLH = db.LichHens.Single(p => p.MaLH == int.Parse(str[1]));
-                    // If the employee has no link row for this appointment, the assignment below
-                    // throws, the catch swallows it, and nothing is submitted.
+                    // The employee's link row, when the appointment has one, is marked as well.
                     LichHen_NhanVien objLHNV = db.LichHen_NhanViens.SingleOrDefault(p => p.MaLH == objLH.MaLH && p.MaNV == Common.MaNV);
-                    objLH.DaNhac = objLHNV.DaNhac = e.ButtonName == "Stop";
+                    objLH.DaNhac = e.ButtonName == "Stop";
+                    if (objLHNV != null) objLHNV.DaNhac = objLH.DaNhac;
                     db.SubmitChanges();
                     if (e.ButtonName == "Stop")
                     {
@@ -555,7 +555,7 @@ namespace RALSAREL
             {
                 try
                 {
-                    voipServerConfig objCF = db.voipServerConfigs.FirstOrDefault();
+                    voipServerConfig objCF = new MasterDataContext().voipServerConfigs.FirstOrDefault();
                     string Host = objCF.Host;
                     int Port = Convert.ToInt32(objCF.Port);
                     string Username = objCF.UserName;

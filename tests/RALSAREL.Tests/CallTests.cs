@@ -146,14 +146,18 @@ namespace RALSAREL.Tests
                 try
                 {
                     string port = board.StandardOutput.ReadLine().Split(':').Last();
-                    voipServerConfig config = db.voipServerConfigs.First();
-                    config.Port = port;
-                    config.KeyConnect = "wrong-key";
-                    db.SubmitChanges();
-                    Assert.Equal(new[] { "Sai key kết nối tổng đài" }, CloseMessageBoxes(main.VoidIPConnect));
+                    // "Kết nối" (SetupVoip): the settings saved in its dialog are the ones connected with.
+                    using (WhenOpen(f => f is SOLLATO.VOIPSETUP.SERVER.frmEditServer, f =>
+                    {
+                        Ui.Get<TextEdit>(f, "txtPort").Text = port;
+                        Ui.Get<TextEdit>(f, "txtKeyConnect").Text = "wrong-key";
+                        Ui.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    }))
+                        Assert.Equal(new[] { "Sai key kết nối tổng đài" }, CloseMessageBoxes(() => Ui.Call(main, "SetupVoip")));
                     // HeardIt is not subscribed, so no call is listened for.
                     Assert.Null(Ui.Get<object>(Ui.Get<object>(main, "objPOP"), "Tick"));
                     Assert.Empty(dialogs);
+                    voipServerConfig config = db.voipServerConfigs.First();
                     config.Port = "5038";
                     config.KeyConnect = "key";
                     db.SubmitChanges();

@@ -145,7 +145,12 @@ namespace RALSAREL.Tests
                 }
             }
             using (MasterDataContext db = new MasterDataContext())
-                Assert.Equal(20000m, db.SanPhams.Single(p => p.MaSP == "SP" + tag).GiaBan);
+            {
+                // Priced in the vouchers' default currency, so a sale line gets its price.
+                SanPham sp = db.SanPhams.Single(p => p.MaSP == "SP" + tag);
+                Assert.Equal(20000m, sp.GiaBan);
+                Assert.Equal((short)1, sp.MaLT);
+            }
         }
 
         [Fact]

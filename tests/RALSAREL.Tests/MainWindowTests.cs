@@ -185,7 +185,6 @@ namespace RALSAREL.Tests
                 db.ExecuteCommand("INSERT INTO dbo.LichHen (TieuDe, NgayBD, MaNV, IsNhac, DaNhac, NgayNhac, MaNC) VALUES ({0}, {1}, {2}, 1, 0, {1}, {3})",
                                   "Gặp khách", DateTime.Now.AddMinutes(-1), 1, maNC);
                 maLH = db.ExecuteQuery<int>("SELECT MaLH FROM dbo.LichHen WHERE TieuDe = {0}", "Gặp khách").Single();
-                db.ExecuteCommand("INSERT INTO dbo.LichHen_NhanVien (MaLH, MaNV) VALUES ({0}, {1})", maLH, 1);
             }
             using (FormMain main = OpenMain())
             {
@@ -200,12 +199,14 @@ namespace RALSAREL.Tests
                     Assert.True(db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
                 }
 
-                // "Không nhắc lại" (Stop) also stops it for the employee.
+                // "Không nhắc lại" (Stop) then "Nhắc lại" (Start) are saved on the user's own
+                // appointment, which has no link row (LichHen_NhanVien) as the program books it.
                 var alerts = Ui.Get<AlertControl>(main, "alctAltert");
-                Ui.Call(main, "alctAltert_ButtonClick", alerts, new AlertButtonClickEventArgs(alerts.Buttons[0], alert.Info, alert));
-                using (var db = new MasterDataContext())
+                foreach (bool daNhac in new[] { true, false })
                 {
-                    Assert.True(db.LichHen_NhanViens.Single(p => p.MaLH == maLH && p.MaNV == 1).DaNhac);
+                    Ui.Call(main, "alctAltert_ButtonClick", alerts, new AlertButtonClickEventArgs(alerts.Buttons[0], alert.Info, alert));
+                    using (var db = new MasterDataContext())
+                        Assert.Equal(daNhac, db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
                 }
             }
         }

@@ -44,7 +44,7 @@ namespace RALSAREL.Tests
         {
             using (MasterDataContext db = new MasterDataContext())
             {
-                KhachHang kh = new KhachHang { TenKH = "KH " + Tag, Email = "kh@localhost" };
+                KhachHang kh = new KhachHang { TenCongTy = "KH " + Tag, Email = "kh@localhost" };
                 db.KhachHangs.InsertOnSubmit(kh);
                 db.SubmitChanges();
                 ncNhuCau nc = new ncNhuCau { MaKH = kh.MaKH, MaTT = 91, MaNVQL = maNV, MaNVN = maNV, NgayNhap = ngayCN, NgayCN = ngayCN };
@@ -95,7 +95,7 @@ namespace RALSAREL.Tests
             int maKH;
             using (MasterDataContext db = new MasterDataContext())
             {
-                KhachHang kh = new KhachHang { TenKH = "KH mới " + Tag };
+                KhachHang kh = new KhachHang { TenCongTy = "KH mới " + Tag };
                 db.KhachHangs.InsertOnSubmit(kh);
                 db.SubmitChanges();
                 maKH = kh.MaKH;
@@ -104,6 +104,8 @@ namespace RALSAREL.Tests
             {
                 Ui.Call(frm, "frmEdit_Load", frm, EventArgs.Empty);
                 Ui.Get<LookUpEdit>(frm, "lkKhachHang").EditValue = maKH;
+                // The customer shows by the name the customer form saves (TenCongTy).
+                Assert.Equal("KH mới " + Tag, Ui.Get<LookUpEdit>(frm, "lkKhachHang").Text);
                 Ui.Get<LookUpEdit>(frm, "lkTrangThai").EditValue = (short)92;
                 Ui.Call(frm, "btnSave_Click", frm, EventArgs.Empty);
                 Assert.True(frm.IsSave);
@@ -114,6 +116,8 @@ namespace RALSAREL.Tests
 
             var ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
             Assert.Contains(maNC, Listed(ctl));
+            Focus(ctl, maNC);
+            Assert.Equal("KH mới " + Tag, Ui.Get<GridView>(ctl, "grvNhuCau").GetFocusedRowCellValue("TenKH"));
             Ui.Get<BarEditItem>(ctl, "itemTrangThai").EditValue = "91";
             Assert.DoesNotContain(maNC, Listed(ctl));
             Ui.Get<BarEditItem>(ctl, "itemTrangThai").EditValue = "91, 92";
@@ -128,17 +132,21 @@ namespace RALSAREL.Tests
             int maNC = Opportunity(1, DateTime.Now);
             var ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
             Focus(ctl, maNC);
+            string shown = null;
             Answering<SOLLATO.NHUCAU.frmDuyet>(() => Ui.Call(ctl, "itemDuyet_ItemClick", null, null), f =>
             {
-                Ui.Get<LookUpEdit>(f, "lkTrangThai").EditValue = (short)92;
+                // A seeded status.
+                Ui.Get<LookUpEdit>(f, "lkTrangThai").EditValue = (short)2;
+                shown = Ui.Get<LookUpEdit>(f, "lkTrangThai").Text;
                 Ui.Get<MemoEdit>(f, "txtDienGiai").Text = "Đã gặp khách";
                 Ui.Call(f, "btnOK_Click", f, EventArgs.Empty);
             });
+            Assert.Equal("Đang chăm sóc", shown);
             using (MasterDataContext db = new MasterDataContext())
             {
-                Assert.Equal((short)92, db.ncNhuCaus.Single(p => p.MaNC == maNC).MaTT);
+                Assert.Equal((short)2, db.ncNhuCaus.Single(p => p.MaNC == maNC).MaTT);
                 ncNhatKy nk = db.ncNhatKies.Single(p => p.MaNC == maNC);
-                Assert.Equal((short)92, nk.MaTT);
+                Assert.Equal((short)2, nk.MaTT);
                 Assert.Equal("Đã gặp khách", nk.DienGiai);
                 Assert.Equal(1, nk.MaNVN);
             }
@@ -197,11 +205,7 @@ namespace RALSAREL.Tests
         [Fact]
         public void OverdueListHoldsOnlyOverdueRows()
         {
-            using (MasterDataContext db = new MasterDataContext())
-            {
-                db.ncCaiDatQuaHans.InsertOnSubmit(new ncCaiDatQuaHan { NgayQuaHan = 30 });
-                db.SubmitChanges();
-            }
+            // The seeded setting: overdue after 30 days without an update.
             int late = Opportunity(1, DateTime.Now.AddDays(-45)), recent = Opportunity(1, DateTime.Now.AddDays(-5));
             var ctl = Opened(new SOLLATO.NHUCAU.CoHoiQuaHan.ctlManager());
             Ui.Get<BarEditItem>(ctl, "itemTuNgay").EditValue = DateTime.Today.AddDays(-60);
