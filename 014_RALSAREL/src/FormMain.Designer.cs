@@ -684,6 +684,8 @@ namespace RALSAREL
             // ribbonPageGroup5
             // 
             this.ribbonPageGroup5.ItemLinks.Add(this.itemDanhSachSP, true);
+            this.ribbonPageGroup5.ItemLinks.Add(this.itemThemSP = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM SẢN PHẨM", Name = "itemThemSP" });
+            this.itemThemSP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemSP_ItemClick);
             this.ribbonPageGroup5.Name = "ribbonPageGroup5";
             this.ribbonPageGroup5.ShowCaptionButton = false;
             this.ribbonPageGroup5.Text = "SẢN PHẨM - TÀI LIỆU";

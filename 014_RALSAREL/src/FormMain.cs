@@ -542,6 +542,7 @@ namespace RALSAREL
         private DevExpress.XtraBars.BarButtonItem itemKHDL;
         private DevExpress.XtraBars.BarButtonItem itemThemKH;
         private DevExpress.XtraBars.BarButtonItem itemCaiDatCHQH;
+        private DevExpress.XtraBars.BarButtonItem itemThemSP;
         private DevExpress.XtraBars.BarButtonItem itemHDDH;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuNV;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuDL;
