@@ -152,7 +152,12 @@ namespace RALSAREL.Tests
                 Assert.Contains("SP" + tag, Enumerable.Range(0, grv.RowCount).Select(r => grv.GetRowCellValue(r, "MaSP")));
             }
             using (MasterDataContext db = new MasterDataContext())
-                Assert.Equal(20000m, db.SanPhams.Single(p => p.MaSP == "SP" + tag).GiaBan);
+            {
+                // Priced in the vouchers' default currency, so a sale line gets its price.
+                SanPham sp = db.SanPhams.Single(p => p.MaSP == "SP" + tag);
+                Assert.Equal(20000m, sp.GiaBan);
+                Assert.Equal((short)1, sp.MaLT);
+            }
         }
 
         [Fact]
