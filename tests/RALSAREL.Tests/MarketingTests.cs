@@ -149,6 +149,7 @@ namespace RALSAREL.Tests
                 Ui.Get<TextEdit>(frm, "txtSubject").Text = subject;
                 Ui.Get<MSDN.Html.Editor.HtmlEditorControl>(frm, "htmlContent").InnerHtml = "<p>Kính gửi quý khách</p>";
                 Ui.Call(frm, "AttachFile", file);
+                Assert.Equal(1, Ui.Get<DevExpress.XtraGrid.GridControl>(frm, "gcAttach").Controls.OfType<DataGridView>().Single().Rows.Count);
                 Assert.Empty(Answering(() => Ui.Call(frm, "btnSend_Click", frm, EventArgs.Empty)));
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }

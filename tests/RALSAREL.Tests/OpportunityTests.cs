@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SOLLATO.DULIEU;
 using SOLLATO.THUVIEN;
@@ -70,6 +71,17 @@ namespace RALSAREL.Tests
         {
             GridView grv = Ui.Get<GridView>(ctl, "grvNhuCau");
             grv.FocusedRowHandle = Array.IndexOf(Listed(ctl), maNC);
+        }
+
+        /// <summary>Clicks the opportunity's row of the shown list with the button, as the mouse does.</summary>
+        static void Click(UserControl ctl, int maNC, MouseButtons button)
+        {
+            DataGridView g = Ui.Get<GridControl>(ctl, "gcNhuCau").Controls.OfType<DataGridView>().Single();
+            int row = Array.IndexOf(Listed(ctl), maNC);
+            g.FirstDisplayedScrollingRowIndex = row;
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(1, row, false);
+            var e = new MouseEventArgs(button, 1, r.X + 2, r.Y + 2, 0);
+            foreach (string raise in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) Ui.Call(g, raise, e);
         }
 
         /// <summary>Runs the action while a timer hands each modal form of type T it opens to answer.</summary>
@@ -169,17 +181,32 @@ namespace RALSAREL.Tests
         public void ReadMarksPersist()
         {
             int maNC = Opportunity(1, DateTime.Now);
-            var ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
-            Focus(ctl, maNC);
-            Ui.Call(ctl, "grvNhuCau_RowClick", null, null);
-            ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
-            Focus(ctl, maNC);
-            GridView grv = Ui.Get<GridView>(ctl, "grvNhuCau");
-            Assert.Equal(true, grv.GetFocusedRowCellValue("DaDoc"));
-            Ui.Call(ctl, "itemDanhDauChuaDoc_ItemClick", null, null);
-            ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
-            Focus(ctl, maNC);
-            Assert.Equal(false, Ui.Get<GridView>(ctl, "grvNhuCau").GetFocusedRowCellValue("DaDoc"));
+            using (var f = new System.Windows.Forms.Form { Size = new System.Drawing.Size(1200, 900) })
+            {
+                var shown = new SOLLATO.NHUCAU.ctlManager { Dock = DockStyle.Fill };
+                var elsewhere = new TextBox { Dock = DockStyle.Top };
+                f.Controls.AddRange(new Control[] { shown, elsewhere });
+                f.Show();
+                Application.DoEvents();
+                elsewhere.Focus();
+                // The loaded list focuses no row until one is clicked.
+                Assert.Null(Ui.Get<GridView>(shown, "grvNhuCau").GetFocusedRow());
+                // A click on the row, the keyboard being elsewhere, focuses and reads it.
+                Click(shown, maNC, MouseButtons.Left);
+                Assert.Equal(maNC, Ui.Get<GridView>(shown, "grvNhuCau").GetFocusedRowCellValue("MaNC"));
+                var ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
+                Focus(ctl, maNC);
+                Assert.Equal(true, Ui.Get<GridView>(ctl, "grvNhuCau").GetFocusedRowCellValue("DaDoc"));
+                // A right-click on the row opens the list's menu.
+                Click(shown, maNC, MouseButtons.Right);
+                ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(Ui.Get<PopupMenu>(shown, "ppCoHoi"), "Strip");
+                Assert.True(menu.Visible);
+                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Đánh dấu chưa đọc").PerformClick();
+                menu.Close();
+                ctl = Opened(new SOLLATO.NHUCAU.ctlManager());
+                Focus(ctl, maNC);
+                Assert.Equal(false, Ui.Get<GridView>(ctl, "grvNhuCau").GetFocusedRowCellValue("DaDoc"));
+            }
         }
 
         [Fact]

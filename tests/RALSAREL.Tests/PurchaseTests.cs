@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using SOLLATO.DULIEU;
@@ -74,6 +75,9 @@ namespace RALSAREL.Tests
                 GridView serial = Ui.Get<GridView>(f, "gvSerial");
                 serial.AddNewRow();
                 serial.SetFocusedRowCellValue("Serial", "SN" + tag);
+                // The line is drawn; a next row left empty is not saved.
+                Ui.Get<GridView>(f, "grvSanPham").AddNewRow();
+                Assert.Equal(2, Ui.Get<GridControl>(f, "gcSanPham").Controls.OfType<DataGridView>().Single().Rows.Count);
                 Assert.Empty(Click(f, "itemSave_ItemClick"));
                 Assert.True(f.IsSave);
                 Click(f, "itemEdit_ItemClick");

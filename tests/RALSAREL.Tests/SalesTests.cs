@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using SOLLATO.BANHANG;
@@ -71,7 +72,6 @@ namespace RALSAREL.Tests
             grv.SetFocusedRowCellValue("MaSP", maSP);
             Ui.Call(f, "ctlSanPhamItemEdit1_EditValueChanged", new GridLookUpEdit { EditValue = maSP }, EventArgs.Empty);
             Ui.Call(f, "spinSoLuong_EditValueChanged", new SpinEdit { EditValue = soLuong }, EventArgs.Empty);
-            Ui.Call(f, "grvSanPham_RowUpdated", grv, null);
             return f;
         }
 
@@ -81,6 +81,10 @@ namespace RALSAREL.Tests
             var d = TaoDuLieu();
             using (frmEdit f = BanHangMoi(d.maKH, d.maSP, 3))
             {
+                // Insert starts a next line: the grid draws both rows and the amount follows the line left;
+                // the new row left empty is not saved.
+                Ui.Get<GridView>(f, "grvSanPham").AddNewRow();
+                Assert.Equal(2, Ui.Get<GridControl>(f, "gcSanPham").Controls.OfType<DataGridView>().Single().Rows.Count);
                 // 3 × 200 less the 5% promotion of the customer's type, plus 10% VAT.
                 Assert.Equal(627m, Ui.Get<SpinEdit>(f, "spinSoTienPT").Value);
                 Ui.Get<TextEdit>(f, "txtNguoiNhanPX").EditValue = "Người nhận " + d.tag;
@@ -159,6 +163,7 @@ namespace RALSAREL.Tests
                 }
                 GridView grv = Ui.Get<GridView>(f, "gvSanPham");
                 Assert.Equal(1, grv.RowCount);
+                Assert.Equal(1, Ui.Get<GridControl>(f, "gcSanPham").Controls.OfType<DataGridView>().Single().Rows.Count);
                 Assert.Equal(2m, grv.GetRowCellValue(0, "SoLuong"));
                 // A 10% bill discount on 400, and 500 paid, leave 140 to give back.
                 Ui.Get<SpinEdit>(f, "spTyleGiamBill").EditValue = 0.1m;

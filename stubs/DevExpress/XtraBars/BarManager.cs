@@ -34,7 +34,10 @@ namespace DevExpress.XtraBars
         /// <summary>Shows a popup menu when the control is right-clicked.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
-            control.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(control.PointToScreen(e.Location)); };
+            MouseEventHandler show = (s, e) => { if (e.Button == MouseButtons.Right) menu.ShowPopup(((Control)s).PointToScreen(e.Location)); };
+            control.MouseUp += show;
+            // A grid control's rows are drawn by the DataGridView inside it, which takes the mouse.
+            foreach (Control inner in control.Controls) inner.MouseUp += show;
         }
 
         /// <summary>Puts each bar's strip in the dock control of its side and sizes the dock controls.</summary>

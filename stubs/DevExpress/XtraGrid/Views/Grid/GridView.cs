@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         IList list;
         int focused = Invalid;
         int dirtyRow = Invalid;
+        // A row AddNewRow added that nothing was written to yet: leaving it takes it out of the list again, uncommitted.
+        object newItem;
         bool syncing;
         readonly HashSet<int> selected = new HashSet<int>();
         readonly Dictionary<RepositoryItem, BaseEdit> cellEditors = new Dictionary<RepositoryItem, BaseEdit>();
@@ -115,6 +117,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object row = GetRow(rowHandle);
             if (row == null || string.IsNullOrEmpty(fieldName)) return;
             DataHelper.SetValue(row, fieldName, value);
+            Touch(rowHandle);
             if (rowHandle == postRow && fieldName == postField) postWritten = true;
             RefreshRow(rowHandle);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Columns[fieldName], GetRowCellValue(rowHandle, fieldName)));
@@ -130,13 +133,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void FocusRow(int rowHandle)
         {
-            if (rowHandle < 0) return;
             if (rowHandle >= Count) rowHandle = Count - 1;
-            if (rowHandle < 0 || rowHandle == focused) return;
+            // A negative handle (FocusedRowHandle = -1) leaves no row focused.
+            if (rowHandle < 0) rowHandle = Invalid;
+            if (rowHandle == focused) return;
             int prev = focused;
             focused = rowHandle;
             selected.Clear();
-            selected.Add(rowHandle);
+            if (rowHandle != Invalid) selected.Add(rowHandle);
             ShowFocus();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
@@ -145,12 +149,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         void ShowFocus()
         {
             DataGridView g = Grid;
-            if (g == null || g.Columns.Count == 0 || !IsValidRowHandle(focused) || focused >= g.Rows.Count) return;
+            if (g == null || g.Columns.Count == 0 || focused >= g.Rows.Count) return;
             syncing = true;
             try
             {
-                DataGridViewColumn first = g.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                if (first != null && (g.CurrentCell == null || g.CurrentCell.RowIndex != focused)) g.CurrentCell = g[first.Index, focused];
+                // In the current cell's column (Mono's GetFirstColumn finds no visible column).
+                if (!IsValidRowHandle(focused)) g.CurrentCell = null;
+                else if (g.CurrentCell == null || g.CurrentCell.RowIndex != focused) g.CurrentCell = g[g.CurrentCell?.ColumnIndex ?? 0, focused];
                 g.ClearSelection();
                 foreach (int h in selected) if (h < g.Rows.Count) g.Rows[h].Selected = true;
             }
@@ -184,11 +189,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- adding, deleting and refreshing rows ----
 
-        /// <summary>Adds an empty row at the end, focuses it and raises InitNewRow for it.</summary>
+        /// <summary>Accepts the focused row, adds an empty row at the end, focuses it and raises InitNewRow for it.</summary>
         public void AddNewRow()
         {
-            if (list == null || list.IsReadOnly || list.IsFixedSize) return;
+            if (list == null || list.IsReadOnly || list.IsFixedSize || !AcceptRow(focused)) return;
             Unbind();
+            DropNewItem();
             object item;
             if (list is IBindingList b && b.AllowNew) item = b.AddNew();
             else
@@ -202,6 +208,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (h < 0) h = list.Count - 1;
             FocusRow(h);
             dirtyRow = h;
+            newItem = item;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
             try { (item as IEditableObject)?.EndEdit(); } catch (Exception) { }
             // Commits the added item to its list (a LINQ to SQL table's list queues its insert here).
@@ -245,9 +252,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
-        /// <summary>Reads the data source again, keeping the focused row where it can.</summary>
+        /// <summary>Accepts the focused row and reads the data source again, keeping the focused row where it can.</summary>
         public void RefreshData()
         {
+            Grid?.EndEdit();
+            AcceptRow(focused);
+            DropNewItem();
             object source = GridControl?.DataSource;
             if (!(source is IList) && !(source is IListSource))
                 try { list = DataHelper.ToList(source); } catch (Exception) { }
@@ -271,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (rowHandle != dirtyRow || !IsValidRowHandle(rowHandle)) return true;
             object row = GetRow(rowHandle);
+            if (row == newItem) { dirtyRow = Invalid; return true; }
             var v = new ValidateRowEventArgs(rowHandle, row);
             ValidateRow?.Invoke(this, v);
             if (!v.Valid)
@@ -284,6 +295,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             dirtyRow = Invalid;
             if (v.Valid) RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
             return true;
+        }
+
+        /// <summary>A row was written to: it is to be accepted, and a new row is kept.</summary>
+        void Touch(int rowHandle)
+        {
+            dirtyRow = rowHandle;
+            if (GetRow(rowHandle) == newItem) newItem = null;
+        }
+
+        /// <summary>Takes the new row that nothing was written to out of the list again.</summary>
+        void DropNewItem()
+        {
+            object item = newItem;
+            newItem = null;
+            if (item == null || list == null || list.IsReadOnly || list.IsFixedSize || !list.Contains(item)) return;
+            Unbind();
+            list.Remove(item);
+            if (dirtyRow >= Count) dirtyRow = Invalid;
         }
 
         // ---- columns ----
@@ -363,7 +392,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // A new binding context, so the list's position is not a stale one from an earlier binding.
                 g.BindingContext = new BindingContext();
                 BuildColumns(g);
-                g.DataSource = list;
+                // An entity set's IListSource.GetList() hands Mono's DataGridView a list that never sees items added
+                // later, so it is given the set's current items.
+                g.DataSource = list is IListSource ? Copy(list) : list;
             }
             catch (Exception) { }
             finally { syncing = false; }
@@ -445,7 +476,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object row = GetRow(cellEditorRow);
             if (row == null) return;
             DataHelper.SetValue(row, cellEditorColumn.FieldName, value);
-            dirtyRow = cellEditorRow;
+            Touch(cellEditorRow);
             RefreshRow(cellEditorRow);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(cellEditorRow, cellEditorColumn, GetRowCellValue(cellEditorRow, cellEditorColumn)));
         }
@@ -469,6 +500,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             return editor;
         }
 
+        /// <summary>A list of the items as they are now, typed like the source so the columns bind.</summary>
+        static IList Copy(IList items)
+        {
+            var copy = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(DataHelper.ElementType(items.GetType()) ?? typeof(object)));
+            foreach (object o in items) copy.Add(o);
+            return copy;
+        }
+
+        /// <summary>Focuses the row the user moved to in the DataGridView, once the row left is accepted (Mono's DataGridView raises no RowValidating).</summary>
+        void FocusFromGrid(DataGridView g, int h)
+        {
+            if (!IsValidRowHandle(h) || h == focused) return;
+            HideCellEditor();
+            if (!AcceptRow(focused)) { g.BeginInvoke((Action)ShowFocus); return; }
+            bool leftNew = GetRow(focused) == newItem && newItem != null;
+            int prev = focused;
+            focused = h;
+            if (!OptionsSelection.MultiSelect) { selected.Clear(); selected.Add(h); }
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
+            if (leftNew) g.BeginInvoke((Action)RefreshData);
+        }
+
         /// <summary>Listens to the DataGridView, once.</summary>
         void Wire(DataGridView g)
         {
@@ -483,14 +536,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (g.IsHandleCreated && g.CurrentCell.RowIndex != focused) g.BeginInvoke((Action)ShowFocus);
                     return;
                 }
-                int h = g.CurrentCell.RowIndex;
-                if (!IsValidRowHandle(h) || h == focused) return;
-                HideCellEditor();
-                int prev = focused;
-                focused = h;
-                if (!OptionsSelection.MultiSelect) { selected.Clear(); selected.Add(h); }
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
+                FocusFromGrid(g, g.CurrentCell.RowIndex);
             };
+            // Mono's DataGridView does not take the focus when clicked, so it would ignore the row clicked.
+            g.MouseDown += (s, e) => { if (!g.ContainsFocus) g.Focus(); };
             g.SelectionChanged += (s, e) =>
             {
                 if (syncing || Grid != g || !OptionsSelection.MultiSelect) return;
@@ -508,7 +557,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (syncing || Grid != g || !IsValidRowHandle(e.RowIndex)) return;
                 GridColumn c = ColumnOf(g, e.ColumnIndex);
                 object value = GetRowCellValue(e.RowIndex, c);
-                dirtyRow = e.RowIndex;
+                Touch(e.RowIndex);
                 if (c?.ColumnEdit != null && !EditsOverCell(c))
                 {
                     BaseEdit editor = CellEditor(c.ColumnEdit, value);
