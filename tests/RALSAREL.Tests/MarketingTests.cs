@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SOLLATO.DULIEU;
@@ -211,19 +212,31 @@ namespace RALSAREL.Tests
         [Fact]
         public void SmsSentReachesTheGatewayAndTheBalanceDrops()
         {
-            var ctl = new SOLLATO.QUANGCAO.SMS.ctlSendingSMS();
-            Ui.Call(ctl, "ctlSendingSMS_Load", ctl, EventArgs.Empty);
-            decimal before;
-            var client = new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:" + servers.Sms + "/api.asmx"));
-            before = client.getBalance("crm", "crm");
-            Ui.Get<MemoEdit>(ctl, "txtPhones").Text = "0901000001, 0901000002";
-            Ui.Get<MemoEdit>(ctl, "txtNoiDung").Text = "Khuyến mại " + Tag;
-            Assert.Equal(new[] { "Đã gửi 2 tin nhắn" }, Answering(() => Ui.Call(ctl, "btnSend_Click", ctl, EventArgs.Empty)));
-            Assert.Equal(before - 1000, client.getBalance("crm", "crm"));
-            SmsMessageItem sent = client.getListSMS("crm", "crm", DateTime.Today, DateTime.Today.AddDays(1)).Single(m => m.Message == "Khuyến mại " + Tag);
-            Assert.Equal(new[] { "0901000001", "0901000002" }, client.getPhoneList("crm", "crm", sent.MsgID, 1).Select(p => p.Phone).ToArray());
-            using (MasterDataContext db = new MasterDataContext())
-                Assert.Equal("0901000001,0901000002", db.smsHistories.Single(p => p.Contents == "Khuyến mại " + Tag).ToMobile);
+            // Sent as from the program's UI thread, with its synchronization context: every send of many in a
+            // row answers (a send hung about 1 in 16 till its time-out).
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                var ctl = new SOLLATO.QUANGCAO.SMS.ctlSendingSMS();
+                Ui.Call(ctl, "ctlSendingSMS_Load", ctl, EventArgs.Empty);
+                decimal before;
+                var client = new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress("http://127.0.0.1:" + servers.Sms + "/api.asmx"));
+                before = client.getBalance("crm", "crm");
+                Ui.Get<MemoEdit>(ctl, "txtPhones").Text = "0901000001, 0901000002";
+                Ui.Get<MemoEdit>(ctl, "txtNoiDung").Text = "Khuyến mại " + Tag;
+                for (int i = 0; i < 50; i++)
+                    Assert.Equal(new[] { "Đã gửi 2 tin nhắn" }, Answering(() => Ui.Call(ctl, "btnSend_Click", ctl, EventArgs.Empty)));
+                Assert.Equal(before - 50 * 1000, client.getBalance("crm", "crm"));
+                SmsMessageItem sent = client.getListSMS("crm", "crm", DateTime.Today, DateTime.Today.AddDays(1)).First(m => m.Message == "Khuyến mại " + Tag);
+                Assert.Equal(new[] { "0901000001", "0901000002" }, client.getPhoneList("crm", "crm", sent.MsgID, 1).Select(p => p.Phone).ToArray());
+                using (MasterDataContext db = new MasterDataContext())
+                    Assert.Equal(Enumerable.Repeat("0901000001,0901000002", 50), db.smsHistories.Where(p => p.Contents == "Khuyến mại " + Tag).Select(p => p.ToMobile).ToList());
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using SOLLATO.DULIEU;
 using SOLLATO.QUANGCAO.SMSAPI;
 using SOLLATO.THUVIEN;
@@ -20,7 +21,12 @@ namespace SOLLATO.QUANGCAO.SMS
 
         static string ClientNo { get { return RALSAREL.Properties.Settings.Default.SmsClientNo; } }
 
-        /// <summary>A client of the gateway at the address of the SmsUrl setting.</summary>
+        /// <summary>
+        /// A client of the gateway at the address of the SmsUrl setting. Its calls are made with no
+        /// synchronization context: when the connection is ready at once, Mono's HttpWebRequest awaits the
+        /// answer on the caller's context, which the UI thread, blocked in the call, never runs (the call
+        /// hung till its time-out though the gateway had answered).
+        /// </summary>
         static APISoapClient Client()
         {
             return new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(RALSAREL.Properties.Settings.Default.SmsUrl));
@@ -32,6 +38,8 @@ namespace SOLLATO.QUANGCAO.SMS
             try
             {
                 APISoapClient client = Client();
+                SynchronizationContext ui = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
                 try
                 {
                     cmbSender.Properties.Items.Clear();
@@ -42,6 +50,7 @@ namespace SOLLATO.QUANGCAO.SMS
                 finally
                 {
                     client.Abort();
+                    SynchronizationContext.SetSynchronizationContext(ui);
                 }
             }
             catch (Exception ex)
@@ -82,6 +91,8 @@ namespace SOLLATO.QUANGCAO.SMS
                 int sent;
                 decimal balance;
                 APISoapClient client = Client();
+                SynchronizationContext ui = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
                 try
                 {
                     sent = client.sendSMS(ClientNo, ClientPass, phones, cmbSender.Text, false, "", txtNoiDung.Text.Trim(), Guid.NewGuid().ToString(), "");
@@ -90,6 +101,7 @@ namespace SOLLATO.QUANGCAO.SMS
                 finally
                 {
                     client.Abort();
+                    SynchronizationContext.SetSynchronizationContext(ui);
                 }
                 if (sent <= 0)
                 {
