@@ -37,8 +37,10 @@ fi
 # The program writes its file paths with backslashes (version.txt, sounds); Mono maps them.
 export MONO_IOMAP=all
 cd 014_RALSAREL/bin/Debug/net48
+# "Yes" to the update question ends the program after starting updater.exe, which starts it again:
+# reading the program's output to its end waits for them all (they share it), stand-ins still up.
 if [ -n "${DISPLAY:-}" ]; then
-  mono RALSAREL.exe
+  mono RALSAREL.exe | cat
 else
-  xvfb-run -a mono RALSAREL.exe
+  xvfb-run -a bash -c 'set -o pipefail; mono RALSAREL.exe | cat'
 fi
