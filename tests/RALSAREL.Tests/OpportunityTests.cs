@@ -134,7 +134,9 @@ namespace RALSAREL.Tests
             Assert.DoesNotContain(maNC, Listed(ctl));
             Ui.Get<BarEditItem>(ctl, "itemTrangThai").EditValue = "91, 92";
             Assert.Contains(maNC, Listed(ctl));
-            Ui.Get<BarEditItem>(ctl, "itemDenNgay").EditValue = DateTime.Today.AddDays(-1);
+            // "Hôm qua" chosen in the bar's period combo.
+            Ui.Shown<ComboBox>(ctl, Ui.Get<BarEditItem>(ctl, "itemKyBaoCao")).SelectedIndex = 5;
+            Assert.Equal(DateTime.Today.AddDays(-1), Ui.Get<BarEditItem>(ctl, "itemDenNgay").EditValue);
             Assert.DoesNotContain(maNC, Listed(ctl));
         }
 

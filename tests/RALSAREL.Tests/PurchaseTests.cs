@@ -175,6 +175,9 @@ namespace RALSAREL.Tests
                 GridView grv = Ui.Get<GridView>(f, "grvSanPham");
                 Assert.Equal(200000m, grv.GetFocusedRowCellValue("DonGia"));
                 Assert.Equal(220000m, grv.GetFocusedRowCellValue("SoTien"));
+                // A line imported from an Excel sheet keeps the sheet's price.
+                Ui.ImportExcel(f, new object[] { "SP" + tag, "", "", 1, 100000, 0.1, 0 });
+                Assert.Equal(110000m, grv.GetRowCellValue(1, "SoTien"));
             }
         }
 

@@ -138,6 +138,9 @@ namespace RALSAREL.Tests
                 Ui.Call(f, "itemSave_ItemClick", null, null);
                 Assert.Equal("<Tỷ giá> phải lớn hơn không (>0)", dialogs.Last());
                 Ui.Get<SpinEdit>(f, "spinTyGia").EditValue = 1m;
+                // Lines imported from an Excel sheet take the place of the typed ones.
+                Ui.ImportExcel(f, new object[] { "SP" + d.tag, "K" + d.tag, "", 2, 200, 0.1, 0 });
+                Assert.Equal(2m, grv.GetRowCellValue(0, "SoLuong"));
                 grv.SelectAll();
                 grv.DeleteSelectedRows();
                 Ui.Call(f, "itemSave_ItemClick", null, null);

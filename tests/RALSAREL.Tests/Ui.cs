@@ -1,5 +1,11 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 
 namespace RALSAREL.Tests
 {
@@ -56,6 +62,50 @@ namespace RALSAREL.Tests
                 }
             }
             throw new MissingMethodException(target.GetType().Name, name);
+        }
+    
+        /// <summary>The Windows Forms control of the editor that a bar item shows in its bar.</summary>
+        public static T Shown<T>(Control parent, BarEditItem item) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ToolStripControlHost host = (c as ToolStrip)?.Items.OfType<ToolStripControlHost>().FirstOrDefault(h => h.Tag == item);
+                if (host != null) return host.Control.Controls.OfType<BaseEdit>().Single().Controls.OfType<T>().Single();
+                T t = c is ToolStrip ? null : Shown<T>(c, item);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// "Nhập từ Excel" of a voucher form: the file dialog is answered with a new workbook holding
+        /// the rows (product code, warehouse, unit, quantity, price, VAT, discount) under a header
+        /// row, then its sheet is chosen in the bar.
+        /// </summary>
+        public static void ImportExcel(Form f, params object[][] rows)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var book = new XLWorkbook())
+            {
+                book.AddWorksheet("Hàng").Cell(1, 1).InsertData(new[] { new object[] { "Mã", "Kho", "ĐVT", "SL", "Giá", "VAT", "CK" } }.Concat(rows));
+                book.SaveAs(file);
+            }
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    // Mono's file dialog is a form whose owner holds the file name box and the Open button.
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.GetType().DeclaringType == typeof(CommonDialog));
+                    if (dialog == null) return;
+                    timer.Stop();
+                    object owner = Get<object>(dialog, "owner");
+                    Get<ComboBox>(owner, "fileNameComboBox").Text = file;
+                    Get<Button>(owner, "openSaveButton").PerformClick();
+                };
+                timer.Start();
+                Call(f, "itemExcel_ItemClick", null, null);
+            }
+            Shown<ComboBox>(f, Get<BarEditItem>(f, "itemSheet")).SelectedIndex = 0;
         }
     }
 }

@@ -14,24 +14,26 @@ namespace DevExpress.XtraBars
     /// </summary>
     public class BarEditItem : BarItem
     {
-        readonly List<Panel> hosts = new List<Panel>();
         RepositoryItem edit;
         object editValue;
         int width = 100;
 
-        public RepositoryItem Edit { get => edit; set { edit = value; foreach (Panel h in hosts) PutEditor(h); } }
-        public int Width { get => width; set { width = value; foreach (Panel h in hosts) Fit(h); } }
+        public RepositoryItem Edit { get => edit; set { edit = value; foreach (Panel h in Hosts) PutEditor(h); } }
+        public int Width { get => width; set { width = value; foreach (Panel h in Hosts) Fit(h); } }
 
         public object EditValue { get => editValue; set => SetValue(value, null); }
 
         public event EventHandler EditValueChanged;
+
+        /// <summary>The panels of the links shown now, each holding a caption and an editor.</summary>
+        List<Panel> Hosts => Views.OfType<ToolStripControlHost>().Select(v => (Panel)v.Control).ToList();
 
         void SetValue(object value, BaseEdit from)
         {
             if (value is DBNull) value = null;
             if (Equals(editValue, value)) return;
             editValue = value;
-            foreach (Panel h in hosts)
+            foreach (Panel h in Hosts)
                 if (h.Tag is BaseEdit e && e != from) e.LoadValue(value);
             EditValueChanged?.Invoke((object)Manager ?? this, EventArgs.Empty);
         }
@@ -41,11 +43,17 @@ namespace DevExpress.XtraBars
             bool captioned = link != null && (link.PaintStyle == BarItemPaintStyle.Caption || link.PaintStyle == BarItemPaintStyle.CaptionGlyph);
             var host = new Panel { Height = 22 };
             host.Controls.Add(new Label { Dock = DockStyle.Left, AutoSize = true, Text = Caption, Visible = captioned, TextAlign = System.Drawing.ContentAlignment.MiddleLeft, Padding = new Padding(0, 4, 0, 0) });
-            hosts.Add(host);
             PutEditor(host);
             var v = new ToolStripControlHost(host) { AutoSize = false, Size = host.Size };
             Register(v, link);
             return v;
+        }
+
+        /// <summary>A link's view is gone: its editor no longer shows the value or the settings.</summary>
+        internal override void Release(ToolStripItem view)
+        {
+            base.Release(view);
+            ((view as ToolStripControlHost)?.Control.Tag as Control)?.Dispose();
         }
 
         /// <summary>Puts a new editor made from Edit into a link's panel.</summary>

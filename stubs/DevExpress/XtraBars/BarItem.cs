@@ -62,7 +62,7 @@ namespace DevExpress.XtraBars
             UpdateView(view);
         }
 
-        internal void Release(ToolStripItem view) { views.Remove(view); }
+        internal virtual void Release(ToolStripItem view) { views.Remove(view); }
 
         protected IEnumerable<ToolStripItem> Views => views;
 

@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors
         internal BaseEdit(RepositoryItem settings)
         {
             properties = settings ?? CreateRepositoryItem();
-            properties.OwnerEdit = this;
+            properties.Editors.Add(this);
             Inner = CreateInner();
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
@@ -105,5 +105,11 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) properties.Editors.Remove(this);
+            base.Dispose(disposing);
+        }
     }
 }

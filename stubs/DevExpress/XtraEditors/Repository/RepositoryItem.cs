@@ -1,5 +1,6 @@
 // Part of a plain stand-in for the DevExpress WinForms suite.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -11,8 +12,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool readOnly;
 
-        /// <summary>The editor these settings belong to, if any.</summary>
-        internal BaseEdit OwnerEdit { get; set; }
+        /// <summary>The editors made with these settings (an editor's own, those of bar links and grid cells).</summary>
+        internal List<BaseEdit> Editors { get; } = new List<BaseEdit>();
 
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
@@ -27,10 +28,10 @@ namespace DevExpress.XtraEditors.Repository
 
         internal void RaiseEditValueChanged(object editor) { EditValueChanged?.Invoke(editor, EventArgs.Empty); }
 
-        /// <summary>Tells the owning editor that a setting changed.</summary>
+        /// <summary>Tells the editors made with these settings that a setting changed.</summary>
         protected internal void Changed()
         {
-            OwnerEdit?.ApplyProperties();
+            foreach (BaseEdit e in Editors) e.ApplyProperties();
             SettingsChanged?.Invoke(this, EventArgs.Empty);
         }
 
