@@ -215,22 +215,23 @@ namespace RALSAREL.Tests
                 Ui.Call(main, "timerNhacViec_Tick", main, EventArgs.Empty);
                 AlertForm alert = Application.OpenForms.OfType<AlertForm>().Single(f => (string)f.Info.Tag == "2|" + maLH);
 
+                // "Không nhắc lại" (Stop) then "Nhắc lại" (Start), clicked on the alert, are saved on the user's own
+                // appointment, which has no link row (LichHen_NhanVien) as the program books it; the button shows its new caption.
+                Button stop = alert.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Không nhắc lại");
+                foreach (var step in new[] { Tuple.Create(true, "Nhắc lại"), Tuple.Create(false, "Không nhắc lại") })
+                {
+                    stop.PerformClick();
+                    using (var db = new MasterDataContext())
+                        Assert.Equal(step.Item1, db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
+                    Assert.Equal(step.Item2, stop.Text);
+                }
+
                 Label text = alert.Controls.OfType<Label>().Single();
                 List<Form> details = Closing<SOLLATO.NHUCAU.frmDetail>(() => Ui.Call(text, "OnClick", EventArgs.Empty));
                 Assert.Equal("NC-ALERT", Ui.Get<TextEdit>(details.Single(), "txtSoNC").Text);
                 using (var db = new MasterDataContext())
                 {
                     Assert.True(db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
-                }
-
-                // "Không nhắc lại" (Stop) then "Nhắc lại" (Start) are saved on the user's own
-                // appointment, which has no link row (LichHen_NhanVien) as the program books it.
-                var alerts = Ui.Get<AlertControl>(main, "alctAltert");
-                foreach (bool daNhac in new[] { true, false })
-                {
-                    Ui.Call(main, "alctAltert_ButtonClick", alerts, new AlertButtonClickEventArgs(alerts.Buttons[0], alert.Info, alert));
-                    using (var db = new MasterDataContext())
-                        Assert.Equal(daNhac, db.LichHens.Single(p => p.MaLH == maLH).DaNhac);
                 }
             }
         }

@@ -30,7 +30,13 @@ namespace DevExpress.XtraBars.Alerter
             {
                 AlertButton button = b;
                 var shown = new Button { Text = b.Hint ?? b.Name, AutoSize = true, Image = b.Image };
-                shown.Click += (s, e) => owner.RaiseButtonClick(this, button);
+                shown.Click += (s, e) =>
+                {
+                    owner.RaiseButtonClick(this, button);
+                    // The handler may rename the button (Stop becomes Start).
+                    shown.Text = button.Hint ?? button.Name;
+                    shown.Image = button.Image;
+                };
                 buttons.Controls.Add(shown);
             }
             Controls.Add(text);
