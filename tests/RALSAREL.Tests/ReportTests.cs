@@ -71,7 +71,10 @@ namespace RALSAREL.Tests
                 Ui.Call(list, "btnPrintview_Click", null, EventArgs.Empty);
                 Application.DoEvents();
                 var print = (PrintControl)tabs.TabPages.Single(p => p.Text == "Chi tiết bán hàng theo khách hàng").Controls[0];
-                var lines = Ui.Get<MemoEdit>(print, "txtNoiDung").Text.Split(new[] { "\r\n" }, StringSplitOptions.None).ToList();
+                MemoEdit noiDung = Ui.Get<MemoEdit>(print, "txtNoiDung");
+                // The report text shows in the full size of its box, not on one line.
+                Assert.Equal(noiDung.Size, noiDung.Controls.OfType<TextBox>().Single().Size);
+                var lines = noiDung.Text.Split(new[] { "\r\n" }, StringSplitOptions.None).ToList();
 
                 Assert.Equal("CHI TIẾT BÁN HÀNG THEO KHÁCH HÀNG", lines[1]);
                 foreach (var kh in new[] { Tuple.Create(khA, 3m, 300000m), Tuple.Create(khB, 5m, 100000m) })

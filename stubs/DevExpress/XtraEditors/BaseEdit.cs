@@ -103,6 +103,13 @@ namespace DevExpress.XtraEditors
             if (!Inner.Focused && Inner.CanFocus) Inner.Focus();
         }
 
+        /// <summary>Mono sets a text box back to its first height when its window is made (a memo showed one line): the inner control is laid out again.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
         public void BeginInit() { }
         public void EndInit() { ApplyProperties(); }
 
