@@ -201,7 +201,7 @@ namespace RALSAREL.Tests
             DateTime ngay = new DateTime(2015, 3, 10);
             using (var db = new MasterDataContext())
             {
-                var bh = new bhBanHang { SoBH = "BH" + d.tag, NgayBH = ngay, HanThanhToan = ngay, MaKH = d.maKH, MaLT = 1, TyGia = 1 };
+                var bh = new bhBanHang { SoBH = "BH" + d.tag, NgayBH = ngay, HanThanhToan = ngay, MaKH = d.maKH, MaLT = 1, TyGia = 1, TienCK = 40, KhachTra = 100 };
                 bh.bhSanPhams.Add(new bhSanPham { MaSP = d.maSP, SoLuong = 2, DonGia = 200, ThanhTien = 400, TienCK = 0, TienGTGT = 40, SoTien = 440 });
                 db.bhBanHangs.InsertOnSubmit(bh);
                 db.SubmitChanges();
@@ -213,12 +213,13 @@ namespace RALSAREL.Tests
             // Code, name, 2 sold, revenue 400, no returns or discount, tax 40, net 400, cost 240, margin 160 (40%).
             Assert.Contains(lines, l => Regex.Replace(l, " *\\| *", "|").StartsWith("SP" + d.tag + "|Hàng " + d.tag + "||2|400|0|0|40|400|240|160|40"));
 
-            // Forty-five days after the due date the 440 owed is 31-60 days late.
+            // Forty-five days after the due date the 300 owed (440 less the bill discount of 40 and 100
+            // paid at the counter) is 31-60 days late.
             var congNo = new SOLLATO.BANHANG.Debts.rptByCustomer(ngay, ngay.AddDays(45));
             congNo.CreateDocument();
             string page = string.Join("\n", congNo.Pages.Select(p => string.Join("\n", p.Lines)).Single(p => p.Contains("KH " + d.tag)));
             Assert.Contains("BH" + d.tag, page);
-            Assert.Contains("0 | 0 | 440 | 0 | 0 | 440", page);
+            Assert.Contains("0 | 0 | 300 | 0 | 0 | 300", page);
         }
 
         [Fact]

@@ -26,7 +26,9 @@ namespace SOLLATO.BANHANG.Debts
                 cDiaChiCT.Text = "";
                 var ban = (from bh in db.bhBanHangs
                            where bh.MaKH != null && bh.NgayBH < den
-                           select new { bh.ID, MaKH = bh.MaKH.Value, Ngay = bh.NgayBH, SoCT = bh.SoBH, bh.DienGiai, bh.HanThanhToan, SoTien = bh.bhSanPhams.Sum(p => p.SoTien) ?? 0 }).ToList();
+                           select new { bh.ID, MaKH = bh.MaKH.Value, Ngay = bh.NgayBH, SoCT = bh.SoBH, bh.DienGiai, bh.HanThanhToan, Tong = (bh.bhSanPhams.Sum(p => p.SoTien) ?? 0) - (bh.TienCK ?? 0), bh.KhachTra }).ToList()
+                           // A sale owes its lines less the bill discount and what was paid at the counter.
+                           .Select(p => new { p.ID, p.MaKH, p.Ngay, p.SoCT, p.DienGiai, p.HanThanhToan, SoTien = p.Tong - Math.Min(p.KhachTra ?? 0, p.Tong) }).ToList();
                 var thu = (from ct in db.bhptChiTiets
                            join pt in db.bhPhieuThus on ct.MaPT equals pt.ID
                            where pt.MaKH != null && pt.NgayThu < den
