@@ -610,14 +610,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.KeyUp += (s, e) => KeyUp?.Invoke(this, e);
         }
 
+        /// <summary>The text a cell shows: in the column's format, else as its editor shows it (a lookup shows
+        /// the name of the row its value picks); null where the cell shows its value as it is.</summary>
+        static string DisplayText(GridColumn c, object value)
+        {
+            string f = c.DisplayFormat.FormatString;
+            if (!string.IsNullOrEmpty(f) && f.Contains("{")) return c.DisplayFormat.Format(value);
+            if (EditsOverCell(c)) return c.ColumnEdit.GetDisplayText(value is DBNull ? null : value);
+            return null;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            object value = GetRowCellValue(rowHandle, column);
+            return DisplayText(column, value) ?? column.DisplayFormat.Format(value);
+        }
+
         /// <summary>Shows lookup values by their text and applies RowStyle and RowCellStyle.</summary>
         void FormatCell(DataGridView g, DataGridViewCellFormattingEventArgs e)
         {
             GridColumn c = ColumnOf(g, e.ColumnIndex);
             if (c == null || !IsValidRowHandle(e.RowIndex)) return;
-            string f = c.DisplayFormat.FormatString;
-            if (!string.IsNullOrEmpty(f) && f.Contains("{")) { e.Value = c.DisplayFormat.Format(e.Value); e.FormattingApplied = true; }
-            else if (EditsOverCell(c)) { e.Value = c.ColumnEdit.GetDisplayText(e.Value is DBNull ? null : e.Value); e.FormattingApplied = true; }
+            string text = DisplayText(c, e.Value);
+            if (text != null) { e.Value = text; e.FormattingApplied = true; }
             if (RowStyle == null && RowCellStyle == null) return;
             var look = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font ?? g.Font };
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, look));
