@@ -22,14 +22,25 @@ namespace SOLLATO.QUANGCAO.SMS
         static string ClientNo { get { return RALSAREL.Properties.Settings.Default.SmsClientNo; } }
 
         /// <summary>
-        /// A client of the gateway at the address of the SmsUrl setting. Its calls are made with no
+        /// Makes calls on a client of the gateway at the address of the SmsUrl setting, with no
         /// synchronization context: when the connection is ready at once, Mono's HttpWebRequest awaits the
         /// answer on the caller's context, which the UI thread, blocked in the call, never runs (the call
         /// hung till its time-out though the gateway had answered).
         /// </summary>
-        static APISoapClient Client()
+        static void Call(Action<APISoapClient> calls)
         {
-            return new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(RALSAREL.Properties.Settings.Default.SmsUrl));
+            APISoapClient client = new APISoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(RALSAREL.Properties.Settings.Default.SmsUrl));
+            SynchronizationContext ui = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                calls(client);
+            }
+            finally
+            {
+                client.Abort();
+                SynchronizationContext.SetSynchronizationContext(ui);
+            }
         }
         static string ClientPass { get { return RALSAREL.Properties.Settings.Default.SmsClientPass; } }
 
@@ -37,21 +48,13 @@ namespace SOLLATO.QUANGCAO.SMS
         {
             try
             {
-                APISoapClient client = Client();
-                SynchronizationContext ui = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                try
+                Call(client =>
                 {
                     cmbSender.Properties.Items.Clear();
                     cmbSender.Properties.Items.AddRange(client.getBrandNames(ClientNo, ClientPass).Select(p => p.Name).ToArray());
                     if (cmbSender.Properties.Items.Count > 0) cmbSender.SelectedIndex = 0;
                     lblSoDu.Text = "Số dư: " + client.getBalance(ClientNo, ClientPass).ToString("#,0");
-                }
-                finally
-                {
-                    client.Abort();
-                    SynchronizationContext.SetSynchronizationContext(ui);
-                }
+                });
             }
             catch (Exception ex)
             {
@@ -88,21 +91,13 @@ namespace SOLLATO.QUANGCAO.SMS
             }
             try
             {
-                int sent;
-                decimal balance;
-                APISoapClient client = Client();
-                SynchronizationContext ui = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                try
+                int sent = 0;
+                decimal balance = 0;
+                Call(client =>
                 {
                     sent = client.sendSMS(ClientNo, ClientPass, phones, cmbSender.Text, false, "", txtNoiDung.Text.Trim(), Guid.NewGuid().ToString(), "");
                     balance = client.getBalance(ClientNo, ClientPass);
-                }
-                finally
-                {
-                    client.Abort();
-                    SynchronizationContext.SetSynchronizationContext(ui);
-                }
+                });
                 if (sent <= 0)
                 {
                     DialogBox.Error(sent == -1 ? "Tài khoản SMS không đúng" : sent == -3 ? "Số dư không đủ để gửi" : "Không gửi được tin nhắn");
