@@ -169,6 +169,7 @@ namespace RALSAREL.Tests
                 Assert.Equal(1, grv.RowCount);
                 Assert.Equal(1, Ui.Get<GridControl>(f, "gcSanPham").Controls.OfType<DataGridView>().Single().Rows.Count);
                 Assert.Equal(2m, grv.GetRowCellValue(0, "SoLuong"));
+                Assert.Equal("Hàng " + d.tag, Ui.Get<TextEdit>(f, "txtTenSP").EditValue);
                 // A 10% bill discount on 400, and 500 paid, leave 140 to give back.
                 Ui.Get<SpinEdit>(f, "spTyleGiamBill").EditValue = 0.1m;
                 Ui.Call(f, "spTyleGiamBill_KeyUp", null, new KeyEventArgs(Keys.Enter));

@@ -12,5 +12,12 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
 
         public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
+
+        /// <summary>The list's view follows the value: its focused row is the chosen row, as handlers read it.</summary>
+        protected override void OnEditValueChanged()
+        {
+            Properties.View.ShowLookupRows(Properties.Rows, Properties.IndexOf(EditValue));
+            base.OnEditValueChanged();
+        }
     }
 }

@@ -127,6 +127,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focused, fieldName, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focused, column, value); }
 
+        /// <summary>Holds the rows of the lookup whose list this view is (GridLookUpEdit), the chosen row focused.</summary>
+        internal void ShowLookupRows(IList rows, int index)
+        {
+            list = rows;
+            focused = index >= 0 && index < Count ? index : Invalid;
+        }
+
         // ---- focus and selection ----
 
         public int FocusedRowHandle { get => focused; set => FocusRow(value); }
