@@ -145,7 +145,7 @@ namespace SOLLATO.BANHANG
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.barManager1.EndInit();
-            this.ClientSize = new Size(900, 560);
+            this.ClientSize = new Size(1120, 560);
             this.KeyPreview = true;
             this.Name = "frmRetail";
             this.StartPosition = FormStartPosition.CenterParent;

@@ -40,7 +40,8 @@ GO
 -- Reminders due for an employee (FormMain's reminder timer): the tasks of the employee
 -- (FormID 1, LinkID the task) with a reminder, not finished, whose reminder time has come;
 -- and the appointments of the employee or linked to the employee (FormID 2, LinkID the
--- appointment) with a reminder not yet stopped (DaNhac), whose reminder time has come.
+-- appointment) with a reminder not yet stopped (DaNhac), whose reminder time has come; the
+-- appointment dialogs set no IsNhac, so an appointment without it reminds.
 CREATE PROCEDURE dbo.getArlam
     @MaNV int
 AS
@@ -55,7 +56,7 @@ BEGIN
     SELECT 2 AS FormID, lh.MaLH AS LinkID, lh.TieuDe, kh.TenCongTy, lh.NgayBD, ISNULL(lh.Rings, N'') AS Rings
     FROM dbo.LichHen lh
     LEFT JOIN dbo.KhachHang kh ON kh.MaKH = lh.MaKH
-    WHERE lh.IsNhac = 1 AND ISNULL(lh.DaNhac, 0) = 0
+    WHERE ISNULL(lh.IsNhac, 1) = 1 AND ISNULL(lh.DaNhac, 0) = 0
       AND ISNULL(lh.NgayNhac, lh.NgayBD) <= GETDATE()
       AND (lh.MaNV = @MaNV OR EXISTS (SELECT 1 FROM dbo.LichHen_NhanVien lhnv
                                       WHERE lhnv.MaLH = lh.MaLH AND lhnv.MaNV = @MaNV AND ISNULL(lhnv.DaNhac, 0) = 0))

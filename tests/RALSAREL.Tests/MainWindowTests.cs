@@ -206,7 +206,8 @@ namespace RALSAREL.Tests
             {
                 db.ExecuteCommand("INSERT INTO dbo.ncNhuCau (SoNC) VALUES ({0})", "NC-ALERT");
                 int maNC = db.ExecuteQuery<int>("SELECT MaNC FROM dbo.ncNhuCau WHERE SoNC = {0}", "NC-ALERT").Single();
-                db.ExecuteCommand("INSERT INTO dbo.LichHen (TieuDe, NgayBD, MaNV, IsNhac, DaNhac, NgayNhac, MaNC) VALUES ({0}, {1}, {2}, 1, 0, {1}, {3})",
+                // Booked as the program's appointment dialogs book it: no IsNhac, DaNhac or NgayNhac.
+                db.ExecuteCommand("INSERT INTO dbo.LichHen (TieuDe, NgayBD, MaNV, MaNC) VALUES ({0}, {1}, {2}, {3})",
                                   "Gặp khách", DateTime.Now.AddMinutes(-1), 1, maNC);
                 maLH = db.ExecuteQuery<int>("SELECT MaLH FROM dbo.LichHen WHERE TieuDe = {0}", "Gặp khách").Single();
             }

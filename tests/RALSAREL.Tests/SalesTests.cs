@@ -172,7 +172,9 @@ namespace RALSAREL.Tests
                 // A 10% bill discount on 400, and 500 paid, leave 140 to give back.
                 Ui.Get<SpinEdit>(f, "spTyleGiamBill").EditValue = 0.1m;
                 Ui.Call(f, "spTyleGiamBill_KeyUp", null, new KeyEventArgs(Keys.Enter));
-                Ui.Get<SpinEdit>(f, "spKhachTra").EditValue = 500m;
+                SpinEdit khachTra = Ui.Get<SpinEdit>(f, "spKhachTra");
+                Assert.True(khachTra.Right <= f.ClientSize.Width, "the payment box lies outside the form");
+                khachTra.EditValue = 500m;
                 Assert.Equal(-140m, Ui.Get<SpinEdit>(f, "spConLai").Value);
                 Ui.Call(f, "itemSave_ItemClick", null, null);
                 Assert.Empty(dialogs);
