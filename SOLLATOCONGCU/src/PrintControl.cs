@@ -68,6 +68,17 @@ namespace SOLLATO.CONGCU
             }
         }
 
+        /// <summary>
+        /// Applies the saved layout, but the given labels keep this run's texts: the saved ones are
+        /// those of the run the layout was saved from (its dates, its voucher's fields).
+        /// </summary>
+        public static void LoadLayout(XtraReport report, int reportID, IEnumerable<XRLabel> keep)
+        {
+            var texts = keep.Select(p => new { Label = p, p.Text }).ToList();
+            LoadLayout(report, reportID);
+            texts.ForEach(p => p.Label.Text = p.Text);
+        }
+
         private void InitializeComponent()
         {
             this.panelTop = new PanelControl();

@@ -63,15 +63,10 @@ namespace SOLLATO.CONGCU
             ReportFooter.Controls.Add(new XRLabel { Name = name, Text = text });
         }
 
-        /// <summary>
-        /// Applies the layout saved for the voucher (rptReports.Layout). The lines but the title keep
-        /// this voucher's texts: the saved ones are those of the voucher the layout was saved from.
-        /// </summary>
+        /// <summary>Applies the layout saved for the voucher; the lines but the title keep this voucher's texts.</summary>
         protected void NapMau(int reportID)
         {
-            var texts = ReportHeader.Controls.Concat(ReportFooter.Controls).OfType<XRLabel>().Where(p => p.Name != "cTieuDe").Select(p => new { Label = p, p.Text }).ToList();
-            PrintControl.LoadLayout(this, reportID);
-            texts.ForEach(p => p.Label.Text = p.Text);
+            PrintControl.LoadLayout(this, reportID, ReportHeader.Controls.Concat(ReportFooter.Controls).OfType<XRLabel>().Where(p => p.Name != "cTieuDe"));
         }
     }
 }

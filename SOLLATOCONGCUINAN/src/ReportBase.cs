@@ -100,9 +100,7 @@ namespace SOLLATO.CONGCUINAN
         {
             ReportHeader.Controls.Add(WrapRow(rowCaption));
             if (sumFields.Count > 0) AddTotalRow(ReportFooter, "rowTong", SummaryRunning.Report);
-            var texts = ReportHeader.Controls.OfType<XRLabel>().Where(p => p.Name != "lblTieuDe").Select(p => new { Label = p, p.Text }).ToList();
-            SOLLATO.CONGCU.PrintControl.LoadLayout(this, reportID);
-            texts.ForEach(p => p.Label.Text = p.Text);
+            SOLLATO.CONGCU.PrintControl.LoadLayout(this, reportID, ReportHeader.Controls.OfType<XRLabel>().Where(p => p.Name != "lblTieuDe"));
             DataSource = rows;
         }
 
