@@ -13,7 +13,9 @@ dotnet build RALSAREL.sln -nologo -v q -clp:ErrorsOnly
 runner=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 results=$(mktemp -d)
 status=0
-xvfb-run -a mono "$runner" tests/RALSAREL.Tests/bin/Debug/net48/RALSAREL.Tests.dll -noshadow -xml "$results/results.xml" "$@" || status=$?
+# A HOME of the tests' own: Mono's file dialog remembers its last folder there, and a folder gone
+# since (another checkout) would stop the Excel import's dialog with a message.
+HOME="$results" xvfb-run -a mono "$runner" tests/RALSAREL.Tests/bin/Debug/net48/RALSAREL.Tests.dll -noshadow -xml "$results/results.xml" "$@" || status=$?
 python3 - "$results/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find("assembly")
