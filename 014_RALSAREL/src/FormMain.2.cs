@@ -345,6 +345,7 @@ namespace RALSAREL
 
             // employees
             itemDanhSachNV.Enabled = navDSNhanVien.Enabled = access.Contains(15);
+            itemThemNV.Enabled = action.Contains(15);
             itemPhongBan.Enabled = navPhongBan.Enabled = access.Contains(16);
             itemChucVu.Enabled = navChucVu.Enabled = access.Contains(17);
             itemNhomKD.Enabled = navNhomKD.Enabled = access.Contains(18);
@@ -378,6 +379,7 @@ namespace RALSAREL
             itemNVDuocGiao.Enabled = navDSNVu.Enabled = access.Contains(66);
             // This shares ID 66 with the line above, so both task entries switch together.
             itemNhiemVuCuaToi.Enabled = access.Contains(66);
+            itemThemMoiNV.Enabled = action.Contains(66);
             itemLoaiNV.Enabled = access.Contains(68);
             itemTrangThai.Enabled = access.Contains(69);
             itemMucDoUT.Enabled = access.Contains(70);
@@ -393,14 +395,14 @@ namespace RALSAREL
             itemCongViecCT.Enabled = access.Contains(21);
 
             // sms
-            itemDanhSachSMS.Enabled = navViecGuiSMS.Enabled = access.Contains(76);
+            itemDanhSachSMS.Enabled = itemDanhSachGuiSMS.Enabled = navViecGuiSMS.Enabled = access.Contains(76);
             itemDanhSachNhanSMS.Enabled = navDSNhanSMS.Enabled = access.Contains(77);
             itemMauSMS.Enabled = navMauSMS.Enabled = access.Contains(78);
             itemPhanLoaiMauSMS.Enabled = navPhanLoaiSMS.Enabled = access.Contains(79);
             subTaiKhoanSMS.Enabled = access.Contains(85);
 
             // email
-            itemDanhSachCDGuiMail.Enabled = navDSGuiMail.Enabled = access.Contains(80);
+            itemDanhSachCDGuiMail.Enabled = itemDanhSachGuiMail.Enabled = navDSGuiMail.Enabled = access.Contains(80);
             itemDanhSachNhanMail.Enabled = navDSNhanMail.Enabled = access.Contains(81);
             itemMauEmail.Enabled = navMauMail.Enabled = access.Contains(82);
             itemPhanLoaiMail.Enabled = navPhanLoaiMail.Enabled = access.Contains(83);
@@ -417,6 +419,7 @@ namespace RALSAREL
             navThemToChuc.Enabled = action.Contains(105);
 
             itemDanhSachTL.Enabled = access.Contains(99);
+            itemThemTL.Enabled = action.Contains(99);
             itemLoaiTL.Enabled = access.Contains(100);
             itemCauHinh.Visibility = access.Contains(100) ?
                                         DevExpress.XtraBars.BarItemVisibility.Always :

@@ -467,12 +467,12 @@ namespace RALSAREL
         #region [Email]
         private void itemDanhSachGuiMail_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LoadForm(new SOLLATO.QUANGCAO.Mail.ctlSending(), itemDanhSachGuiMail.Caption);
+            LoadForm(new SOLLATO.QUANGCAO.Mail.ctlSending(), "Danh sách gửi email");
         }
 
         private void itemDanhSachNhanMail_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LoadForm(new SOLLATO.QUANGCAO.Mail.ctlReceive(), itemDanhSachNhanMail.Caption);
+            LoadForm(new SOLLATO.QUANGCAO.Mail.ctlReceive(), "Danh sách nhận email");
         }
 
         private void itemMauEmail_ItemClick(object sender, ItemClickEventArgs e)
@@ -513,12 +513,12 @@ namespace RALSAREL
 
         private void itemDanhSachGuiSMS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LoadForm(new SOLLATO.QUANGCAO.SMS.ctlSendingSMS(), itemDanhSachGuiSMS.Caption, Resources.main1);
+            LoadForm(new SOLLATO.QUANGCAO.SMS.ctlSendingSMS(), "Danh sách gửi SMS", Resources.main1);
         }
 
         private void itemDanhSachNhanSMS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LoadForm(new SOLLATO.QUANGCAO.SMS.ctlGroupReceivesSMS(), itemDanhSachNhanSMS.Caption);
+            LoadForm(new SOLLATO.QUANGCAO.SMS.ctlGroupReceivesSMS(), "Danh sách nhận SMS");
         }
         private void itemPhanLoaiMauSMS_ItemClick(object sender, ItemClickEventArgs e)
         {

@@ -636,6 +636,8 @@ namespace RALSAREL
             // ribbonPageGroup4
             // 
             this.ribbonPageGroup4.ItemLinks.Add(this.itemDanhSachTL);
+            this.ribbonPageGroup4.ItemLinks.Add(this.itemThemTL = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM TÀI LIỆU", Name = "itemThemTL" });
+            this.itemThemTL.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemTL_ItemClick);
             this.ribbonPageGroup4.ItemLinks.Add(this.itemLoaiTaiLieu);
             this.ribbonPageGroup4.Name = "ribbonPageGroup4";
             this.ribbonPageGroup4.Text = "TÀI LIỆU";
@@ -667,6 +669,8 @@ namespace RALSAREL
             // 
             this.ribbonPageGroup3.ItemLinks.Add(this.itemTruSoChiNhanh, true);
             this.ribbonPageGroup3.ItemLinks.Add(this.itemDanhSachNV);
+            this.ribbonPageGroup3.ItemLinks.Add(this.itemThemNV = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM NHÂN VIÊN", Name = "itemThemNV" });
+            this.itemThemNV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemNV_ItemClick);
             this.ribbonPageGroup3.ItemLinks.Add(this.itemModule);
             this.ribbonPageGroup3.ItemLinks.Add(this.itemPhanQuyen);
             this.ribbonPageGroup3.Name = "ribbonPageGroup3";
@@ -808,6 +812,8 @@ namespace RALSAREL
             this.ribbonPageGroup17.ItemLinks.Add(this.itemDanhSachLH, true);
             this.ribbonPageGroup17.ItemLinks.Add(this.itemChienDich = new DevExpress.XtraBars.BarButtonItem { Caption = "CHIẾN DỊCH", Name = "itemChienDich" }, true);
             this.itemChienDich.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemChienDich_ItemClick);
+            this.ribbonPageGroup17.ItemLinks.Add(this.itemThemMoiNV = new DevExpress.XtraBars.BarButtonItem { Caption = "THÊM NHIỆM VỤ", Name = "itemThemMoiNV" }, true);
+            this.itemThemMoiNV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.itemThemMoiNV_ItemClick);
             this.ribbonPageGroup17.Name = "ribbonPageGroup17";
             this.ribbonPageGroup17.ShowCaptionButton = false;
             this.ribbonPageGroup17.Text = "LỊCH HẸN";

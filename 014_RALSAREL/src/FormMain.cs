@@ -544,6 +544,9 @@ namespace RALSAREL
         private DevExpress.XtraBars.BarButtonItem itemCaiDatCHQH;
         private DevExpress.XtraBars.BarButtonItem itemThemSP;
         private DevExpress.XtraBars.BarButtonItem itemChienDich;
+        private DevExpress.XtraBars.BarButtonItem itemThemMoiNV;
+        private DevExpress.XtraBars.BarButtonItem itemThemNV;
+        private DevExpress.XtraBars.BarButtonItem itemThemTL;
         private DevExpress.XtraBars.BarButtonItem itemHDDH;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuNV;
         private DevExpress.XtraBars.BarButtonItem itemDoanhThuDL;

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using SOLLATO.DULIEU;
@@ -157,6 +160,89 @@ namespace RALSAREL.Tests
                 SanPham sp = db.SanPhams.Single(p => p.MaSP == "SP" + tag);
                 Assert.Equal(20000m, sp.GiaBan);
                 Assert.Equal((short)1, sp.MaLT);
+            }
+        }
+
+        [Fact]
+        public void EmployeeAddedFromTheRibbonLogsInWithItsGroupsRightsAndItsTaskReminds()
+        {
+            int perID = 1000 + Convert.ToInt32(tag.Substring(0, 5), 16);
+            using (var db = new MasterDataContext())
+            {
+                db.ExecuteCommand("INSERT INTO dbo.Permissions (PerID, PerName) VALUES ({0}, {1})", perID, "Nhiệm vụ " + tag);
+                db.ExecuteCommand("INSERT INTO dbo.AccessData (PerID, FormID, SDBID) VALUES ({0}, {1}, {2})", perID, 66, 1);
+                db.ExecuteCommand("INSERT INTO dbo.ActionData (PerID, FormID, FeatureID) VALUES ({0}, {1}, {2})", perID, 66, 1);
+            }
+            using (FormMain main = MainWindowTests.OpenMain())
+            {
+                BankTests.Answering<SOLLATO.NHANVIEN.frmEdit>(() => MainWindowTests.Click(main, "itemThemNV"), f =>
+                {
+                    Assert.Equal(new[] { "Vui lòng nhập mã số nhân viên" }, Click(f));
+                    Ui.Get<TextEdit>(f, "txtMaSo").EditValue = "nv" + tag;
+                    Ui.Get<TextEdit>(f, "txtHoTen").EditValue = "NV " + tag;
+                    Ui.Get<TextEdit>(f, "txtMatKhau").EditValue = "mk" + tag;
+                    Ui.Get<LookUpEdit>(f, "lookPermission").EditValue = perID;
+                    Assert.Empty(Click(f));
+                });
+            }
+            using (var login = new RALSAREL.HeThong.frmLoginCRM())
+            {
+                Ui.Get<TextEdit>(login, "txtUser").Text = "nv" + tag;
+                Ui.Get<TextEdit>(login, "txtPassword").Text = "mk" + tag;
+                Ui.Call(login, "btnLogin_Click", login, EventArgs.Empty);
+                Assert.Equal(perID, Common.PerID);
+            }
+            try
+            {
+                using (FormMain main = MainWindowTests.OpenMain())
+                {
+                    Assert.False(Ui.Get<BarButtonItem>(main, "itemThemNV").Enabled);
+                    int? maNVU = null;
+                    BankTests.Answering<SOLLATO.CONGVIEC.NhiemVu.frmEdit>(() => MainWindowTests.Click(main, "itemThemMoiNV"), f =>
+                    {
+                        Assert.Equal(new[] { "Vui lòng nhập tên nhiệm vụ" }, Click(f));
+                        Ui.Get<TextEdit>(f, "txtTenNVU").EditValue = "Gọi lại " + tag;
+                        Ui.Get<CheckEdit>(f, "ckNhac").Checked = true;
+                        Ui.Get<DateEdit>(f, "dateNgayNhac").EditValue = DateTime.Now.AddMinutes(-1);
+                        Assert.Empty(Click(f));
+                        maNVU = f.ID;
+                    });
+                    Ui.Call(main, "timerNhacViec_Tick", main, EventArgs.Empty);
+                    Assert.Single(Application.OpenForms.OfType<AlertForm>(), a => (string)a.Info.Tag == "1|" + maNVU);
+                }
+                var rpt = new SOLLATO.CONGVIEC.Reports.rptTongHopNhiemVuTheoNhanVien(DateTime.Today, DateTime.Today);
+                rpt.CreateDocument();
+                string line = rpt.Pages.SelectMany(p => p.Lines).Single(l => l.Contains("NV " + tag));
+                // After the row number: code, name, 1 task, none finished, 1 open, no days yet, 0 %.
+                Assert.Equal(new[] { "nv" + tag, "NV", tag, "1", "0", "1", "0", "%" }, line.Split(new[] { ' ', '|' }, StringSplitOptions.RemoveEmptyEntries).Skip(1));
+            }
+            finally
+            {
+                Common.MaNV = 1;
+                Common.PerID = 1;
+            }
+        }
+
+        [Fact]
+        public void DocumentAddedFromTheRibbonKeepsItsFile()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "hopdong-" + tag + ".txt");
+            File.WriteAllText(file, "Hợp đồng " + tag);
+            using (FormMain main = MainWindowTests.OpenMain())
+            {
+                BankTests.Answering<SOLLATO.TAILIEU.frmEdit>(() => MainWindowTests.Click(main, "itemThemTL"), f =>
+                {
+                    Ui.Get<TextEdit>(f, "txtTenTL").EditValue = "Tài liệu " + tag;
+                    Assert.Equal(new[] { "Vui lòng chọn tệp tin" }, Click(f));
+                    Ui.ChoosingFile(file, () => Ui.Call(f, "btnFile_ButtonClick", f, null));
+                    Assert.Empty(Click(f));
+                });
+            }
+            using (var db = new MasterDataContext())
+            {
+                docTaiLieu tl = db.docTaiLieus.Single(p => p.TenTL == "Tài liệu " + tag);
+                Assert.Equal(Path.GetFileName(file), tl.TenFile);
+                Assert.Equal(File.ReadAllBytes(file), tl.NoiDung.ToArray());
             }
         }
 

@@ -146,7 +146,7 @@ namespace RALSAREL.Tests
             }
             // The items added for existing handlers follow their screens' rights: group 2 may open the
             // customer list (9) but add nothing.
-            string[] added = { "itemThemKH", "itemThemSP", "itemCaiDatCHQH", "itemChienDich" };
+            string[] added = { "itemThemKH", "itemThemSP", "itemCaiDatCHQH", "itemChienDich", "itemThemMoiNV", "itemThemNV", "itemThemTL", "itemDanhSachGuiMail", "itemDanhSachGuiSMS" };
             using (FormMain main = OpenMain())
             {
                 Assert.True(Ui.Get<BarButtonItem>(main, "itemPhanQuyen").Enabled);
@@ -184,6 +184,10 @@ namespace RALSAREL.Tests
                     Ui.Call(main, "xtraTabControl2_CloseButtonClick", tabs, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(page));
                 }
                 Assert.Equal(new[] { "MAIN", "Danh sách cơ hội kinh doanh", "Biểu đồ tăng giảm nhật ký - lịch hẹn" }, tabs.TabPages.Select(p => p.Text));
+
+                // The EMAIL and SMS groups caption their items alike; each opens its own screen.
+                Assert.IsType<SOLLATO.QUANGCAO.Mail.ctlSending>(Open<Control>(main, "itemDanhSachGuiMail"));
+                Assert.IsType<SOLLATO.QUANGCAO.SMS.ctlSendingSMS>(Open<Control>(main, "itemDanhSachGuiSMS"));
             }
         }
 

@@ -213,8 +213,8 @@ namespace RALSAREL.Tests
             tongHop.CreateDocument();
             string[] lines = tongHop.Pages.SelectMany(p => p.Lines).ToArray();
             Assert.Contains("Tên khách hàng: KH " + d.tag, lines);
-            // Code, name, 2 sold, revenue 400, no returns or discount, tax 40, net 400, cost 240, margin 160 (40%).
-            Assert.Contains(lines, l => Regex.Replace(l, " *\\| *", "|").StartsWith("SP" + d.tag + "|Hàng " + d.tag + "||2|400|0|0|40|400|240|160|40"));
+            // Code, name, 2 sold, revenue 400, no returns, the bill discount 40, tax 40, net 360, cost 240, margin 120 (33.33%).
+            Assert.Contains(lines, l => Regex.Replace(l, " *\\| *", "|").StartsWith("SP" + d.tag + "|Hàng " + d.tag + "||2|400|0|40|40|360|240|120|33.33"));
 
             // Forty-five days after the due date the 300 owed (440 less the bill discount of 40 and 100
             // paid at the counter) is 31-60 days late.

@@ -90,6 +90,13 @@ namespace RALSAREL.Tests
                 book.AddWorksheet("Hàng").Cell(1, 1).InsertData(new[] { new object[] { "Mã", "Kho", "ĐVT", "SL", "Giá", "VAT", "CK" } }.Concat(rows));
                 book.SaveAs(file);
             }
+            ChoosingFile(file, () => Call(f, "itemExcel_ItemClick", null, null));
+            Shown<ComboBox>(f, Get<BarEditItem>(f, "itemSheet")).SelectedIndex = 0;
+        }
+
+        /// <summary>Runs the action with the file dialog it opens answered with the file.</summary>
+        public static void ChoosingFile(string file, Action action)
+        {
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -103,9 +110,8 @@ namespace RALSAREL.Tests
                     Get<Button>(owner, "openSaveButton").PerformClick();
                 };
                 timer.Start();
-                Call(f, "itemExcel_ItemClick", null, null);
+                action();
             }
-            Shown<ComboBox>(f, Get<BarEditItem>(f, "itemSheet")).SelectedIndex = 0;
         }
     }
 }

@@ -163,14 +163,15 @@ namespace RALSAREL.Tests
                 db.nvuNhiemVus.InsertAllOnSubmit(new[] {
                     new nvuNhiemVu { TenNVU = "a", MaNVN = nv.MaNV, NgayBD = day, NgayHT = day.AddDays(4), TienDo = 100 },
                     new nvuNhiemVu { TenNVU = "b", MaNVN = nv.MaNV, NgayBD = day, TienDo = 50 },
+                    new nvuNhiemVu { TenNVU = "d", MaNVN = nv.MaNV, NgayBD = day, NgayHT = day.AddDays(1) },
                     new nvuNhiemVu { TenNVU = "c", MaNVN = nv.MaNV, NgayBD = day.AddDays(-1), NgayHT = day } });
                 db.SubmitChanges();
             }
             rptTongHopNhiemVuTheoNhanVien rpt = new rptTongHopNhiemVuTheoNhanVien(day, day);
             rpt.CreateDocument();
             string line = rpt.Pages.SelectMany(p => p.Lines).Single(l => l.Contains("Tổng hợp " + tag));
-            // STT, code, name, 2 tasks, 1 finished, 1 open, 4 days on average, min and max, 75 %.
-            Assert.Equal(new[] { "1", tag, "Tổng", "hợp", tag, "2", "1", "1", "4", "4", "4", "75", "%" }, line.Split(new[] { ' ', '|' }, StringSplitOptions.RemoveEmptyEntries));
+            // STT, code, name, 3 tasks, 2 finished, 1 open, 2.5 days on average, 1 to 4, 75 %.
+            Assert.Equal(new[] { "1", tag, "Tổng", "hợp", tag, "3", "2", "1", "2.5", "1", "4", "75", "%" }, line.Split(new[] { ' ', '|' }, StringSplitOptions.RemoveEmptyEntries));
         }
     }
 }

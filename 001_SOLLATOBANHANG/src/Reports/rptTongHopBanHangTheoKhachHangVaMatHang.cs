@@ -12,8 +12,9 @@ namespace SOLLATO.BANHANG.Reports
         /// <summary>
         /// Sales from tuNgay to denNgay summed by customer and product, the products grouped by
         /// product group within each customer. maKH lists the customers (IDs apart by commas); an
-        /// empty list takes every customer. Net revenue is revenue less discounts; cost is the
-        /// products' purchase price times the quantity sold.
+        /// empty list takes every customer. Net revenue is revenue less discounts (the lines' own
+        /// and the bill's, shared over its lines by their amounts); cost is the products' purchase
+        /// price times the quantity sold.
         /// </summary>
         public rptTongHopBanHangTheoKhachHangVaMatHang(DateTime tuNgay, DateTime denNgay, string maKH)
         {
@@ -30,14 +31,15 @@ namespace SOLLATO.BANHANG.Reports
                           select new
                           {
                               bh.MaKH, bh.KhachHang.TenCongTy, MaHang = sp.SanPham.MaSP, sp.SanPham.TenSP, sp.SanPham.MaLSP, sp.SanPham.LoaiSanPham.TenLSP,
-                              sp.DonViTinh.TenDVT, sp.SoLuong, sp.ThanhTien, sp.TienCK, sp.TienGTGT, sp.SanPham.GiaMua
+                              sp.DonViTinh.TenDVT, sp.SoLuong, sp.ThanhTien, sp.TienCK, sp.TienGTGT, sp.SanPham.GiaMua, sp.MaBH, CKHoaDon = bh.TienCK, sp.SoTien
                           }).ToList();
+                var tongHD = ct.GroupBy(p => p.MaBH).ToDictionary(g => g.Key, g => g.Sum(p => p.SoTien ?? 0));
                 DataSource = (from p in ct
                               where dsKH.Count == 0 || dsKH.Contains(p.MaKH.ToString())
                               group p by new { p.MaKH, p.TenCongTy, p.MaLSP, p.TenLSP, p.MaHang, p.TenSP, p.TenDVT } into g
                               orderby g.Key.MaHang
                               let doanhThu = g.Sum(p => p.ThanhTien ?? 0)
-                              let chietKhau = g.Sum(p => p.TienCK ?? 0)
+                              let chietKhau = g.Sum(p => (p.TienCK ?? 0) + (tongHD[p.MaBH] == 0 ? 0 : (p.CKHoaDon ?? 0) * (p.SoTien ?? 0) / tongHD[p.MaBH]))
                               let giaVon = g.Sum(p => (p.SoLuong ?? 0) * (p.GiaMua ?? 0))
                               select new
                               {

@@ -125,7 +125,7 @@ namespace SOLLATO.CONGVIEC.Reports
                               join nv in db.NhanViens on nvu.MaNVN equals nv.MaNV
                               where SqlMethods.DateDiffDay(tuNgay, nvu.NgayBD) >= 0 & SqlMethods.DateDiffDay(nvu.NgayBD, denNgay) >= 0
                               group nvu by new { MaNV = nv.MaNV, MaSo = nv.MaSo, HoTen = nv.HoTen } into gr
-                              select new { MaSo = gr.Key.MaSo, HoTen = gr.Key.HoTen, SoLuong = gr.Count(), DaHoanThanh = gr.Count(p => p.NgayHT != (DateTime?)null), ChuaHoanThanh = gr.Count(p => p.NgayHT == (DateTime?)null), ThoiGianAVG = gr.Average(p => SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), ThoiGianMin = gr.Min(p => SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), ThoiGianMax = gr.Max(p => SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), PhanTramHT = gr.Average(p => p.TienDo) }).AsEnumerable().Select((p, index) => new { STT = index + 1, p.MaSo, p.HoTen, p.SoLuong, p.DaHoanThanh, p.ChuaHoanThanh, p.ThoiGianAVG, p.ThoiGianMin, p.ThoiGianMax, p.PhanTramHT }).ToList();
+                              select new { MaSo = gr.Key.MaSo, HoTen = gr.Key.HoTen, SoLuong = gr.Count(), DaHoanThanh = gr.Count(p => p.NgayHT != (DateTime?)null), ChuaHoanThanh = gr.Count(p => p.NgayHT == (DateTime?)null), ThoiGianAVG = gr.Average(p => (double?)SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), ThoiGianMin = gr.Min(p => SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), ThoiGianMax = gr.Max(p => SqlMethods.DateDiffDay(p.NgayBD, p.NgayHT)), PhanTramHT = gr.Average(p => p.TienDo) }).AsEnumerable().Select((p, index) => new { STT = index + 1, p.MaSo, p.HoTen, p.SoLuong, p.DaHoanThanh, p.ChuaHoanThanh, p.ThoiGianAVG, p.ThoiGianMin, p.ThoiGianMax, p.PhanTramHT }).ToList();
             }
         }
 

@@ -86,7 +86,7 @@ namespace SOLLATO.QUANGCAO.Mail.History
                 // Local attachments go to the FTP server's "mail" folder first, so the history
                 // keeps them and the clean-up below can find them.
                 for (int i = 0; i < grvAttach.RowCount; i++)
-                    if (grvAttach.GetRowCellValue(i, "ClientPath") != null && grvAttach.GetRowCellValue(i, "FileNameFtp") == null)
+                    if (grvAttach.GetRowCellValue(i, "ClientPath") != null)
                         grvAttach.SetRowCellValue(i, "FileNameFtp", FtpClient.Upload(grvAttach.GetRowCellValue(i, "ClientPath").ToString(), "mail"));
 
                 //Gui mail
