@@ -151,8 +151,13 @@ namespace RALSAREL.Tests
                 Ui.Get<MSDN.Html.Editor.HtmlEditorControl>(frm, "htmlContent").InnerHtml = "<p>Kính gửi quý khách</p>";
                 Ui.Call(frm, "AttachFile", file);
                 Assert.Equal(1, Ui.Get<DevExpress.XtraGrid.GridControl>(frm, "gcAttach").Controls.OfType<DataGridView>().Single().Rows.Count);
-                // A wrong address fails the send, and the upload is taken back from FTP; the next send uploads it again.
+                // A wrong address fails the send, and the upload is taken back from FTP: the row is local again,
+                // so "Xóa.." just drops it, and after another failed send the next send uploads it again.
                 Ui.Get<TextEdit>(frm, "txtTo").Text = "sai-dia-chi";
+                Assert.Single(Answering(() => Ui.Call(frm, "btnSend_Click", frm, EventArgs.Empty)));
+                Assert.Single(Answering(() => Ui.Call(frm, "btnAttachDelete_Click", frm, EventArgs.Empty)));
+                Assert.Equal(0, Ui.Get<DevExpress.XtraGrid.GridControl>(frm, "gcAttach").Controls.OfType<DataGridView>().Single().Rows.Count);
+                Ui.Call(frm, "AttachFile", file);
                 Assert.Single(Answering(() => Ui.Call(frm, "btnSend_Click", frm, EventArgs.Empty)));
                 Ui.Get<TextEdit>(frm, "txtTo").Text = "kh@localhost";
                 Assert.Empty(Answering(() => Ui.Call(frm, "btnSend_Click", frm, EventArgs.Empty)));

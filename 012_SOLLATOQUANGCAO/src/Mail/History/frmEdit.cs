@@ -86,7 +86,7 @@ namespace SOLLATO.QUANGCAO.Mail.History
                 // Local attachments go to the FTP server's "mail" folder first, so the history
                 // keeps them and the clean-up below can find them.
                 for (int i = 0; i < grvAttach.RowCount; i++)
-                    if (grvAttach.GetRowCellValue(i, "ClientPath") != null)
+                    if (grvAttach.GetRowCellValue(i, "ClientPath") != null && grvAttach.GetRowCellValue(i, "FileNameFtp") == null)
                         grvAttach.SetRowCellValue(i, "FileNameFtp", FtpClient.Upload(grvAttach.GetRowCellValue(i, "ClientPath").ToString(), "mail"));
 
                 //Gui mail
@@ -171,8 +171,8 @@ namespace SOLLATO.QUANGCAO.Mail.History
             catch (Exception ex)
             {
                 // On failure, removes FTP copies of rows that have both a local path and an FTP
-                // name. Each delete ignores its own error so the rest still run and the original
-                // message is still shown.
+                // name, and clears that name so the row is a local attachment again. Each delete
+                // ignores its own error so the rest still run and the original message is still shown.
                 for (int i = 0; i < grvAttach.RowCount; i++)
                 {
                     string filePath = grvAttach.GetRowCellValue(i, "ClientPath") as string;
@@ -185,6 +185,7 @@ namespace SOLLATO.QUANGCAO.Mail.History
                             ftpClient.Delete();
                         }
                         catch { }
+                        grvAttach.SetRowCellValue(i, "FileNameFtp", null);
                     }
 
                 }
