@@ -45,7 +45,7 @@ namespace SOLLATO.BANHANG
                 TinhThanhTien();
             }
 
-            catch { }
+            catch (Exception ex) { SOLLATO.THUVIEN.DialogBox.Error(ex.Message); }
         }
 
         private void ctlLoaiTienEdit1_EditValueChanged(object sender, EventArgs e)
