@@ -80,6 +80,13 @@ namespace SOLLATO.BANHANG
                 }
             }
 
+            if (ctlNhanVienEdit1.EditValue == null)
+            {
+                DialogBox.Error("Vui lòng chọn nhân viên bán hàng");
+                ctlNhanVienEdit1.Focus();
+                return;
+            }
+
             // The rate is copied into every slip, so zero or a negative value is refused before
             // anything is written.
             if (spinTyGia.Value <= 0)
@@ -111,10 +118,8 @@ namespace SOLLATO.BANHANG
             else
             {
                 objBH.MaKH = (int?)ctlCustomerEdit1.EditValue;
-                // Single throws if the customer id is missing from the table. The customer's
-                // NgayDangKy is overwritten on every save.
+                // Single throws if the customer id is missing from the table.
                 objBH.KhachHang = db.KhachHangs.Single(p => p.MaKH == objBH.MaKH);
-                objBH.KhachHang.NgayDangKy = DateTime.Now;
             }
             objBH.MaHD = (int?)ctlHopDongBanEdit1.EditValue;
             objBH.MaBG = (int?)ctlBaoGiaEdit1.EditValue;
@@ -123,8 +128,8 @@ namespace SOLLATO.BANHANG
             objBH.KyHieuHD = txtKyHieuHD.Text.Trim();
             objBH.SoHD = txtSoHD.Text;
             objBH.NgayHD = (DateTime?)dateNgayHD.EditValue;
-            // These two casts are not nullable. An empty currency or salesperson throws here even
-            // though the checks above passed.
+            // These two casts are not nullable. An empty currency throws here even though the
+            // checks above passed; an empty salesperson is refused above.
             objBH.MaLT = (short)ctlLoaiTienEdit1.EditValue;
             objBH.TyGia = spinTyGia.Value;
             objBH.HanThanhToan = (DateTime?)dateHanThanhToan.EditValue;
