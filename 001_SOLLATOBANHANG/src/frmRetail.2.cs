@@ -44,7 +44,7 @@ namespace SOLLATO.BANHANG
                          (nv.MaPB == maPB || maPB == 0) &&
                          (nv.MaNKD == MaNKD || MaNKD == 0) &&
                          (nv.MaNV == maNV || maNV == 0)
-                         select bh.ID).Min();
+                         select (int?)bh.ID).Min();
             // When nothing later exists, the current sale stays on screen.
             if (idnew != null)
             {
