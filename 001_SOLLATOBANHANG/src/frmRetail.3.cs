@@ -186,8 +186,9 @@ namespace SOLLATO.BANHANG
                 // match it gets 0.
                 this.SanPhamUpdate(MaSP);
             }
-            catch
+            catch (Exception ex)
             {
+                DialogBox.Error(ex.Message);
             }
         }
 
