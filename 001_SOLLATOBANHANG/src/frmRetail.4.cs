@@ -14,9 +14,9 @@ namespace SOLLATO.BANHANG
     {
         /// <summary>
         /// Only the typed text is trimmed, so stored barcodes with surrounding spaces never match;
-        /// a null MaVach throws.
+        /// a null MaVach never matches.
         /// </summary>
-        private bool TimKiemMaVach(SanPhamItem p) => p.MaVach.ToLower() == txtMaVach.Text.Trim().ToLower();
+        private bool TimKiemMaVach(SanPhamItem p) => p.MaVach?.ToLower() == txtMaVach.Text.Trim().ToLower();
 
         private static int SelectID(SanPhamItem p) => p.ID;
     }
