@@ -53,6 +53,11 @@ namespace SOLLATO.CONGVIEC.LichHen
         #region private events
         private void itemLuuLai_Click(object sender, EventArgs e)
         {
+            if (lookTrangThai.EditValue == null || dtNgayThucHien.EditValue == null)
+            {
+                DialogBox.Error("Vui lòng chọn trạng thái và ngày thực hiện.");
+                return;
+            }
             // Both editors need a value here. The status comes from the lookup's MaTT value
             // member. NgayXL is the moment of saving, and NgayThucHien is the date the user
             // picked.
