@@ -193,20 +193,20 @@ namespace SOLLATO.HOPDONG
                     MaNV = p.MaNV,
                     HoTen = p.HoTen,
                 }).ToList();
-                lkDaiLy.DataSource = db.KhachHangs.Where(p => p.IsDaiLy == true);
+                lkDaiLy.DataSource = db.KhachHangs.Where(p => p.IsDaiLy == true).ToList();
 
                 cmbCongTy.DataSource = db.CongTies.Select(p => new
                 {
                     ID = p.ID,
                     TenCT = p.TenCT,
                 }).ToList();
-                cmbDaiLy.DataSource = db.KhachHangs.Where(p => p.IsDaiLy == true);
+                cmbDaiLy.DataSource = db.KhachHangs.Where(p => p.IsDaiLy == true).ToList();
                 lkTrangThai.DataSource = db.cStatus.Select(p => new
                 {
                     StatusID = p.StatusID,
                     StatusName = p.StatusName,
                 }).ToList();
-                lkToKyThuat.DataSource = db.ToKyThuats;
+                lkToKyThuat.DataSource = db.ToKyThuats.ToList();
             }
             // Without access 148 the company picker is hidden and pinned to the user's company.
             // Setting EditValue raises itemCongTy_EditValueChanged, which reloads the list.
@@ -276,12 +276,16 @@ namespace SOLLATO.HOPDONG
             kyBaocao.Index = index;
             kyBaocao.SetToDate();
             // The from-date handler is detached so that setting both dates reloads at most once,
-            // through the to-date handler. If DateTo equals the current value, no reload fires
-            // from here.
+            // through the to-date handler. If DateTo equals the current value but DateFrom
+            // changes, the list is reloaded here.
+            var oldTuNgay = itemTuNgay.EditValue;
+            var oldDenNgay = itemDenNgay.EditValue;
             itemTuNgay.EditValueChanged -= new EventHandler(itemTuNgay_EditValueChanged);
             itemTuNgay.EditValue = kyBaocao.DateFrom;
             itemDenNgay.EditValue = kyBaocao.DateTo;
             itemTuNgay.EditValueChanged += new EventHandler(itemTuNgay_EditValueChanged);
+            if (object.Equals(oldDenNgay, itemDenNgay.EditValue) && !object.Equals(oldTuNgay, itemTuNgay.EditValue))
+                HopDong_Load();
         }
 
         private void HopDong_Add()
@@ -329,21 +333,28 @@ namespace SOLLATO.HOPDONG
             }
             if (DialogBox.Question() == DialogResult.No)
                 return;
-            using (MasterDataContext db = new MasterDataContext())
+            try
             {
-                foreach (var i in lst)
+                using (MasterDataContext db = new MasterDataContext())
                 {
-                    // Single throws if a contract no longer exists. The exception is raised before
-                    // SubmitChanges, so nothing is deleted.
-                    var query = db.cContracts.Single(p => p.ContractID == (int)gvContract.GetRowCellValue(i, "ContractID"));
-                    db.cContracts.DeleteOnSubmit(query);
+                    foreach (var i in lst)
+                    {
+                        // Single throws if a contract no longer exists. The exception is raised before
+                        // SubmitChanges, so nothing is deleted.
+                        var query = db.cContracts.Single(p => p.ContractID == (int)gvContract.GetRowCellValue(i, "ContractID"));
+                        db.cContracts.DeleteOnSubmit(query);
+                    }
+                    // All deletions go in one SubmitChanges, which LINQ to SQL runs in one
+                    // transaction: either every selected contract is removed or none is.
+                    db.SubmitChanges();
                 }
-                // All deletions go in one SubmitChanges, which LINQ to SQL runs in one
-                // transaction: either every selected contract is removed or none is.
-                db.SubmitChanges();
+                // Rows are removed from the grid locally instead of reloading the list.
+                gvContract.DeleteSelectedRows();
             }
-            // Rows are removed from the grid locally instead of reloading the list.
-            gvContract.DeleteSelectedRows();
+            catch (Exception ex)
+            {
+                DialogBox.Error(ex.Message);
+            }
         }
 
         private void HopDong_Preview()
