@@ -311,7 +311,7 @@ namespace SOLLATO.KHACHHANG.DaiLy
 
             using (var mdc = new MasterDataContext())
             {
-                ctlTrangThaiKH.Properties.DataSource = mdc.kh_TrangThais.OrderBy(o => o.TenTT);
+                ctlTrangThaiKH.Properties.DataSource = mdc.kh_TrangThais.OrderBy(o => o.TenTT).ToList();
             }
 
             #endregion
@@ -349,7 +349,7 @@ namespace SOLLATO.KHACHHANG.DaiLy
                         {
                             using (var mdc = new MasterDataContext())
                             {
-                                ctlTrangThaiKH.Properties.DataSource = mdc.kh_TrangThais.OrderBy(o => o.TenTT);
+                                ctlTrangThaiKH.Properties.DataSource = mdc.kh_TrangThais.OrderBy(o => o.TenTT).ToList();
                             }
                         }
                     }
