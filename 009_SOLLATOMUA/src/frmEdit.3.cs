@@ -81,6 +81,7 @@ namespace SOLLATO.MUA
             }
             if (ctlCustomerEdit1.EditValue == null) { DialogBox.Error("Vui lòng chọn đối tượng"); return; }
             if (spinTyGia.Value <= 0) { DialogBox.Error("<Tỷ giá> phải lớn hơn không (>0)"); spinTyGia.Focus(); return; }
+            if (ctlNhanVienEdit1.EditValue == null) { DialogBox.Error("Vui lòng chọn nhân viên"); return; }
             // Refreshes the grid first so RowCount reflects the latest edits.
             grvSanPham.RefreshData();
             // A row count of exactly 1 is treated as no products entered.
@@ -90,8 +91,6 @@ namespace SOLLATO.MUA
             objMH.NgayMH = (DateTime?)dateNgayMH.EditValue;
             // Single throws unless exactly one customer has this code.
             objMH.KhachHang = db.KhachHangs.Single(p => (int?)p.MaKH == (int?)ctlCustomerEdit1.EditValue);
-            // The registration date is overwritten on every save.
-            objMH.KhachHang.NgayDangKy = DateTime.Now;
             objMH.DienGiai = txtDienGiaiMH.Text;
             objMH.MaLT = (short)ctlLoaiTienEdit1.EditValue;
             objMH.TyGia = spinTyGia.Value;
