@@ -167,7 +167,7 @@ namespace SOLLATO.MUA
             if (TKM > 0)
             {
                 decimal ThanhTien = (decimal?)grvSanPham.GetFocusedRowCellValue("ThanhTien") ?? 0;
-                result = TKM / ThanhTien;
+                result = ThanhTien != 0 ? TKM / ThanhTien : 0;
             }
             grvSanPham.SetFocusedRowCellValue("TyLeCK", result);
             TinhThanhTien();
@@ -226,7 +226,7 @@ namespace SOLLATO.MUA
         {
             try
             {
-                return this.db.SanPhams.Where(p => p.MaSP == maSP).Select(p => p.ID).FirstOrDefault();
+                return this.db.SanPhams.Where(p => p.MaSP == maSP).Select(p => (int?)p.ID).FirstOrDefault();
             }
             catch
             {
@@ -238,7 +238,7 @@ namespace SOLLATO.MUA
         {
             try
             {
-                return (int)this.db.KhoHangs.Where(p => p.MaKho == maKho).Select(p => p.ID).FirstOrDefault();
+                return this.db.KhoHangs.Where(p => p.MaKho == maKho).Select(p => (int?)p.ID).FirstOrDefault();
             }
             catch
             {
