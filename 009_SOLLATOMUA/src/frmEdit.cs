@@ -230,7 +230,7 @@ namespace SOLLATO.MUA
 
         bool PhieuNhap_Exist(int id)
         {
-            for (int i = 0; i < grvSanPham.RowCount - 1; i++)
+            for (int i = 0; i < grvSanPham.RowCount; i++)
             {
                 if (id == (int?)grvSanPham.GetRowCellValue(i, "MaPNCT"))
                     return true;
