@@ -154,7 +154,7 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
         private void itemDanhDauChuaDoc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Only a row marked read is reverted, so ncDaDocRemove is not called for unread rows.
-            if ((bool)grvNhuCau.GetFocusedRowCellValue("DaDoc"))
+            if ((grvNhuCau.GetFocusedRowCellValue("DaDoc") as bool?) == true)
             {
                 grvNhuCau.SetFocusedRowCellValue("DaDoc", false);
                 grvNhuCau.LayoutChanged();
