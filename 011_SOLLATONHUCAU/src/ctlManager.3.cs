@@ -251,7 +251,7 @@ namespace SOLLATO.NHUCAU
         private void itemDanhDauChuaDoc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Only a row that is currently read is changed. An unread row is left as it is.
-            if ((bool)grvNhuCau.GetFocusedRowCellValue("DaDoc"))
+            if ((grvNhuCau.GetFocusedRowCellValue("DaDoc") as bool?) == true)
             {
                 grvNhuCau.SetFocusedRowCellValue("DaDoc", false);
                 grvNhuCau.LayoutChanged();
