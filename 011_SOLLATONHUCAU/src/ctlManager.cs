@@ -328,8 +328,8 @@ namespace SOLLATO.NHUCAU
                             break;
                     }
                     // The cases compare against the combo's display text exactly. Any other value
-                    // leaves the grid's data source as it was. A null value throws here, the empty
-                    // catch swallows it, and the grid also keeps its old data.
+                    // leaves the grid's data source as it was. A null value throws here, the catch
+                    // shows the error, and the grid also keeps its old data.
                     switch (itemFilterType.EditValue.ToString())
                     {
                         case "Ngày cập nhật":
@@ -349,7 +349,7 @@ namespace SOLLATO.NHUCAU
                 // user to pick one first.
                 grvNhuCau.FocusedRowHandle = -1;
             }
-            catch { }
+            catch (Exception ex) { DialogBox.Error(ex.Message); }
             finally { f.Close(); }
         }
         void NhuCau_Edit()
