@@ -58,22 +58,26 @@ namespace SOLLATO.QUANGCAO.Mail.MailManager
                             }
                             #endregion
                         }
+                    }
+                    catch { }
+                }
 
-                        // Any stored unread row whose UID is no longer in the server's UNSEEN list
-                        // is marked read. This runs only inside the per-message loop, so an empty
-                        // UNSEEN list changes no rows.
-                        if (unRead)
+                // Any stored unread row whose UID is no longer in the server's UNSEEN list
+                // is marked read. This runs once after the per-message loop, so an empty
+                // UNSEEN list marks every stored unread row in this folder read.
+                if (unRead)
+                {
+                    try
+                    {
+                        foreach (var item in items)
                         {
-                            foreach (var item in items)
+                            if (!msgIDs.Contains(item.UID.GetValueOrDefault()))
                             {
-                                if (!msgIDs.Contains(item.UID.GetValueOrDefault()))
-                                {
-                                    var mail = data.MailStores.Single(p => p.ID == item.ID);
-                                    mail.UnRead = false;
-                                }
+                                var mail = data.MailStores.Single(p => p.ID == item.ID);
+                                mail.UnRead = false;
                             }
-                            data.SubmitChanges();
                         }
+                        data.SubmitChanges();
                     }
                     catch { }
                 }
@@ -166,12 +170,12 @@ namespace SOLLATO.QUANGCAO.Mail.MailManager
                     new Thread(delegate (object c)
                     {
                         getMaiByClient(_form, client, true);
-                    }).Start();
+                    }) { IsBackground = true }.Start();
 
                     new Thread(delegate (object c)
                     {
                         getMaiByClient(_form, client, false);
-                    }).Start();
+                    }) { IsBackground = true }.Start();
                 }
             }
             catch { }
@@ -196,16 +200,20 @@ namespace SOLLATO.QUANGCAO.Mail.MailManager
                 int row = 0;
                 foreach (var msg in msgs)
                 {
-                    #region noIF
-                    bool isFlagged = msg.Flags.Contains(@"\Flagged");
-                    bool hasAttachments = msg.Attachments.Length > 0;
-                    long? mailStoreID = 0;
-                    data.MailStore_InsertUpdate(mailID, msg.UId, msg.From.DisplayName, msg.From.Address, msg.To[0].DisplayName, msg.To[0].Address, msg.Subject, msg.Date ?? DateTime.Now, _folder.Name, !msg.Seen, isFlagged, isFlagged, hasAttachments, ref mailStoreID);
-                    if (mailStoreID > 0)
+                    try
                     {
-                        row++;
+                        #region noIF
+                        bool isFlagged = msg.Flags.Contains(@"\Flagged");
+                        bool hasAttachments = msg.Attachments.Length > 0;
+                        long? mailStoreID = 0;
+                        data.MailStore_InsertUpdate(mailID, msg.UId, msg.From.DisplayName, msg.From.Address, msg.To[0].DisplayName, msg.To[0].Address, msg.Subject, msg.Date ?? DateTime.Now, _folder.Name, !msg.Seen, isFlagged, isFlagged, hasAttachments, ref mailStoreID);
+                        if (mailStoreID > 0)
+                        {
+                            row++;
+                        }
+                        #endregion
                     }
-                    #endregion
+                    catch { }
                 }
 
                 #region noIF
