@@ -103,7 +103,7 @@ namespace SOLLATO.BAOCAO
             using (MasterDataContext db = new MasterDataContext())
             {
                 RepositoryItemCheckedComboBoxEdit cbo = this.cmbNhanVien.Properties;
-                cbo.DataSource = from p in db.NhanViens select new { p.MaNV, p.HoTen };
+                cbo.DataSource = (from p in db.NhanViens select new { p.MaNV, p.HoTen }).ToList();
             }
             // The designer items are strings, but LoadData casts EditValue to int?, so they are
             // replaced with boxed ints.

@@ -265,7 +265,7 @@ namespace SOLLATO.KHACHHANG
             ctlNganhNgheEdit1.LoadData();
             using (var db = new MasterDataContext())
             {
-                ctlTrangThaiKH.Properties.DataSource = db.kh_TrangThais.OrderBy(o => o.TenTT);
+                ctlTrangThaiKH.Properties.DataSource = db.kh_TrangThais.OrderBy(o => o.TenTT).ToList();
             }
             // With an ID the form opens an existing customer. Without one it starts a new customer
             // with the company type selected.
@@ -295,7 +295,7 @@ namespace SOLLATO.KHACHHANG
                     {
                         using (var db = new MasterDataContext())
                         {
-                            ctlTrangThaiKH.Properties.DataSource = db.kh_TrangThais.OrderBy(o => o.TenTT);
+                            ctlTrangThaiKH.Properties.DataSource = db.kh_TrangThais.OrderBy(o => o.TenTT).ToList();
                         }
                     }
                 }

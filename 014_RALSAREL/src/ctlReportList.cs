@@ -256,17 +256,17 @@ namespace RALSAREL
                 using (var dc = new SOLLATO.DULIEU.MasterDataContext())
                 {
                     // Only groups with ID above 5 are offered, ordered by Rank.
-                    reportList1.lkGroup.DataSource = from gr in dc.rptGroups
+                    reportList1.lkGroup.DataSource = (from gr in dc.rptGroups
                                                      orderby gr.Rank
                                                      where gr.ID > 5
-                                                     select new { gr.ID, gr.Name };
+                                                     select new { gr.ID, gr.Name }).ToList();
                     // Uses the same GroupID > 5 cut as the groups, so every listed report has its
                     // group in the lookup. Rows are sorted by GroupID and then Rank, so reports of
                     // one group stay together in their set order.
-                    this.reportList1.gcReport.DataSource = from r in dc.rptReports
+                    this.reportList1.gcReport.DataSource = (from r in dc.rptReports
                                                            where r.GroupID > 5
                                                            orderby r.GroupID, r.Rank
-                                                           select new { r.ID, r.Name, r.GroupID };
+                                                           select new { r.ID, r.Name, r.GroupID }).ToList();
                 }
             }
             catch { }

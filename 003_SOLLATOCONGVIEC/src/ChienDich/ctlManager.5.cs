@@ -246,9 +246,9 @@ namespace SOLLATO.CONGVIEC.ChienDich
             SDBID = Common.Permission(barManager1, 146);
             using (MasterDataContext db = new MasterDataContext())
             {
-                lkLoaiChienDich.DataSource = db.cdLoaiChienDiches.OrderBy(p => p.STT).Select(p => new { p.ID, p.TenLCD });
-                lkTrangThai.DataSource = db.cdTrangThais.OrderBy(p => p.STT).Select(p => new { p.ID, p.TenTT });
-                lkNhanVien.DataSource = db.NhanViens.Select(p => new { p.MaNV, p.HoTen });
+                lkLoaiChienDich.DataSource = db.cdLoaiChienDiches.OrderBy(p => p.STT).Select(p => new { p.ID, p.TenLCD }).ToList();
+                lkTrangThai.DataSource = db.cdTrangThais.OrderBy(p => p.STT).Select(p => new { p.ID, p.TenTT }).ToList();
+                lkNhanVien.DataSource = db.NhanViens.Select(p => new { p.MaNV, p.HoTen }).ToList();
                 // ToList reads the companies before the context is disposed.
                 cmbCongTy.DataSource = db.CongTies.Select(p => new { p.ID, p.TenCT}).ToList();
             }
