@@ -290,11 +290,16 @@ namespace SOLLATO.NHUCAU
             kbc.SetToDate();
             // Only the from-date handler is detached, so setting both dates does not trigger it
             // while the to-date still holds the old value. It is reattached after both are set. A
-            // handler on itemDenNgay is not detached here.
+            // handler on itemDenNgay is not detached here. If the to-date stays the same but the
+            // from-date changes, the list is reloaded here.
+            var oldTuNgay = this.itemTuNgay.EditValue;
+            var oldDenNgay = this.itemDenNgay.EditValue;
             this.itemTuNgay.EditValueChanged -= new EventHandler(this.itemTuNgay_EditValueChanged);
             this.itemTuNgay.EditValue = kbc.DateFrom;
             this.itemDenNgay.EditValue = kbc.DateTo;
             this.itemTuNgay.EditValueChanged += new EventHandler(this.itemTuNgay_EditValueChanged);
+            if (object.Equals(oldDenNgay, this.itemDenNgay.EditValue) && !object.Equals(oldTuNgay, this.itemTuNgay.EditValue))
+                this.NhuCau_Load();
         }
         void NhuCau_Load()
         {

@@ -269,11 +269,16 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
             kyBaoCaoCls.SetToDate();
             // The start-date handler is detached while both dates are assigned, so it cannot fire
             // while the end date still holds the old period. It is re-attached only after both
-            // values are set.
+            // values are set. If the end date stays the same but the start date changes, the
+            // list is reloaded here.
+            var oldTuNgay = this.itemTuNgay.EditValue;
+            var oldDenNgay = this.itemDenNgay.EditValue;
             this.itemTuNgay.EditValueChanged -= this.itemTuNgay_EditValueChanged;
             this.itemTuNgay.EditValue = kyBaoCaoCls.DateFrom;
             this.itemDenNgay.EditValue = kyBaoCaoCls.DateTo;
             this.itemTuNgay.EditValueChanged += this.itemTuNgay_EditValueChanged;
+            if (object.Equals(oldDenNgay, this.itemDenNgay.EditValue) && !object.Equals(oldTuNgay, this.itemTuNgay.EditValue))
+                this.NhuCau_Load();
         }
         void NhuCau_Load()
         {
