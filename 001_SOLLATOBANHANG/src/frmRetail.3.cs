@@ -117,8 +117,9 @@ namespace SOLLATO.BANHANG
                 return;
             }
             // The line rate is the discount over the line's ThanhTien, e.g. 20,000 on 200,000
-            // gives 0.1.
-            spTyLeGiamHang.Value = spGiamHang.Value / (decimal)gvSanPham.GetFocusedRowCellValue("ThanhTien");
+            // gives 0.1. A line total of zero gives rate 0.
+            decimal thanhTien = (decimal?)gvSanPham.GetFocusedRowCellValue("ThanhTien") ?? 0;
+            spTyLeGiamHang.Value = thanhTien != 0 ? spGiamHang.Value / thanhTien : 0;
             this.SanPhamUpdate(MaSP.Value);
         }
 
