@@ -250,7 +250,7 @@ namespace SOLLATO.MUA
         {
             try
             {
-                return this.db.DonViTinhs.Where(p => p.TenDVT == tenDVT).Select(p => p.MaDVT).FirstOrDefault();
+                return this.db.DonViTinhs.Where(p => p.TenDVT == tenDVT).Select(p => (short?)p.MaDVT).FirstOrDefault();
             }
             catch
             {
