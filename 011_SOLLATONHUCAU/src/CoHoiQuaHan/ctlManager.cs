@@ -284,7 +284,7 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
         {
             DevExpress.Utils.WaitDialogForm fWait = SOLLATO.THUVIEN.DialogBox.WaitingForm();
             // The wait dialog is closed in finally, so it goes away whether the query succeeds or
-            // throws. A failed load leaves the grid with its previous data.
+            // throws. A failed load shows its error and leaves the grid with its previous data.
             try
             {
 
@@ -346,7 +346,7 @@ namespace SOLLATO.NHUCAU.CoHoiQuaHan
                 // single-record case.
                 this.grvNhuCau.FocusedRowHandle = -1;
             }
-            catch { }
+            catch (Exception ex) { SOLLATO.THUVIEN.DialogBox.Error(ex.Message); }
             finally{ fWait.Close(); }
         }
         void NhuCau_Edit()
