@@ -104,6 +104,8 @@ namespace RALSAREL.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             DateTime day = new DateTime(2014, 2, 3);
             int other, dealer, theirs;
+            var year = new it.KyBaoCaoCls { Index = 4 };
+            year.SetToDate();
             using (MasterDataContext db = new MasterDataContext())
             {
                 NhanVien nv = new NhanVien { MaSo = tag, HoTen = "Nhân viên khác", MaCT = 1, MaPB = 7 };
@@ -116,7 +118,8 @@ namespace RALSAREL.Tests
                 cContract a = new cContract { ContractNo = tag + "-mine", SignDate = day, MaNV = 1 };
                 cContract b = new cContract { ContractNo = tag + "-theirs", SignDate = day.AddHours(15), MaNV = other, MaDL = dealer };
                 cContract c = new cContract { ContractNo = tag + "-late", SignDate = day.AddDays(1), MaNV = 1 };
-                db.cContracts.InsertAllOnSubmit(new[] { a, b, c });
+                cContract d = new cContract { ContractNo = tag + "-year", SignDate = year.DateFrom, MaNV = 1 };
+                db.cContracts.InsertAllOnSubmit(new[] { a, b, c, d });
                 db.SubmitChanges();
                 theirs = b.ContractID;
             }
@@ -153,6 +156,14 @@ namespace RALSAREL.Tests
             Ui.Get<BarEditItem>(ctl, "itemDaiLy").EditValue = null;
             Ui.Get<BarEditItem>(ctl, "itemCongTy").EditValue = "2";
             Assert.Empty(listed());
+
+            // Picking this year after its last day shows, though the end date stays, the year's contracts.
+            Ui.Get<BarEditItem>(ctl, "itemCongTy").EditValue = null;
+            Ui.Get<BarEditItem>(ctl, "itemTuNgay").EditValue = year.DateTo;
+            Ui.Get<BarEditItem>(ctl, "itemDenNgay").EditValue = year.DateTo;
+            Assert.Empty(listed());
+            Ui.Call(ctl, "SetDate", 4);
+            Assert.Equal(new[] { tag + "-year" }, listed());
         }
     }
 }

@@ -199,8 +199,9 @@ namespace RALSAREL.Tests
                 f.Show();
                 Application.DoEvents();
                 elsewhere.Focus();
-                // The loaded list focuses no row until one is clicked.
+                // The loaded list focuses no row until one is clicked; marking unread then changes nothing.
                 Assert.Null(Ui.Get<GridView>(shown, "grvNhuCau").GetFocusedRow());
+                Ui.Call(shown, "itemDanhDauChuaDoc_ItemClick", null, null);
                 // A click on the row, the keyboard being elsewhere, focuses and reads it.
                 Click(shown, maNC, MouseButtons.Left);
                 Assert.Equal(maNC, Ui.Get<GridView>(shown, "grvNhuCau").GetFocusedRowCellValue("MaNC"));

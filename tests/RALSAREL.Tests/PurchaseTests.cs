@@ -87,6 +87,8 @@ namespace RALSAREL.Tests
                 {
                     mhMuaHang mh = db.mhMuaHangs.Single(p => p.ID == f.ID);
                     mhSanPham line = mh.mhSanPhams.Single();
+                    // The supplier's registration date is left as it was.
+                    Assert.Null(mh.KhachHang.NgayDangKy);
                     // 10 × 100,000 less 10% is 900,000, plus 10% VAT is 990,000.
                     Assert.Equal(new decimal?[] { 1000000m, 100000m, 900000m, 90000m, 990000m }, new[] { line.ThanhTien, line.TienCK, line.TienDaCK, line.TienGTGT, line.SoTien });
                     mhpcChiTiet chi = mh.mhPhieuChi.mhpcChiTiets.Single();
@@ -164,7 +166,7 @@ namespace RALSAREL.Tests
         }
 
         [Fact]
-        public void ProductPriceIsTurnedToTheVoucherRate()
+        public void ProductPriceIsTurnedToTheVoucherRateAndAnUnknownImportedCodeLeavesNoProduct()
         {
             // A product bought at 100,000 in a currency of rate 2, on a voucher at rate 1.
             Seed(out int maKH, out int maSP, 2m);
@@ -178,6 +180,8 @@ namespace RALSAREL.Tests
                 // A line imported from an Excel sheet keeps the sheet's price.
                 Ui.ImportExcel(f, new object[] { "SP" + tag, "", "", 1, 100000, 0.1, 0 });
                 Assert.Equal(110000m, grv.GetRowCellValue(1, "SoTien"));
+                // A code of the sheet that no product has finds none, so the line's check refuses it.
+                Assert.Null(Ui.Call(f, "SearchMaSP", "X" + tag));
             }
         }
 

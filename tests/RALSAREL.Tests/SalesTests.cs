@@ -105,6 +105,8 @@ namespace RALSAREL.Tests
                     Assert.Equal(3m, bh.bhPhieuXuat.bhpxSanPhams.Single().SoLuong);
                     Assert.Equal("Người nhận " + d.tag, bh.bhPhieuXuat.NguoiNhan);
                     Assert.Equal(1, db.bhPhieuXuats.Count(p => p.MaKH == d.maKH));
+                    // The customer's registration date is left as it was.
+                    Assert.Null(bh.KhachHang.NgayDangKy);
                 }
                 // The VAT invoice prints the line and the totals.
                 var hd = new rptHoaDonGTGT(f.ID, 2);
@@ -117,7 +119,7 @@ namespace RALSAREL.Tests
         }
 
         [Fact]
-        public void SaleLinesKeepToStockAndPricesAndTheSaleNeedsLinesAndARate()
+        public void SaleLinesKeepToStockAndPricesAndTheSaleNeedsLinesARateAndASalesperson()
         {
             var d = TaoDuLieu();
             using (frmEdit f = BanHangMoi(d.maKH, d.maSP, 3))
@@ -134,6 +136,10 @@ namespace RALSAREL.Tests
                 Assert.False(v.Valid);
                 Assert.Equal("Vui lòng nhập số lượng", v.ErrorText);
 
+                Ui.Get<ctlNhanVienEdit>(f, "ctlNhanVienEdit1").EditValue = null;
+                Ui.Call(f, "itemSave_ItemClick", null, null);
+                Assert.Equal("Vui lòng chọn nhân viên bán hàng", dialogs.Last());
+                Ui.Get<ctlNhanVienEdit>(f, "ctlNhanVienEdit1").EditValue = 1;
                 Ui.Get<SpinEdit>(f, "spinTyGia").EditValue = 0m;
                 Ui.Call(f, "itemSave_ItemClick", null, null);
                 Assert.Equal("<Tỷ giá> phải lớn hơn không (>0)", dialogs.Last());
@@ -190,6 +196,10 @@ namespace RALSAREL.Tests
                     bhpxSanPham ct = bh.bhPhieuXuat.bhpxSanPhams.Single();
                     Assert.Equal(new decimal?[] { 2, 400 }, new[] { ct.SoLuong, ct.SoTien });
                 }
+                // Next from the latest sale keeps it on screen.
+                int? id = f.ID;
+                Ui.Call(f, "itemNext_ItemClick", null, null);
+                Assert.Equal(id, f.ID);
                 // The debt summary counts the sale less its bill discount, paid at the counter.
                 var congNo = new SOLLATO.BANHANG.Reports.rptTongHopCongNo(DateTime.Today, DateTime.Today);
                 congNo.CreateDocument();

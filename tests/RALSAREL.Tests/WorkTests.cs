@@ -135,6 +135,12 @@ namespace RALSAREL.Tests
             using (SOLLATO.CONGVIEC.LichHen.frmTrangThaiXuLy f = new SOLLATO.CONGVIEC.LichHen.frmTrangThaiXuLy { MaLH = maLH })
             {
                 Ui.Call(f, "frmTrangThaiXuLy_Load", f, EventArgs.Empty);
+                // Saved with neither chosen, the form asks for both.
+                var shown = new List<string>();
+                var old = DialogBox.Show;
+                DialogBox.Show = (text, caption, buttons, icon) => { shown.Add(text); return DialogResult.OK; };
+                try { Ui.Call(f, "itemLuuLai_Click", f, EventArgs.Empty); } finally { DialogBox.Show = old; }
+                Assert.Equal(new[] { "Vui lòng chọn trạng thái và ngày thực hiện." }, shown);
                 Ui.Get<LookUpEdit>(f, "lookTrangThai").EditValue = maTT;
                 Ui.Get<DateEdit>(f, "dtNgayThucHien").EditValue = when;
                 Ui.Call(f, "itemLuuLai_Click", f, EventArgs.Empty);
