@@ -3,6 +3,6 @@ namespace SOLLATO.CONGVIEC.ChienDich
     public partial class ctlManager
     {
         // Backing field of NotMe: true lists the campaigns assigned to the user, false the user's own.
-        private bool jt;
+        private bool notMe;
     }
 }

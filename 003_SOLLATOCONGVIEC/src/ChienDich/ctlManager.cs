@@ -12,8 +12,8 @@ namespace SOLLATO.CONGVIEC.ChienDich
     {
         public bool NotMe
         {
-            get => jt;
-            set => jt = value;
+            get => notMe;
+            set => notMe = value;
         }
 
         void SetDate(int index)
