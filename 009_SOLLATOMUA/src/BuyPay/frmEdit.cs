@@ -236,23 +236,23 @@ namespace SOLLATO.MUA.BuyPay
 		private void TinhThanhTien()
 		{
 			// Empty cells count as 0, so a row with only a quantity yields all-zero totals.
-			decimal num = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("SoLuong")) ?? 0m;
-			decimal num2 = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("DonGia")) ?? 0m;
-			decimal num3 = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("TyLeCK")) ?? 0m;
-			decimal num4 = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("ThueGTGT")) ?? 0m;
+			decimal soLuong = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("SoLuong")) ?? 0m;
+			decimal donGia = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("DonGia")) ?? 0m;
+			decimal tyLeCK = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("TyLeCK")) ?? 0m;
+			decimal thueGTGT = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("ThueGTGT")) ?? 0m;
 			// Worked example: 10 × 5,000 = 50,000 ThanhTien; a 0.1 rate gives TienCK 5,000 and
 			// TienDaCK 45,000; 0.1 VAT gives TienGTGT 4,500 and SoTien 49,500. Both rates are
 			// fractions, not percentages.
-			decimal num5 = num * num2;
-			decimal num6 = num5 * num3;
-			decimal num7 = num5 - num6;
-			decimal num8 = num7 * num4;
-			decimal value = num7 + num8;
-			this.grvSanPham.SetFocusedRowCellValue("ThanhTien", num5);
-			this.grvSanPham.SetFocusedRowCellValue("TienCK", num6);
-			this.grvSanPham.SetFocusedRowCellValue("TienDaCK", num7);
-			this.grvSanPham.SetFocusedRowCellValue("TienGTGT", num8);
-			this.grvSanPham.SetFocusedRowCellValue("SoTien", value);
+			decimal thanhTien = soLuong * donGia;
+			decimal tienCK = thanhTien * tyLeCK;
+			decimal tienDaCK = thanhTien - tienCK;
+			decimal tienGTGT = tienDaCK * thueGTGT;
+			decimal soTien = tienDaCK + tienGTGT;
+			this.grvSanPham.SetFocusedRowCellValue("ThanhTien", thanhTien);
+			this.grvSanPham.SetFocusedRowCellValue("TienCK", tienCK);
+			this.grvSanPham.SetFocusedRowCellValue("TienDaCK", tienDaCK);
+			this.grvSanPham.SetFocusedRowCellValue("TienGTGT", tienGTGT);
+			this.grvSanPham.SetFocusedRowCellValue("SoTien", soTien);
 		}
 		/// <summary>
 		/// Switches between view mode (Add and Edit on) and edit mode (fields, Save and Cancel on).
@@ -459,14 +459,14 @@ namespace SOLLATO.MUA.BuyPay
 			{
 				this.objMH.MaNV = new int?(SOLLATO.THUVIEN.Common.MaNV);
 			}
-			int num = this.objMH.mhtlSanPhams.Where(delegate(mhtlSanPham p)
+			int chuaXuat = this.objMH.mhtlSanPhams.Where(delegate(mhtlSanPham p)
 			{
 				return !p.MaPXCT.HasValue;
 			}).Count<mhtlSanPham>();
 			// The issue slip is written only when its tab is shown and some lines have no MaPXCT.
 			// In every other case an existing linked slip is deleted, including a shown tab whose
 			// lines all have MaPXCT.
-			if (this.pagePhieuXuat.PageVisible && num > 0)
+			if (this.pagePhieuXuat.PageVisible && chuaXuat > 0)
 			{
 				bhPhieuXuat bhPhieuXuat;
 				if (this.objMH.MaPX.HasValue)
@@ -565,20 +565,20 @@ namespace SOLLATO.MUA.BuyPay
 		}
 		private void spinTienCK_EditValueChanged(object sender, System.EventArgs e)
 		{
-			decimal value = ((DevExpress.XtraEditors.SpinEdit)sender).Value;
-			decimal value2 = 0m;
-			if (value > 0m)
+			decimal tienCK = ((DevExpress.XtraEditors.SpinEdit)sender).Value;
+			decimal tyLeCK = 0m;
+			if (tienCK > 0m)
 			{
-				decimal num = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("ThanhTien")) ?? 0m;
-				if (num != 0m)
+				decimal thanhTien = ((decimal?)this.grvSanPham.GetFocusedRowCellValue("ThanhTien")) ?? 0m;
+				if (thanhTien != 0m)
 				{
 					// Turns a typed discount amount into a rate, e.g. 5,000 / 50,000 = 0.1. With
 					// no amount or a zero ThanhTien the rate becomes 0. TinhThanhTien then
 					// rewrites TienCK as ThanhTien × rate.
-					value2 = value / num;
+					tyLeCK = tienCK / thanhTien;
 				}
 			}
-			this.grvSanPham.SetFocusedRowCellValue("TyLeCK", value2);
+			this.grvSanPham.SetFocusedRowCellValue("TyLeCK", tyLeCK);
 			this.TinhThanhTien();
 		}
 		private void spinTyLeCK_EditValueChanged(object sender, System.EventArgs e)
@@ -600,19 +600,19 @@ namespace SOLLATO.MUA.BuyPay
 		{
 			try
 			{
-				decimal value = ((DevExpress.XtraEditors.SpinEdit)sender).Value;
-				this.grvSanPham.SetFocusedRowCellValue("SoLuong", value);
-				int? sp = (int?)this.grvSanPham.GetFocusedRowCellValue("MaSP");
+				decimal soLuong = ((DevExpress.XtraEditors.SpinEdit)sender).Value;
+				this.grvSanPham.SetFocusedRowCellValue("SoLuong", soLuong);
+				int? maSP = (int?)this.grvSanPham.GetFocusedRowCellValue("MaSP");
 				// Unboxing to int throws when the row has no MaMH. The empty catch then ends the
 				// handler, leaving the quantity set above but the totals unchanged.
-				int masp = (int)this.grvSanPham.GetFocusedRowCellValue("MaMH");
-				decimal? num = (
+				int maMH = (int)this.grvSanPham.GetFocusedRowCellValue("MaMH");
+				decimal? daMua = (
 					from p in this.db.mhSanPhams
-					where p.MaMH == masp && p.MaSP == sp
+					where p.MaMH == maMH && p.MaSP == maSP
 					select p).Sum((mhSanPham p) => p.SoLuong);
 				// Compares against the total purchased for this product on the source purchase
 				// slip. When no purchase lines match, the sum is null and no limit applies.
-				if (value > num && num.HasValue)
+				if (soLuong > daMua && daMua.HasValue)
 				{
 					SOLLATO.THUVIEN.DialogBox.Error("Số lượng trả lại lớn số lượng đã mua. Vui lòng kiểm tra lại");
 					this.grvSanPham.SetFocusedRowCellValue("SoLuong", 0);
