@@ -111,8 +111,6 @@ namespace SOLLATO.BANHANG
             }
 
             // Only the sale lines with no MaPXCT are copied to the stock-issue slip.
-            var num = objBH.bhSanPhams.Where(p => !p.MaPXCT.HasValue).Count();
-
             bhPhieuXuat objPX;
             if (objBH.MaPX != null)
             {
