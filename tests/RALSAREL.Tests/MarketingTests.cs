@@ -206,6 +206,13 @@ namespace RALSAREL.Tests
         {
             Account(true);
             string subject = "Hoi gia " + Tag;
+            // A mail that names the account only as Bcc has no To; it does not stop the mail after it.
+            using (var smtp = new System.Net.Mail.SmtpClient("127.0.0.1", servers.Smtp))
+            {
+                var bcc = new System.Net.Mail.MailMessage { From = new System.Net.Mail.MailAddress("kh@localhost"), Subject = "Bcc " + Tag, Body = "?" };
+                bcc.Bcc.Add("crm@localhost");
+                smtp.Send(bcc);
+            }
             new MailClient { SmtpServer = "127.0.0.1", Port = servers.Smtp, From = "kh@localhost", To = "crm@localhost", Subject = subject, Content = "<p>?</p>", Pass = "" }.Send();
             using (FormMain main = MainWindowTests.OpenMain())
             {
