@@ -187,10 +187,10 @@ namespace SOLLATO.MUA.BuyPay
 				// The suggested number is built from the highest ID + 1. For example, max ID 41
 				// gives DinhDang(7, 42), and an empty table gives 1. Two forms adding at once can
 				// get the same number.
-				int? loaiChungTu = new int?(7);
+				int? loaiChungTu = 7;
 				int? maxID = (from p in this.db.bhPhieuXuats
 								 select (int?)p.ID).Max<int?>();
-				txtSo.EditValue = context.DinhDang(loaiChungTu, new int?(maxID.GetValueOrDefault() + 1));
+				txtSo.EditValue = context.DinhDang(loaiChungTu, maxID.GetValueOrDefault() + 1);
 				this.dateNgayXK.EditValue = System.DateTime.Now;
 				this.ctlNhanVienEdit4.EditValue = SOLLATO.THUVIEN.Common.MaNV;
 				this.txtNguoiNhanPX.EditValue = null;
@@ -207,10 +207,10 @@ namespace SOLLATO.MUA.BuyPay
 			this.ID = null;
 			TextEdit txtSo = this.txtSoMH;
 			MasterDataContext context = this.db;
-			int? loaiChungTu = new int?(28);
+			int? loaiChungTu = 28;
 			int? maxID = (from p in this.db.mhTraLais
 							 select (int?)p.ID).Max<int?>();
-			txtSo.EditValue = context.DinhDang(loaiChungTu, new int?(maxID.GetValueOrDefault() + 1));
+			txtSo.EditValue = context.DinhDang(loaiChungTu, maxID.GetValueOrDefault() + 1);
 			this.dateNgayMH.EditValue = System.DateTime.Now;
 			this.dateHanThanhToan.EditValue = System.DateTime.Now;
 			this.ctlCustomerEdit1.EditValue = null;
@@ -434,7 +434,7 @@ namespace SOLLATO.MUA.BuyPay
 			this.objMH.MaKH = (int?)this.ctlCustomerEdit1.EditValue;
 			this.objMH.DienGiai = this.txtDienGiaiMH.Text;
 			// With no currency selected, the unboxing cast throws.
-			this.objMH.MaLT = new short?((short)this.ctlLoaiTienEdit1.EditValue);
+			this.objMH.MaLT = (short)this.ctlLoaiTienEdit1.EditValue;
 			this.objMH.LoaiTien = (
 				from p in this.db.LoaiTiens
 				where (int)p.MaLT == (int?)this.objMH.MaLT
@@ -445,19 +445,19 @@ namespace SOLLATO.MUA.BuyPay
 			this.objMH.SoHD = this.txtSoHD.Text;
 			this.objMH.NgayHD = (System.DateTime?)this.dateNgayHD.EditValue;
 			this.objMH.NguoiTra = this.txtNguoiGiaoMH.Text;
-			this.objMH.MaNV = new int?((int)this.ctlNhanVienEdit1.EditValue);
+			this.objMH.MaNV = (int)this.ctlNhanVienEdit1.EditValue;
 			// ID 0 marks an entity not yet inserted. In both branches the employee chosen on the
 			// form is replaced by the logged-in user. A new slip also takes the current time as
 			// NgayTra.
 			if (this.objMH.ID == 0)
 			{
-				this.objMH.MaNV = new int?(SOLLATO.THUVIEN.Common.MaNV);
-				this.objMH.NgayTra = new System.DateTime?(System.DateTime.Now);
+				this.objMH.MaNV = SOLLATO.THUVIEN.Common.MaNV;
+				this.objMH.NgayTra = System.DateTime.Now;
 				this.db.mhTraLais.InsertOnSubmit(this.objMH);
 			}
 			else
 			{
-				this.objMH.MaNV = new int?(SOLLATO.THUVIEN.Common.MaNV);
+				this.objMH.MaNV = SOLLATO.THUVIEN.Common.MaNV;
 			}
 			int chuaXuat = this.objMH.mhtlSanPhams.Where(delegate(mhtlSanPham p)
 			{
@@ -472,14 +472,14 @@ namespace SOLLATO.MUA.BuyPay
 				if (this.objMH.MaPX.HasValue)
 				{
 					bhPhieuXuat = this.objMH.bhPhieuXuat;
-					bhPhieuXuat.MaNVS = new int?(SOLLATO.THUVIEN.Common.MaNV);
-					bhPhieuXuat.NgaySua = new System.DateTime?(System.DateTime.Now);
+					bhPhieuXuat.MaNVS = SOLLATO.THUVIEN.Common.MaNV;
+					bhPhieuXuat.NgaySua = System.DateTime.Now;
 				}
 				else
 				{
 					bhPhieuXuat = new bhPhieuXuat();
-					bhPhieuXuat.MaNVN = new int?(SOLLATO.THUVIEN.Common.MaNV);
-					bhPhieuXuat.NgayNhap = new System.DateTime?(System.DateTime.Now);
+					bhPhieuXuat.MaNVN = SOLLATO.THUVIEN.Common.MaNV;
+					bhPhieuXuat.NgayNhap = System.DateTime.Now;
 				}
 				bhPhieuXuat.SoXK = this.txtSoXK.Text;
 				bhPhieuXuat.NgayXK = (System.DateTime?)this.dateNgayXK.EditValue;
@@ -525,7 +525,7 @@ namespace SOLLATO.MUA.BuyPay
 			// One SubmitChanges writes the return slip, its lines and the issue slip together. The
 			// reload afterwards shows the stored values and returns the form to read-only mode.
 			this.db.SubmitChanges();
-			this.ID = new int?(this.objMH.ID);
+			this.ID = this.objMH.ID;
 			this.MuaHang_Load();
 			this.IsSave = true;
 		}
