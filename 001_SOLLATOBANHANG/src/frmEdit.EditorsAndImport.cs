@@ -176,7 +176,7 @@ namespace SOLLATO.BANHANG
             }
             else
             {
-                gcSanPham.DataSource = null;
+                gcSanPham.DataSource = objBH.bhSanPhams;
             }
         }
 

@@ -279,7 +279,7 @@ namespace SOLLATO.MUA
                     cmbSheet.Items.Add(a.Trim(new char[]{'$'}));
                 }
                 // Clearing the sheet choice raises itemSheet_EditValueChanged with null when a
-                // sheet was chosen before, and that unbinds the line grid.
+                // sheet was chosen before; the line grid stays on the order's lines.
                 itemSheet.EditValue = null;
             }
             itemSheet.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
@@ -311,8 +311,8 @@ namespace SOLLATO.MUA
             }
             else
             {
-                // With no sheet chosen, the grid is unbound, so all lines go.
-                gcSanPham.DataSource = null;
+                // With no sheet chosen, the grid stays bound to the order's lines.
+                gcSanPham.DataSource = objMH.mhSanPhams;
             }
         }
 

@@ -180,6 +180,10 @@ namespace RALSAREL.Tests
                 // A line imported from an Excel sheet keeps the sheet's price.
                 Ui.ImportExcel(f, new object[] { "SP" + tag, "", "", 1, 100000, 0.1, 0 });
                 Assert.Equal(110000m, grv.GetRowCellValue(1, "SoTien"));
+                // A second file's sheet adds its lines to those already there.
+                Ui.ImportExcel(f, new object[] { "SP" + tag, "", "", 2, 100000, 0.1, 0 });
+                Assert.Equal(220000m, grv.GetRowCellValue(0, "SoTien"));
+                Assert.Equal(220000m, grv.GetRowCellValue(2, "SoTien"));
                 // A code of the sheet that no product has finds none, so the line's check refuses it.
                 Assert.Null(Ui.Call(f, "SearchMaSP", "X" + tag));
             }

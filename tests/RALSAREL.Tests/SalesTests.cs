@@ -147,6 +147,10 @@ namespace RALSAREL.Tests
                 // Lines imported from an Excel sheet take the place of the typed ones.
                 Ui.ImportExcel(f, new object[] { "SP" + d.tag, "K" + d.tag, "", 2, 200, 0.1, 0 });
                 Assert.Equal(2m, grv.GetRowCellValue(0, "SoLuong"));
+                // A second file's sheet takes the place of the first's.
+                Ui.ImportExcel(f, new object[] { "SP" + d.tag, "K" + d.tag, "", 3, 200, 0.1, 0 });
+                Assert.Equal(3m, grv.GetRowCellValue(0, "SoLuong"));
+                Assert.Null(grv.GetRow(1));
                 grv.SelectAll();
                 grv.DeleteSelectedRows();
                 Ui.Call(f, "itemSave_ItemClick", null, null);
