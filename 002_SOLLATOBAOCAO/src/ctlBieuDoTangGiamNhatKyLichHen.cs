@@ -201,7 +201,7 @@ namespace SOLLATO.BAOCAO
             this.cmbNgay.Size = new System.Drawing.Size(82, 20);
             this.cmbNgay.TabIndex = 7;
             this.cmbNgay.EditValueChanged += new EventHandler(this.cmbNgay_EditValueChanged);
-            this.cmbNhanVien.EditValue = "Chọn nhân viên";
+            this.cmbNhanVien.EditValue = null;
             this.cmbNhanVien.Location = new System.Drawing.Point(209, 3);
             this.cmbNhanVien.Name = "cmbNhanVien";
             this.cmbNhanVien.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });

@@ -41,11 +41,13 @@ namespace RALSAREL.Tests
 
             ctlBieuDoTangGiamNhatKyLichHen ctl = new ctlBieuDoTangGiamNhatKyLichHen();
             Ui.Call(ctl, "ctlBieuDoTangGiamNhatKyLichHen_Load", ctl, EventArgs.Empty);
-            Ui.Get<CheckedComboBoxEdit>(ctl, "cmbNhanVien").EditValue = me.ToString();
             Ui.Get<ComboBoxEdit>(ctl, "cmbNam").EditValue = 2019;
             Ui.Get<ComboBoxEdit>(ctl, "cmbNgay").EditValue = 3;
-
             ChartControl chart = Ui.Get<ChartControl>(ctl, "chartControl1");
+            // With no employee chosen, every employee's entries are counted.
+            Assert.Equal(3, ((List<BieuDo>)chart.Series[0].DataSource)[4].SoLuong);
+            Ui.Get<CheckedComboBoxEdit>(ctl, "cmbNhanVien").EditValue = me.ToString();
+
             List<BieuDo> log = (List<BieuDo>)chart.Series[0].DataSource, lich = (List<BieuDo>)chart.Series[1].DataSource;
             // One point a day of March, day 31 included, in order.
             Assert.Equal(Enumerable.Range(1, 31), log.Select(p => p.Thang));
