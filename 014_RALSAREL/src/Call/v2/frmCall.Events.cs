@@ -219,8 +219,8 @@ namespace RALSAREL.Call.v2
                 return;
             }
 
-            // The history row uses its own context and does not depend on db. Any exception is
-            // swallowed, so a failed insert shows no message.
+            // The history row uses its own context and does not depend on db. A failed insert shows
+            // its error.
             using (var _db = new SOLLATO.DULIEU.MasterDataContext())
             {
                 try
@@ -261,7 +261,10 @@ namespace RALSAREL.Call.v2
                     _db.SubmitChanges();
                     SOLLATO.THUVIEN.DialogBox.Infomation("Dữ liệu đã lưu!");
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    SOLLATO.THUVIEN.DialogBox.Error(ex.Message);
+                }
             }
 
         }
@@ -414,7 +417,7 @@ namespace RALSAREL.Call.v2
         /// <summary>
         /// Records the call without saving the customer and without the field checks
         /// btnSaveHis_Click performs. MaKH is stored as null when there is no customer object.
-        /// Failures are swallowed as in btnSaveHis_Click.
+        /// Failures are shown as in btnSaveHis_Click.
         /// </summary>
         private void btnKhongLuuKH_Click(object sender, EventArgs e)
         {
@@ -456,7 +459,10 @@ namespace RALSAREL.Call.v2
                     _db.SubmitChanges();
                     SOLLATO.THUVIEN.DialogBox.Infomation("Dữ liệu đã lưu!");
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    SOLLATO.THUVIEN.DialogBox.Error(ex.Message);
+                }
             }
         }
 
